@@ -1,0 +1,16 @@
+using System;
+
+namespace CalmeVio.Models
+{
+    /// <summary>
+    /// Shape of the diagram table; version may be null.
+    /// </summary>
+    public class sysdiagram
+    {
+        public string name { get; set; }
+        public int principal_id { get; set; }
+        public int diagram_id { get; set; }
+        public Nullable<int> version { get; set; }
+        public byte[] definition { get; set; }
+    }
+}

@@ -1,0 +1,79 @@
+namespace CalmeVio
+{
+    using System;
+    using System.Data.Entity.Spatial;
+
+    /// <summary>
+    /// One row of a vehicle operation log. Readings with min, max and avg variants summarise an
+    /// interval rather than a single instant.
+    /// </summary>
+    public class timechart
+    {
+        public int record_id { get; set; }
+        /// <summary>
+        /// Identifies the imported data set the row belongs to; every query in TimeChartDAL filters
+        /// on it except GetTotalRunningDistance.
+        /// </summary>
+        public int db_id { get; set; }
+        public int delivery_number { get; set; }
+        public int movement_number { get; set; }
+        public string car_code { get; set; }
+        /// <summary>
+        /// Nullable, so rows without a timestamp never match the date-range filters, because a
+        /// comparison with null is false in the generated SQL.
+        /// </summary>
+        public Nullable<System.DateTime> date_t { get; set; }
+        /// <summary>
+        /// Treated as a running total: GetTotalRunningDistance takes its maximum as the distance
+        /// covered so far.
+        /// </summary>
+        public decimal distance { get; set; }
+        /// <summary>
+        /// Coordinates are kept as text and are not parsed at this layer.
+        /// </summary>
+        public string latitude { get; set; }
+        public string longitude { get; set; }
+        public short positioning_info { get; set; }
+        public short DOP_value { get; set; }
+        public byte road { get; set; }
+        public byte loading_info { get; set; }
+        public byte current_speed { get; set; }
+        public byte avg_speed { get; set; }
+        public byte max_speed { get; set; }
+        public byte min_speed { get; set; }
+        public bool generalized_sw1 { get; set; }
+        public bool generalized_sw2 { get; set; }
+        public bool generalized_sw3 { get; set; }
+        public bool generalized_sw4 { get; set; }
+        public decimal analog1_avg { get; set; }
+        public decimal analog1_max { get; set; }
+        public decimal analog1_min { get; set; }
+        public decimal analog2_avg { get; set; }
+        public decimal analog2_max { get; set; }
+        public decimal analog2_min { get; set; }
+        public decimal analog3_avg { get; set; }
+        public decimal analog3_max { get; set; }
+        public decimal analog3_min { get; set; }
+        public decimal analog4_avg { get; set; }
+        public decimal analog4_max { get; set; }
+        public decimal analog4_min { get; set; }
+        public decimal user1 { get; set; }
+        public decimal user2 { get; set; }
+        public decimal user3 { get; set; }
+        public decimal user4 { get; set; }
+        public decimal user5 { get; set; }
+        public decimal user6 { get; set; }
+        public decimal user7 { get; set; }
+        public decimal user8 { get; set; }
+        public decimal user9 { get; set; }
+        public decimal user10 { get; set; }
+        public decimal user11 { get; set; }
+        public decimal user12 { get; set; }
+        public decimal user13 { get; set; }
+        public decimal user14 { get; set; }
+        public decimal user15 { get; set; }
+        public decimal user16 { get; set; }
+        public decimal user17 { get; set; }
+        public decimal user18 { get; set; }
+    }
+}

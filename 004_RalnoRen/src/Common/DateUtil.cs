@@ -1,0 +1,152 @@
+using System;
+using System.Globalization;
+
+namespace RalnoRen.Common
+{
+    public class DateUtil
+    {
+        #region Convert Date
+
+        public static string Parse(DateTime? date, string formatOut)
+        {
+            if (string.IsNullOrEmpty(formatOut)) formatOut = "yyyy/MM/dd HH:mm:ss";
+            return date.GetValueOrDefault().ToString(formatOut);
+        }
+
+        public static string Parse(string strDate, string formatIn, string formatOut)
+        {
+            try
+            {
+                return Parse(ConvertStrToDate(strDate, formatIn), formatOut);
+            }
+            catch (Exception)
+            {
+                return string.Empty;
+            }
+        }
+
+        public static string Parse(string strDate, string formatOut)
+        {
+            if (string.IsNullOrEmpty(strDate)) return string.Empty;
+            try
+            {
+                DateTime test = DateTime.Parse(strDate);
+                return test.ToString(formatOut);
+            }
+            catch (Exception)
+            {
+                if (strDate.Length == 8)
+                {
+                    try
+                    {
+                        return Parse(ConvertStrToDate(strDate, "yyyyMMdd"), formatOut);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+            }
+            return string.Empty;
+        }
+
+        public static DateTime ConvertStrToDate(string  strDate, string formatIn)
+        {
+            var date = DateTime.ParseExact(strDate, formatIn, CultureInfo.InvariantCulture);
+            if (!string.IsNullOrEmpty(strDate))
+                return date;
+            return DateTime.Now;
+        }
+
+        public static DateTime Parse(string strDate)
+        {
+            DateTime result;
+            if (!DateTime.TryParse(strDate, out result))
+                return DateTime.Now;
+            else return result;
+        }
+        #endregion
+
+        public static DateTime GetDateFromWeek(int year, int month, int weekNum, int dateOfWeek)
+        {
+            return GetDateFromWeek(year, month, weekNum, dateOfWeek, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
+        }
+
+        public static DateTime GetDateFromWeek(int year, int month, int weekNum, int dateOfWeek, int hour, int minute, int second)
+        {
+            DateTime date = new DateTime(year, month, 1, hour, minute, second);
+            int offsetDays = dateOfWeek - (int)date.DayOfWeek;
+            DateTime result = date.AddDays(offsetDays);
+            CultureInfo cur = CultureInfo.CurrentCulture;
+            int cnt = cur.Calendar.GetWeekOfYear(result, cur.DateTimeFormat.CalendarWeekRule, cur.DateTimeFormat.FirstDayOfWeek);
+            if (cnt <= 1)
+            {
+                weekNum--;
+            }
+            return result.AddDays(weekNum * 7);
+        }
+
+        public static int GetWeekInMonth(DateTime date)
+        {
+            DateTime firstOfWeek = date.AddDays(-date.Day + 1);
+            CultureInfo cur = CultureInfo.CurrentCulture;
+            int firstWeek = cur.Calendar.GetWeekOfYear(firstOfWeek, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
+            int weekNum = cur.Calendar.GetWeekOfYear(date, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
+            return weekNum - firstWeek + 1;
+        }
+
+        /**
+	     *  Get the number of weeks in the input month.
+	     */
+        public static int Weeks(int year, int month)
+        {
+            //first.DayOfWeek: Get day of specified day.
+            // Get the day of the first day of month.
+            // Sunday = 0, Monday = 1, ......
+            DateTime first = new DateTime(year, month, 1);
+            // Get the number of days to take into account the beginning of the month.
+            int dayOffset = (8 - (int)first.DayOfWeek) % 7;
+            //DaysInMonth = Get the amount of specified month.
+            int mod = DateTime.DaysInMonth(year, month) - dayOffset;
+            return (int)Math.Ceiling((double)mod / 7);
+        } //end weeks
+
+        public static DateTime FormatDateToZeroSecond(DateTime date)
+        {
+            var d = DateTime.Now;
+            try
+            {
+                d = new DateTime(date.Year, date.Month, date.Day, date.Hour, date.Minute, 0);
+            }
+            catch
+            {
+                return d;
+            }
+            return d;
+        }
+
+        public static int GetLastDayOfMonth(int strYear, int strMonth)
+        {
+            if (strYear > 0 && strMonth > 0 && strMonth < 13)
+            {
+                return DateTime.DaysInMonth(strYear, strMonth);
+            }
+            return 0;
+        }
+
+        public static DateTime FindLastDayOfMonth(int strYear, int strMonth)
+        {
+            try
+            {
+                if (strYear > 0 && strMonth > 0 && strMonth < 13)
+                {
+                    return new DateTime(strYear, strMonth, DateTime.DaysInMonth(strYear, strMonth));
+                }
+                return DateTime.MaxValue;
+            }
+            catch
+            {
+                return DateTime.MaxValue;
+            }
+        }
+    }
+}
