@@ -113,7 +113,7 @@ namespace MelsaTra.Common
 
                     // The SD card copies use the fixed pattern drive\GROUP0n\name.dat, not
                     // FilePathFormat, so both layouts must be kept in step by hand.
-                    var sdCardDriver = LocalUtil.GetSDCardDriver(SettingMode.Group);
+                    var sdCardDriver = LocalUtil.GetSDCardDriver(SettingMode.SDCardDriver);
 
                     // Write to each SDCard
                     for (var i = 1; i <= 6; i++)
@@ -180,7 +180,7 @@ namespace MelsaTra.Common
                 file.CopyTo(groupPathContentFile, true);
             }
 
-            var sdCardDriver = LocalUtil.GetSDCardDriver(SettingMode.Group);
+            var sdCardDriver = LocalUtil.GetSDCardDriver(SettingMode.SDCardDriver);
 
             // Write to file with GROUP01
             var sdCardFile = string.Format(sdCardDriver + @"\{0}\{1}.dat", firstGroupPath, fileName);

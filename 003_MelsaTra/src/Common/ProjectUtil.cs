@@ -1,5 +1,3 @@
-using log4net.Core;
-using MpgCommon.MPG;
 using System;
 using System.Collections.Generic;
 using System.Configuration;

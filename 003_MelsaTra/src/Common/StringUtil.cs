@@ -284,7 +284,7 @@ namespace MelsaTra.Common
         /// </summary>
         /// <param name="value"></param>
         /// <returns></returns>
-        public static int GetByteLength(string value)
+        public static int GetByteLength(this string value)
         {
             var byteValues = new byte[0];
             // Measures Shift_JIS bytes: ASCII and half-width katakana take 1 byte, most full-width

@@ -10,10 +10,11 @@ namespace MelsaTra.Constants
     {
         /// <summary>
         /// Numbering starts at 1 and counts up: Instance is 2, User 3 and Password 4.
-        /// default(ConnectionElement) is 0 and matches no member.
+        /// Default (0) stands for the whole connection string.
         /// </summary>
         public enum ConnectionElement
         {
+            Default = 0,
             Servername = 1,
             Instance,
             User,

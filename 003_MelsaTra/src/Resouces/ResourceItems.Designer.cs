@@ -9,7 +9,7 @@ namespace MelsaTra.Resouces {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    public class ResourceItems {
+    public partial class ResourceItems {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

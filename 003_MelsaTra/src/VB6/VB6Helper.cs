@@ -6,7 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using MelsaTra.Common;
-using MelsaTra.Constants.FileConsts.DataFiles.TTI.Cfms;
+using static MelsaTra.Constants.FileConsts.DataFiles.TTI.Cfms;
 using MelsaTra.Resouces;
 
 
