@@ -272,6 +272,10 @@ namespace MelsaTra.Common
             switch (type)
             {
                 case BinaryPropertyType.Int:
+                case BinaryPropertyType.HEX:
+                case BinaryPropertyType.HexNumeric:
+                case BinaryPropertyType.Decimal:
+                case BinaryPropertyType.CIIT:
                     string hexVal;
                     if (StringUtil.IsInt(value))
                     {
@@ -299,6 +303,10 @@ namespace MelsaTra.Common
                     return HexaToByteArray(hexVal);
 
                 case BinaryPropertyType.Char:
+                case BinaryPropertyType.S_JIS:
+                case BinaryPropertyType.STRING:
+                case BinaryPropertyType.String:
+                case BinaryPropertyType.uString:
                     return FullSize2Hex(value, length);
 
                 case BinaryPropertyType.BCD:
@@ -314,6 +322,7 @@ namespace MelsaTra.Common
                     return LatLongToByteArray(value);
 
                 case BinaryPropertyType.Binary:
+                case BinaryPropertyType.BINARY:
                     var valHexFromBinary = Binary2Hex(value);
                     return HexaToByteArray(valHexFromBinary);
 

@@ -13,7 +13,7 @@ namespace MelsaTra.Common
     /// <summary>
     ///  ログ出力クラス
     /// </summary>
-    public sealed class LoggerUtil
+    public class LoggerUtil
     {
         //// ログオブジェクト
         private static readonly ILog Logger = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
@@ -110,6 +110,26 @@ namespace MelsaTra.Common
             // Passes no format arguments, so the params array is empty, not null, and braces in
             // the exception text can make string.Format throw.
             Error(_showStackTrace ? String.Format("{0} : {1}", ex.StackTrace, error) : error, false);
+        }
+
+        /// <summary>
+        /// Error log output of a message and its exception.
+        /// </summary>
+        /// <param name="message">Output message</param>
+        /// <param name="ex">Exception instance</param>
+        public void Error(string message, Exception ex)
+        {
+            ThreadContext.Properties["Caller"] = GetCaller(2);
+            Logger.Error(message, ex);
+        }
+
+        /// <summary>
+        /// Error log output of a message as it is (not formatted).
+        /// </summary>
+        /// <param name="message">Output message</param>
+        public void ErrorMessage(string message)
+        {
+            Error(message, false, null);
         }
 
         /// <summary>

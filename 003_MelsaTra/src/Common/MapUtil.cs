@@ -66,7 +66,7 @@ namespace MelsaTra.Common
             return ParamCoord;
         }
 
-        public static PointLL ConvertCoordinateBasedonGeoditic(int xCoord, int yCoord, bool geoditicJapan, bool isShownJpMapFlag)
+        public static PointLL ConvertCoordinateBasedonGeoditic(int xCoord, int yCoord, bool geoditicJapan, bool isShownJpMapFlag = true)
         {
             var result = new PointLL();
             result.X = xCoord;

@@ -513,7 +513,7 @@ namespace MelsaTra.Common
         /// <param name="obj">The object instance</param>
         /// <param name="propertyName">Property name (onlu value type</param>
         /// <param name="value">Value</param>
-        public static void SetValuesByProperty<T>(T obj, string propertyName, object value)
+        public static void SetValuesByProperty<T>(this T obj, string propertyName, object value)
         {
             // Looks up public instance or static properties by exact name. Unknown names are
             // ignored. Convert.ChangeType throws when the value cannot be converted.
@@ -531,7 +531,7 @@ namespace MelsaTra.Common
         /// <param name="obj">The object instance</param>
         /// <param name="propertyName">Property name</param>
         /// <returns>Return a value type</returns>
-        public static object GetValueByProperty<T>(T obj, string propertyName)
+        public static object GetValueByProperty<T>(this T obj, string propertyName)
         {
             PropertyInfo prop = obj.GetType().GetProperty(propertyName);
             return prop != null ? prop.GetValue(obj, null) : null;
@@ -557,7 +557,7 @@ namespace MelsaTra.Common
         /// <param name="mapDictionary">Dictionary of key being target property, value being source property</param>
         /// <param name="IsKeyValue">correct key value pair</param>
         /// <returns>Return true or false</returns>
-        public static bool CopyPropertyValues<T1, T2>(T1 objSource, T2 objTarget, Dictionary<string, string> mapDictionary, bool IsKeyValue = true)
+        public static bool CopyPropertyValues<T1, T2>(this T1 objSource, T2 objTarget, Dictionary<string, string> mapDictionary, bool IsKeyValue = true)
         {
             // With IsKeyValue true, each key names a source property and its value names the
             // target property; false swaps the roles. Example: {"Id":"CustomerId"} with true sets
@@ -589,7 +589,7 @@ namespace MelsaTra.Common
         /// <param name="mapDictionary">list mapping</param>
         /// <param name="isKeyValue">Is Key Value</param>
         /// <returns>return true or false</returns>
-        public static bool CopyValuesSimObj<T>(T objSource, T objTarget, Dictionary<string, string> mapDictionary, bool isKeyValue = true)
+        public static bool CopyValuesSimObj<T>(this T objSource, T objTarget, Dictionary<string, string> mapDictionary, bool isKeyValue = true)
         {
             if (!objSource.Equals(null) && !objTarget.Equals(null))
             {
@@ -622,7 +622,7 @@ namespace MelsaTra.Common
         /// <param name="mapDictionary">Mapping DataBase</param>
         /// <param name="byKey">Key or Value</param>
         /// <returns>Return an entity</returns>
-        public static T GenerateEntityFromString<T>(T obj, string data, Dictionary<string, string> mapDictionary, bool byKey = true)
+        public static T GenerateEntityFromString<T>(this T obj, string data, Dictionary<string, string> mapDictionary, bool byKey = true)
         {
             string[] parameter = StringUtil.ParseStringToCollection(data);
             // Returns obj unchanged when there are fewer parsed entries than map entries. Entries
@@ -657,7 +657,7 @@ namespace MelsaTra.Common
         /// <param name="mapDictionary">Factory Ditionary</param>
         /// <param name="byKey">Key</param>
         /// <returns>Return an array object</returns>
-        public static object[] GenerateArrayObjectFromEntity<T>(T obj, Dictionary<string, string> mapDictionary, bool byKey = true)
+        public static object[] GenerateArrayObjectFromEntity<T>(this T obj, Dictionary<string, string> mapDictionary, bool byKey = true)
         {
             object[] parameter = new object[mapDictionary.Count];
 

@@ -142,7 +142,7 @@ namespace MelsaTra.Common
         /// </summary>
         /// <param name="voiceCode"></param>
         /// <returns></returns>
-        public static string FormatVoiceCodeBinary(string voiceCode)
+        public static string FormatVoiceCodeBinary(this string voiceCode)
         {
             if (voiceCode == null)
             {

@@ -105,7 +105,7 @@ namespace MelsaTra.Common
 
         #endregion
 
-        public static string ParseColletionToString(object[] array)
+        public static string ParseColletionToString(params object[] array)
         {
             // Joins the items with '|', writing null as empty, and puts a '|' after every item.
             var parse = array.Aggregate(string.Empty, (current, item) => current + (item ?? string.Empty) + "|");
@@ -129,7 +129,7 @@ namespace MelsaTra.Common
         /// </summary>
         /// <param name="value">value</param>
         /// <returns>Converted value</returns>
-        public static int ConvertFromString(string value)
+        public static int ConvertFromString(this string value)
         {
             return ConvertFromString<int>(value);
         }
@@ -336,7 +336,7 @@ namespace MelsaTra.Common
         /// <param name="value"></param>
         /// <param name="count"></param>
         /// <returns></returns>
-        public static string AddZeroNumberLeft(string value, int count)
+        public static string AddZeroNumberLeft(this string value, int count)
         {
             return AddLeft(value, count, '0');
         }
@@ -605,7 +605,7 @@ namespace MelsaTra.Common
         /// <param name="valueLenByte"></param>
         /// <param name="space"></param>
         /// <returns></returns>
-        public static string BoundCharacter(string value, int valueLenByte, char space = SpaceCharHalf)
+        public static string BoundCharacter(this string value, int valueLenByte, char space = SpaceCharHalf)
         {
             if (value == null)
                 return string.Empty;

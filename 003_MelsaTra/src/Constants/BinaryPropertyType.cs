@@ -36,6 +36,42 @@ namespace MelsaTra.Constants
         /// <summary>
         /// バイナリ
         /// </summary>
-        Binary
+        Binary,
+        /// <summary>
+        /// 数値 (written as Int)
+        /// </summary>
+        HEX,
+        /// <summary>
+        /// 数値 (written as Int)
+        /// </summary>
+        HexNumeric,
+        /// <summary>
+        /// 数値 (written as Int)
+        /// </summary>
+        Decimal,
+        /// <summary>
+        /// ファイルコード (written as Int)
+        /// </summary>
+        CIIT,
+        /// <summary>
+        /// 文字 Shift-JIS (written as Char)
+        /// </summary>
+        S_JIS,
+        /// <summary>
+        /// 文字 (written as Char)
+        /// </summary>
+        STRING,
+        /// <summary>
+        /// 文字 (written as Char)
+        /// </summary>
+        String,
+        /// <summary>
+        /// 文字 (written as Char)
+        /// </summary>
+        uString,
+        /// <summary>
+        /// バイナリ (written as Binary)
+        /// </summary>
+        BINARY
     }
 }

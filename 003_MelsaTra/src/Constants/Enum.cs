@@ -33,7 +33,27 @@ namespace MelsaTra.Constants
             /// <summary>
             /// Modified
             /// </summary>
-            Modified = 4
+            Modified = 4,
+
+            /// <summary>
+            /// No Update (same as NoChange)
+            /// </summary>
+            NoUpdate = NoChange,
+
+            /// <summary>
+            /// Insert (same as Inserted)
+            /// </summary>
+            Insert = Inserted,
+
+            /// <summary>
+            /// Update (same as Modified)
+            /// </summary>
+            Update = Modified,
+
+            /// <summary>
+            /// Delete (same as Deleted)
+            /// </summary>
+            Delete = Deleted
         }
 
         /// <summary>
