@@ -1,4 +1,3 @@
-using CalmeVio.Models.Datas;
 using CalmeVio.Models.Setting.Vehicle;
 using System;
 using System.Collections.Generic;

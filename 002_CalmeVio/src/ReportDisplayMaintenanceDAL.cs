@@ -3,7 +3,6 @@ using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Text;
 using RalnoRen;
-using ValderiaModel;
 
 
 namespace CalmeVio

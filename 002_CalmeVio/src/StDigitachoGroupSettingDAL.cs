@@ -1,4 +1,3 @@
-using MelsaTra.DAL;
 using System;
 
 namespace CalmeVio

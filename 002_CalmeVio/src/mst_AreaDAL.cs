@@ -1,4 +1,3 @@
-using VALDERIA.Framework.Common.Utility.Library;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,4 +1,3 @@
-using ValderiaModel.Entities;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

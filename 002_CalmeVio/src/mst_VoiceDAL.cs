@@ -1,4 +1,3 @@
-using VALDERIA.Framework.Common.Utility.Library;
 using System;
 using System.Collections.Generic;
 using System.Linq;
