@@ -1,5 +1,6 @@
 using MelsaTra.Common;
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Data.Entity;
 using System.Linq;
@@ -72,6 +73,14 @@ namespace CalmeVio
             // and begin on or before its end, not only when they lie wholly inside it.
             ObservableCollection<sk_LaborDetail> lstPersonal = new ObservableCollection<sk_LaborDetail>(Context.sk_LaborDetail.Where(db => (db.recovered_end_time >= selectedDate) && (db.recovered_start_time <= maxDate) && (db.driver_id==id)).OrderBy(db => db.recovered_start_time));
             return lstPersonal;
+        }
+        /// <summary>
+        /// The driver's rows that overlap the period from startDate to endDate, like the month
+        /// and week lookups, ordered by recovered start time.
+        /// </summary>
+        public List<sk_LaborDetail> GetByDriverCode(int driverId, DateTime startDate, DateTime endDate)
+        {
+            return Context.sk_LaborDetail.Where(db => (db.recovered_end_time >= startDate) && (db.recovered_start_time <= endDate) && (db.driver_id == driverId)).OrderBy(db => db.recovered_start_time).ToList();
         }
         public ObservableCollection<sk_LaborDetail> GetBydbid(int dbid, string drivercode)
         {

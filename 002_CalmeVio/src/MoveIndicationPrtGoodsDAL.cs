@@ -32,7 +32,7 @@ namespace CalmeVio
         /// Refreshes group and product names from the masters in memory without saving; isChanged
         /// tells the caller a save is needed. maxRecord is not applied here.
         /// </summary>
-        public List<MoveIndication_PrtGoods> GetAllProducts(int maxRecord, out bool isChanged)
+        public List<MoveIndication_PrtGoods> GetAllProducts(int maxRecord, ref bool isChanged)
         {
             var allgoods = Context.MoveIndication_PrtGoods.Select(x => x).OrderBy(x => x.sort_no).ToList();
             var productmasterList = Context.productmasters.Select(p => p).ToList();

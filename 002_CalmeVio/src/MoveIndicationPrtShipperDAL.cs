@@ -33,7 +33,7 @@ namespace CalmeVio
         /// <param name="maxRecord">maxRecord</param>
         /// <param name="isChanged">isChanged</param>
         /// <returns>List MoveIndication_PrtShipper</returns>
-        public List<MoveIndication_PrtShipper> GetAllShipper(int maxRecord, out bool isChanged)
+        public List<MoveIndication_PrtShipper> GetAllShipper(int maxRecord, ref bool isChanged)
         {
             // Take runs before OrderBy, so the rows kept are not guaranteed to be the first
             // maxRecord by sort_no.

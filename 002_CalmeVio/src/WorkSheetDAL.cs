@@ -119,7 +119,7 @@ namespace CalmeVio
 		/// Returns 0 when there is no B102 row or when data1 is not a whole number. The date is
 		/// empty unless the row carries a timestamp.
 		/// </summary>
-		public long GetWeatherNum(long dbId, out string date)
+		public long GetWeatherNum(long dbId, ref string date)
         {
             long num = 0;
 
@@ -432,7 +432,7 @@ namespace CalmeVio
         /// Takes the earliest dated A120 row in either case. The open time comes from its data1,
         /// read as seconds since 1970.
         /// </summary>
-        public bool GetOpeningTime(long dbId, out string open)
+        public bool GetOpeningTime(long dbId, ref string open)
         {
             var recordKind = new List<string> { "A120" };
             recordKind.Add("A120".ToLower());
@@ -462,7 +462,7 @@ namespace CalmeVio
         /// Takes the earliest dated A220 row, in either case. GetOpeningClosingTime instead uses
         /// the latest A220.
         /// </summary>
-        public bool GetClosingTime(long dbId, out string close)
+        public bool GetClosingTime(long dbId, ref string close)
         {
             var recordKind = new List<string> { "A220" };
             recordKind.Add("A220".ToLower());
