@@ -1,4 +1,3 @@
-using CalmeVio.Models.Setting.Vehicle;
 using System.Collections.Generic;
 using System.Data.Entity.Validation;
 using System.Linq;
@@ -10,14 +9,14 @@ namespace CalmeVio
     /// Data access for drive recorder settings per office and vehicle group. Only groups 1 to 6 are
     /// read back, so a row saved under any other group id is stored but never listed.
     /// </summary>
-    public class st_DriveRecordGroupSettingDAL : BaseDAL
+    public class DriveRecordGroupSettingDAL : BaseDAL
     {
-        private static st_DriveRecordGroupSettingDAL _instance;
-        public static st_DriveRecordGroupSettingDAL Instance()
+        private static DriveRecordGroupSettingDAL _instance;
+        public static DriveRecordGroupSettingDAL Instance()
         {
             // One instance is kept, but each call below swaps in a fresh context. Entities read
             // through an earlier call are no longer tracked by the new one.
-            _instance = _instance ?? (_instance = new st_DriveRecordGroupSettingDAL());
+            _instance = _instance ?? (_instance = new DriveRecordGroupSettingDAL());
             Context = new AnalysDB_V6Entities();
             return _instance;
         }
@@ -27,7 +26,7 @@ namespace CalmeVio
         /// </summary>
         /// <param name="eigyousyoId"></param>
         /// <returns></returns>
-        public List<TabDriverRecorderEntity> GetTabDriverRecorderAllGroupData(int eigyousyoId)
+        public List<st_DriveRecordGroupSetting> GetTabDriverRecorderAllGroupData(int eigyousyoId)
         {
             //情報取得
             return
@@ -36,32 +35,7 @@ namespace CalmeVio
                         db.eigyousyo_id == eigyousyoId && (db.vehicle_group_id == 1 || db.vehicle_group_id == 2 ||
                         db.vehicle_group_id == 3 || db.vehicle_group_id == 4 || db.vehicle_group_id == 5 ||
                         db.vehicle_group_id == 6))
-                    .Select(
-                        db =>
-                            new TabDriverRecorderEntity()
-                            {
-                                vehicle_group_id = db.vehicle_group_id,
-                                speed_up_load = db.speed_up_load,
-                                speed_up_empty = db.speed_up_empty,
-                                speed_down_load = db.speed_down_load,
-                                speed_down_empty = db.speed_down_empty,
-                                gsensor_r1_around = db.gsensor_r1_around,
-                                gsensor_r1_vertical = db.gsensor_r1_vertical,
-                                gsensor_r1_horizontal = db.gsensor_r1_horizontal,
-                                gsensor_r2_around = db.gsensor_r2_around,
-                                gsensor_r2_vertical = db.gsensor_r2_vertical,
-                                gsensor_r2_horizontal = db.gsensor_r2_horizontal,
-                                gsensor_r3_around = db.gsensor_r3_around,
-                                gsensor_r3_vertical = db.gsensor_r3_vertical,
-                                gsensor_r3_horizontal = db.gsensor_r3_horizontal,
-                                gsensor_r4_around = db.gsensor_r4_around,
-                                gsensor_r4_vertical = db.gsensor_r4_vertical,
-                                gsensor_r4_horizontal = db.gsensor_r4_horizontal,
-                                movement_record_on = db.movement_record_on,
-                                switch1 = db.switch1,
-                                switch2 = db.switch2,
-                                snapshot_sound_used = db.snapshot_sound_used
-                            }).ToList();
+                    .ToList();
         }
 
         /// <summary>
@@ -69,7 +43,7 @@ namespace CalmeVio
         /// </summary>
         /// <param name="eigyousyoId"></param>
         /// <param name="groupId"></param>
-        public TabDriverRecorderEntity AddTabDriverRecorderGroup(int eigyousyoId, int groupId)
+        public st_DriveRecordGroupSetting AddTabDriverRecorderGroup(int eigyousyoId, int groupId)
         {
             // New groups start with speed thresholds of 12 up and 14 down for both the loaded and
             // the empty case. The speed and turn checks and the snapshot sound start switched on,
@@ -102,32 +76,7 @@ namespace CalmeVio
             //Save
             Context.SaveChanges();
 
-            // The values come from the saved entity, so anything the database filled in on insert
-            // is included as far as the context loaded it back.
-            return new TabDriverRecorderEntity()
-            {
-                vehicle_group_id = st.vehicle_group_id,
-                speed_up_load = st.speed_up_load,
-                speed_up_empty = st.speed_up_empty,
-                speed_down_load = st.speed_down_load,
-                speed_down_empty = st.speed_down_empty,
-                gsensor_r1_around = st.gsensor_r1_around,
-                gsensor_r1_vertical = st.gsensor_r1_vertical,
-                gsensor_r1_horizontal = st.gsensor_r1_horizontal,
-                gsensor_r2_around = st.gsensor_r2_around,
-                gsensor_r2_vertical = st.gsensor_r2_vertical,
-                gsensor_r2_horizontal = st.gsensor_r2_horizontal,
-                gsensor_r3_around = st.gsensor_r3_around,
-                gsensor_r3_vertical = st.gsensor_r3_vertical,
-                gsensor_r3_horizontal = st.gsensor_r3_horizontal,
-                gsensor_r4_around = st.gsensor_r4_around,
-                gsensor_r4_vertical = st.gsensor_r4_vertical,
-                gsensor_r4_horizontal = st.gsensor_r4_horizontal,
-                movement_record_on = st.movement_record_on,
-                switch1 = st.switch1,
-                switch2 = st.switch2,
-                snapshot_sound_used = st.snapshot_sound_used
-            };
+            return st;
         }
 
         /// <summary>
@@ -137,8 +86,7 @@ namespace CalmeVio
         /// <returns></returns>
         public List<st_DriveRecordGroupSetting> GetAllGroupData(int eigyousyoId)
         {
-            // This returns the tracked entities themselves, unlike the tab query, which projects
-            // into new objects that the context does not track.
+            // This returns the tracked entities themselves, as the tab query does.
             return
                 Context.st_DriveRecordGroupSetting.Where(
                     db =>
