@@ -87,7 +87,9 @@ namespace SqlStandIn
                 var m = Create.Match(File.ReadAllText(file));
                 if (!m.Success) throw new NotSupportedException("SQL Server stand-in: no CREATE PROCEDURE in " + file);
                 var proc = new Procedure();
-                foreach (Match p in Param.Matches(m.Groups["params"].Value.Trim().Trim('(', ')')))
+                var declared = m.Groups["params"].Value.Trim();
+                if (declared.StartsWith("(")) declared = declared.Substring(1, declared.Length - 2);
+                foreach (Match p in Param.Matches(declared))
                     proc.Parameters.Add(new KeyValuePair<string, string>(p.Groups["name"].Value, p.Groups["def"].Success ? p.Groups["def"].Value.Trim() : null));
                 var body = Regex.Replace(m.Groups["body"].Value, @"^\s*GO\s*$.*", "", RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.Singleline).Trim();
                 var block = Regex.Match(body, @"^BEGIN\b(?<inner>.*)\bEND\s*;?$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
