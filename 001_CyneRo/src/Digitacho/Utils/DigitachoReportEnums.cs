@@ -1,0 +1,21 @@
+namespace CyneRo.Digitacho.Utils
+{
+    /// <summary>
+    /// auto_print_degitacho_flag of st_DigitachoGroupSetting.
+    /// </summary>
+    public enum DigitachoReportFlag
+    {
+        NO = 0,
+        YES = 1
+    }
+
+    /// <summary>
+    /// auto_print_degitacho_type of st_DigitachoGroupSetting: the chart scope (DigitachoBusiness scopeType).
+    /// </summary>
+    public enum DigitachoReportType
+    {
+        HOUR_24 = 1,
+        HOUR_8 = 2,
+        MINUTE_4 = 3
+    }
+}
