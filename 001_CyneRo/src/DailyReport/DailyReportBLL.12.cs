@@ -6,13 +6,9 @@ using System.Transactions;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using CyneRo.Print.Data;
 using CalmeVio;
 using MelsaTra.Common;
-using MelsaTra.Common.Encrypt;
 using MelsaTra.Constants;
-using FlyReport;
-using Mamt.Common;
 using Newtonsoft.Json;
 using MelsaTra;
 

@@ -3,14 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Linq;
-using CyneRo.Common.Chart;
-using CyneRo.EBikeChart;
-using CyneRo.MasterMenu;
 using CyneRo;
-using CyneRo.DetectionTo;
-using CyneRo.Think;
 using CalmeVio;
-using CalmeVio.Views;
 
 namespace CyneRo.DailyReport
 {
@@ -518,6 +512,7 @@ namespace CyneRo.DailyReport
             }
 
             // Runs on both the stored path and the recalculated path.
+            List<safetydata> safetyDataList = GetSafetyDataListByCode(dbId, driverCd.ToString("D16"), carCode.ToString("D16"));
             GetMaxSpeedDate(ref gTbl_Tokuten, safetyDataList);
 
             //画面表示用データが存在しない場合(ｺﾝﾊﾟｲﾙﾏｸﾛ:AG96McroðΓ1ðに当てはまる場合)：★★★
@@ -533,7 +528,7 @@ namespace CyneRo.DailyReport
                 if (funcmode == 10500 || tmpCal3 == 1 || gVioReCalcCountFlag == 1)
                 {
                     //tbl_ｆｉｌｅ_安全_経済確認集計テーブルに更新書き込み
-                    retval = SetPut_EconCount2X(dbId, movement, driverCd, dateTime, WorkTime, WorkKmm, safeIndex, carCode, carBranch, gVioReCalcCountFlag); //qVio_mikeisan
+                    retval = SetPut_EconCount2X(dbId, movement, driverCd, dateTime, WorkTime, WorkKmm, econIndex, carCode, carBranch, gVioReCalcCountFlag); //qVio_mikeisan
                 }
             }
             return retval;

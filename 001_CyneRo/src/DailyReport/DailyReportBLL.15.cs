@@ -1,4 +1,3 @@
-using CyneRo.SafetyCount;
 using CalmeVio;
 using MelsaTra.Common;
 using System;

@@ -1,6 +1,4 @@
 using CalmeVio;
-using CalmeVio.Data;
-using CalmeVio.Data.ClassSafeEcon;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,12 +1,7 @@
-using CalmeVio.Entity;
-using CalmeVio.Entity.TWHCommonEntity;
 using System;
 using System.Transactions;
 using MelsaTra.Common;
-using MelsaTra.Constant;
-using CyneRo.Common;
 using CyneRo.DailyReport;
-using CyneRo.Converter;
 
 namespace CyneRo.DailyReport {
   public partial class DailyReportBLL {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ValderiaBackupFramework.Common;
 using MelsaTra.Common;
 using CalmeVio;
 using System.Windows;

@@ -4,17 +4,8 @@ using System.Data;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows;
-using mivarex.BLL;
 using CalmeVio;
 using MelsaTra.Common;
-using MelsaTra.Report;
-using MivarexCommon.Export;
-using Mamt;
-using Kaiteki;
-using ValderiaWeahterBLL.PresentationLogic;
-using MivarexCommon.Misc;
-using MivarexCommon.Filesystem;
-using CyneRo.BLLCommon;
 
 namespace CyneRo.DailyReport
 {

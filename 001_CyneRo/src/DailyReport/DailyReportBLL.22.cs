@@ -1,59 +1,10 @@
-using CyneRo.Common;
-using CyneRo.DataShare;
-using CyneRo.DataShare.Model;
-using CyneRo.DriveGraph;
 using CyneRo.FindAddress;
-using CyneRo.FindAddress.Model;
-using CyneRo.KubunMasterDataShare.Model;
-using CyneRo.RecTotalWork;
-using CyneRo.RecWorkWork;
-using CyneRo.DailyReport.DataSet;
-using ValderiaDAO;
-using ValderiaDAO.Dto;
-using ValderiaDAO.Model;
-using ValderiaDAO.Event;
 using CalmeVio;
-using ValderiaDAO.Dao;
 using MelsaTra.Common;
-using CyneRo.CommonDataSetTableAdapters;
 using System;
 using System.Collections.Generic;
-using CyneRo.MoveIndicationManage.Model;
-using ValderiaDAO.Constant;
-using ValderiaDAO.Impl;
 using System.Linq;
-using CyneRo.WorkTotalCalc;
-using CyneRo.CarSetupInfoExBusiness;
-using CyneRo.ChargeDistance;
-using CyneRo.IniFile;
-using CyneRo.AgentmasterBusiness;
-using CyneRo.MoveIndicationManage;
-using ValderiaDAO.Constant.TypeCode;
 using System.Data;
-using CyneRo.Common.Decorator;
-using CyneRo.Movement.Model;
-using CyneRo.WorkWorkManage;
-using CyneRo.CarMasterBusiness;
-using CyneRo.ClientMasterBusiness;
-using CyneRo.DriverStatusBusiness;
-using CyneRo.LoadingDivisionData.Model;
-using CyneRo.PresentationLayer.Common;
-using CyneRo.ShipperMasterBusiness;
-using CyneRo.ProductMasterBusiness;
-using CyneRo.RoadDivisionData;
-using CyneRo.Safetydata;
-using CyneRo.Safetydata.Model;
-using CyneRo.StGeneralSafetySettingBusiness;
-using CyneRo.TriCostData;
-using CyneRo.TriCostData.Model;
-using CyneRo.TypeFileMasterBusiness;
-using CyneRo.TypeFileMasterBusiness.Model;
-using CyneRo.UnitMasterBusiness;
-using CyneRo.mst_CheckItemBusiness;
-using CyneRo.WorkAcacData;
-using WorkAcacDataModel = CyneRo.WorkAcacData.Model.WorkAcacDataModel;
-using CyneRo.BranchMasterBusiness;
-using ValderiaDAO.Common;
 
 namespace CyneRo.DailyReport
 {
@@ -568,7 +519,7 @@ namespace CyneRo.DailyReport
         /// <param name="maxSpeed">Maximum speed value (from standard speed setting)</param>
         /// <param name="graphSpeedUnit">Graph vertical axis unit</param>
         /// <returns>maximum speed</returns>
-        public static int[] GetMaxSpeed(CyneRo.CarSetupInfoExBusiness.Model.CarSetupInfoExBusinessModel carSetupInfoEx, int maxSpeed, int graphSpeedUnit)
+        public static int[] GetMaxSpeed(CarSetupInfoExBusinessModel carSetupInfoEx, int maxSpeed, int graphSpeedUnit)
         {
             // The order is lst1, lst2, hway, mhway; callers index into the array by this position.
             int[] retArray = new int[4];

@@ -1,6 +1,5 @@
 using CalmeVio;
 using MelsaTra;
-using MpgCommon;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -4,7 +4,6 @@ using System.Data.Entity;
 using System.Linq;
 using CalmeVio;
 using MelsaTra.Common;
-using ValderiaBackupFramework.CecsCommon;
 namespace CyneRo.DailyReport
 {
     /// <summary>

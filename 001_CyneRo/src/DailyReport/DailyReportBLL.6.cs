@@ -6,8 +6,6 @@ using System.Transactions;
 using CalmeVio;
 using CyneRo.DailyReport.DynamicReport;
 using MelsaTra.Common;
-using CalmeVio.Logs;
-using CyneRo.Shared.Worksheet;
 namespace CyneRo.DailyReport
 {
     public partial class DailyReportBLL
@@ -263,8 +261,8 @@ namespace CyneRo.DailyReport
             if (movementData.work18 == 0)
             {
                 // The worksheet is read for weather only when work18 is zero. The code filled in
-                // by ref is not read afterwards.
-                recTotalData.lWeather = _worksheetDAL.GetWeatherNum(movementData.db_id, ref code);
+                // through out is not read afterwards.
+                recTotalData.lWeather = _worksheetDAL.GetWeatherNum(movementData.db_id, out code);
             }
 
             //乗務報告書体験の有無の取得

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using CyneRo.Common;
 using CalmeVio;
-using MpgCommon;
 using MelsaTra.Common;
 
 namespace CyneRo.DailyReport
@@ -82,7 +80,7 @@ namespace CyneRo.DailyReport
                             if (roadModel.Road[i].Mode >= 0)
                             {
                                 gstTotalShaddo.TotalKm[wRow1.Key] += roadModel.Road[i].WorkDistance;
-                                gstTotalShaddo.TotalTime[wRow1.Key] += roadModel.Road[i].WorkTime;
+                                gstTotalShaddo.TotalTime[wRow1.Key] += (long)roadModel.Road[i].WorkTime;
                             }
                         }
                     }
@@ -121,7 +119,7 @@ namespace CyneRo.DailyReport
             for (int row_cout = 0; row_cout < recWorkModelList.Count; row_cout++)
             {
                 recData = recWorkModelList[row_cout];
-                string strMode2 = recData.DispMode2;
+                string strMode2 = recData.DispMode2.ToString();
                 lWorkTime = Convert.ToInt32(recData.WorkTime);
                 lWorkKm = Convert.ToInt32(recData.WorkKm);
                 switch (recData.Kind.Trim())
@@ -333,7 +331,7 @@ namespace CyneRo.DailyReport
                             continue;
                         }
                         gstTotalShaddo.TotalKm[wRow1.Key] += roadModel.Road[i].WorkDistance;
-                        gstTotalShaddo.TotalTime[wRow1.Key] += roadModel.Road[i].WorkTime;
+                        gstTotalShaddo.TotalTime[wRow1.Key] += (long)roadModel.Road[i].WorkTime;
                     }
                 }
 

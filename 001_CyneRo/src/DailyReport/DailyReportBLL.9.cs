@@ -1,4 +1,4 @@
-using CyneRo.DailyReport.DataSet.WorkDetailReportTypeABusinessDataSet;
+using static CyneRo.DailyReport.DataSet.WorkDetailReportTypeABusinessDataSet;
 using CalmeVio;
 using MelsaTra.Common;
 using System;

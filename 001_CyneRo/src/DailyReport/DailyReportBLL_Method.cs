@@ -4,9 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 
 using MelsaTra.Common;
-using MelsaTra.ValderiaExceptionLibrary;
-using MelsaTra.UserInterface;
-using CyneRo.DailyReport.TelegramAnalysis.Telegram;
 
 namespace CyneRo.DailyReport
 {

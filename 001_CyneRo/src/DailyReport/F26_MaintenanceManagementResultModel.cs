@@ -2,7 +2,6 @@ using System;
 
 using CalmeVio;
 using MelsaTra.Common;
-using MelsaTra.UIStandardForDX;
 
 namespace CyneRo.DailyReport
 {

@@ -1,8 +1,6 @@
 using System.Windows;
 using CalmeVio;
 using MelsaTra.Common;
-using MelsaTra.DialogService;
-using MelsaTra.UIStandardForDX;
 
 namespace CyneRo.DailyReport
 {

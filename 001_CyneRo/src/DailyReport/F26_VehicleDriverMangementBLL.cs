@@ -5,7 +5,7 @@ using System.Linq;
 using System.Reflection;
 using CalmeVio;
 using MelsaTra.Common;
-using MelsaTra.Constants.Enum;
+using static MelsaTra.Constants.Enum;
 
 namespace CyneRo.DailyReport
 {

@@ -1,7 +1,7 @@
 using System;
 using CalmeVio;
 using MelsaTra.Common;
-using MelsaTra.Constants.Enum;
+using static MelsaTra.Constants.Enum;
 
 namespace CyneRo.DailyReport
 {

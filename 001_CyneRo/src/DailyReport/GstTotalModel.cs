@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using CalmeVio;
-using Mamt;
 
 namespace CyneRo.DailyReport
 {

@@ -9,7 +9,6 @@ using System.Text.RegularExpressions;
 using CalmeVio;
 using MelsaTra.Common;
 using MelsaTra.Constants;
-using MelsaTra.Constants.DategorizedValue.DailyReport;
 
 namespace CyneRo.DailyReport
 {

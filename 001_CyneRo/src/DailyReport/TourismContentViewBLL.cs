@@ -156,7 +156,7 @@ namespace CyneRo.DailyReport
         /// </summary>
         public static MoveIndication_ManageBusinessModel GetMoveIndicationManageByRsr5(string rsv5)
         {
-            CalmeVio.MoveIndication_Manage manageEntity = _MoveIndicationManageDAL.GetByRsr5(rsv5);
+            CalmeVio.MoveIndication_Manage manageEntity = _MoveIndicationManageDAL.GetByRsr5(rsv5, string.Empty);
 
             if (manageEntity != null)
             {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Data.SqlTypes;
-using Mpg.Common;
 using CalmeVio;
 using MelsaTra.Common;
 using System.Collections.ObjectModel;

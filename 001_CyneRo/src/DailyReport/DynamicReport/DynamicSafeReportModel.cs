@@ -1,6 +1,4 @@
-using MivarexCommon;
 using System;
-using CalmeVio.DTO.DynamicReport;
 
 namespace CyneRo.DailyReport.DynamicReport
 {

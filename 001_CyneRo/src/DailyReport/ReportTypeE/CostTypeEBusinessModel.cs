@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 using CalmeVio;
-using MpgCommon;
-using CalmeVio.Entity;
 using CyneRo;
 using System.Transactions;
-using Mamt;
 
 
 

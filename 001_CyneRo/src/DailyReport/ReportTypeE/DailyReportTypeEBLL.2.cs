@@ -1,5 +1,4 @@
-using CyneRo.DailyReport.DataSet.WorkBarChartReportDataSet;
-using CyneRo.DailyReport.DataSet.WorkDetailBarChartReportDataSet;
+using static CyneRo.DailyReport.DataSet.WorkDetailBarChartReportDataSet;
 using CalmeVio;
 using MelsaTra.Common;
 using System;

@@ -1,9 +1,4 @@
-using Mamt;
-using MpgCommon;
-using ValderiaBackupFramework;
 using System.Net.NetworkInformation;
-using MpgCommon.Class;
-using MpgCommon.Properties;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,7 +11,6 @@ using System.Net.Sockets;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using CalmeVio;
-using CalmeVio.Joins;
 using CyneRo;
 using CyneRo.DailyReport.DataSet;
 using MelsaTra.Common;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using CalmeVio;
-using MelsaTra.Utility;
 using MelsaTra.Common;
-using MelsaTra.Utility.Logger;
 using MelsaTra.Constants;
 
 namespace CyneRo.DailyReport.ReportTypeE

@@ -1,6 +1,4 @@
-using CyneRo.CommonLogic;
 using CyneRo.DailyReport.DynamicReport;
-using CyneRo.DailyReport.ReportModel;
 using CalmeVio;
 using MelsaTra.Common;
 using System;

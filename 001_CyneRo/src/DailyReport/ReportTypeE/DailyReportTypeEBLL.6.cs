@@ -245,14 +245,14 @@ namespace CyneRo.DailyReport.ReportTypeE
                 // The worksheet lookup runs only for a side that the total data left empty.
                 if (string.IsNullOrEmpty(mainHeader.OpeningTime))
                 {
-                    if (WorkSheetDAL.Instance().GetOpeningTime(top.db_id, ref openingString))
+                    if (WorkSheetDAL.Instance().GetOpeningTime(top.db_id, out openingString))
                     {
                         mainHeader.OpeningTime = openingString;
                     }
                 }
                 if (string.IsNullOrEmpty(mainHeader.ClosingTime))
                 {
-                    if (WorkSheetDAL.Instance().GetClosingTime(last.db_id, ref closingString))
+                    if (WorkSheetDAL.Instance().GetClosingTime(last.db_id, out closingString))
                     {
                         mainHeader.ClosingTime = closingString;
                     }

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using CalmeVio;
-using Mamt;
 using MelsaTra.Common;
 using CyneRo;
 using Newtonsoft.Json.Linq;

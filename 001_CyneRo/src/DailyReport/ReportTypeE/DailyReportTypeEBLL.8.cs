@@ -4,12 +4,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using CyneRo.DailyReport;
-using CyneRo.DailyReport.DataSet;
 using MelsaTra.Common;
 using CalmeVio;
 using System.Data;
-using MpgCommon.Common;
-using CyneRo.DailyReport.ReportTypeA;
 using System.Resources;
 
 #endregion using

@@ -6,7 +6,6 @@ using CyneRo;
 using CalmeVio;
 using System.Data;
 using MelsaTra.Common;
-using MelsaTra.Log;
 using System.Windows.Media;
 
 namespace CyneRo.DailyReport.ReportTypeE
@@ -14,7 +13,7 @@ namespace CyneRo.DailyReport.ReportTypeE
     /// <summary>
     /// Business Class to handle for Daily Report Type E
     /// </summary>
-    public class DailyReportTypeEBLL
+    public partial class DailyReportTypeEBLL
     {
         
         /// <summary>

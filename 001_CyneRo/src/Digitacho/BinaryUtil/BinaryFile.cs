@@ -4,7 +4,6 @@ using CyneRo.Digitacho.Model.Reference;
 
 using MelsaTra.Common;
 using MelsaTra.Constants;
-using MelsaTra.UnityModel;
 
 using System;
 using System.Collections.Generic;
