@@ -261,8 +261,8 @@ namespace CyneRo.DailyReport
             if (movementData.work18 == 0)
             {
                 // The worksheet is read for weather only when work18 is zero. The code filled in
-                // through out is not read afterwards.
-                recTotalData.lWeather = _worksheetDAL.GetWeatherNum(movementData.db_id, out code);
+                // by ref is not read afterwards.
+                recTotalData.lWeather = _worksheetDAL.GetWeatherNum(movementData.db_id, ref code);
             }
 
             //乗務報告書体験の有無の取得

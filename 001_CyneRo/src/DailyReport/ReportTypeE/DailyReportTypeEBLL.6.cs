@@ -245,14 +245,14 @@ namespace CyneRo.DailyReport.ReportTypeE
                 // The worksheet lookup runs only for a side that the total data left empty.
                 if (string.IsNullOrEmpty(mainHeader.OpeningTime))
                 {
-                    if (WorkSheetDAL.Instance().GetOpeningTime(top.db_id, out openingString))
+                    if (WorkSheetDAL.Instance().GetOpeningTime(top.db_id, ref openingString))
                     {
                         mainHeader.OpeningTime = openingString;
                     }
                 }
                 if (string.IsNullOrEmpty(mainHeader.ClosingTime))
                 {
-                    if (WorkSheetDAL.Instance().GetClosingTime(last.db_id, out closingString))
+                    if (WorkSheetDAL.Instance().GetClosingTime(last.db_id, ref closingString))
                     {
                         mainHeader.ClosingTime = closingString;
                     }
