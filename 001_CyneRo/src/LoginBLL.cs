@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CalmeVio;
-using CalmeVio.CommonDAL;
 using System.Data;
 
 namespace CyneRo

@@ -1,4 +1,4 @@
-using MelsaTra.Constants.Enum;
+using static MelsaTra.Constants.Enum;
 
 namespace CyneRo.AreaRegistration
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Collections.ObjectModel;
 using CalmeVio;
 using MelsaTra.Common;
-using MelsaTra.Constants.Enum;
+using static MelsaTra.Constants.Enum;
 
 namespace CyneRo.AreaRegistration
 {

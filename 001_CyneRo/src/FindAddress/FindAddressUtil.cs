@@ -1,7 +1,6 @@
 using System;
 using Mamt;
 using Mamt.Args;
-using MpgCommon;
 using MelsaTra.Common;
 
 namespace CyneRo.FindAddress

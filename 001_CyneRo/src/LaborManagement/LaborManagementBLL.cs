@@ -144,7 +144,7 @@ namespace CyneRo.LaborManagement
             RestraintTimeManagementSelectPrintModel printData;
 
             long pageIndex = 1; long rowIndex = 0;
-            long rowTimeIndex = 0; long rowDbIdIndex = 0;
+            int rowTimeIndex = 0; int rowDbIdIndex = 0;
             int rowCount = 1;
             int totalRestraintTime1Day = 0;
             int totalRestraintTimeSum = 0;

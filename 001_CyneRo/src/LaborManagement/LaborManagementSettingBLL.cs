@@ -1,5 +1,4 @@
 using CalmeVio;
-using MpgCommon.MpgMessageBox;
 using System.Collections.Generic;
 
 namespace CyneRo.LaborManagement

@@ -1,11 +1,8 @@
-using ValderiaBackupFramework.Model;
 using CalmeVio;
 using CalmeVio.Models.Support.ExportData;
 using MelsaTra.Common;
 using MelsaTra.Resouces;
 using MelsaTra.VB6;
-using Mamt;
-using MpgCommon;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,6 +1,5 @@
 using CalmeVio;
 using MelsaTra.Common;
-using MpgCommon;
 using System;
 using System.Collections.Generic;
 using System.Data;

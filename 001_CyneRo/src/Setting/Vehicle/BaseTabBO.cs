@@ -1,13 +1,8 @@
 using System;
-using Mamt;
 using CalmeVio;
 using MelsaTra.Resouces;
-using CalmeVio.Instruction;
 using System.Data.SqlClient;
-using CalmeVio.WorkInstruction;
-using CalmeVio.Setting;
 using System.Globalization;
-using CalmeVio.POJO;
 
 namespace CyneRo.Setting.Vehicle
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CyneRo.DAL.Setting.Vehicle.LstSettingVehicle;
-using CyneRo.DTO.Setting.Vehicle;
 using MelsaTra.Common;
 using System.Threading.Tasks;
 

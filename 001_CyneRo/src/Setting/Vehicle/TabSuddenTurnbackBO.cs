@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data.Entity.Validation;
 using CalmeVio;
 using MelsaTra.Common;
-using MelsaTra.Interfaces;
-using Mivarex.Common.Logging;
 
 namespace CyneRo.Setting.Vehicle
 {

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Data.Entity.Validation;
 using System.Dynamic;
 using System.Threading.Tasks;
-using CyneRo.Setting.IC;
-using CyneRo.Setting.Vehicle.Setting;
 using CalmeVio;
 using MelsaTra.Common;
 using MelsaTra.Constants;
-using MelsaTra.Interfaces;
-using Mivarex.Common.Logging;
 
 namespace CyneRo.Setting.Vehicle
 {

@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq.Expressions;
 using System.Windows.Controls;
-using CyneRo.Common;
 using CalmeVio;
-using CalmeVio.EntityExtend;
 using MelsaTra.Common;
 using MelsaTra.Constants;
 

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CyneRo.ViewModel;
 using CalmeVio;
 using MelsaTra.Common;
 using System.Collections.ObjectModel;
 using MelsaTra.Constants;
 using MelsaTra.Models;
-using MelsaTra.Models.DataFileModel;
 
 namespace CyneRo.Setting.VehicleMaster
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CalmeVio;
-using MelsaTra.Helpers;
-using CyneRo.ViewModel;
 using MelsaTra.Common;
 using MelsaTra.Constants;
 using MelsaTra.Models;

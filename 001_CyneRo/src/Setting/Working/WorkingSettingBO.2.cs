@@ -1,9 +1,6 @@
-using CyneRo.Bases;
 using CalmeVio;
 using System;
 using System.Collections.Generic;
-using MelsaTra.Optimization;
-using MelsaTra.Actions;
 using MelsaTra.Constants;
 using MelsaTra.Common;
 using System.Linq;

@@ -1,7 +1,6 @@
 using CalmeVio;
 using MelsaTra.Common;
 using MelsaTra.Resouces;
-using MpgCommon;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Transactions;
-using WpfMpg109;
 using CalmeVio;
 
 namespace CyneRo.Setting.Working
@@ -12,17 +11,11 @@ namespace CyneRo.Setting.Working
     /// Business object behind the work-settings screen for one sales office; it holds the loaded
     /// settings that every tab model reads from and writes back into before a save.
     /// </summary>
-    public class WorkingSettingBO : BindableBase
+    public partial class WorkingSettingBO : BindableBase
     {
         private readonly TypeFileMasterDAL _typeFileMasterDal = new TypeFileMasterDAL();
         private readonly JudgmentConditionSettingDAL _judmentCoditionSettingDal = new JudgmentConditionSettingDAL();
         private readonly FeeTypeFileDAL _feeTypeFileDal = new FeeTypeFileDAL();
-        private bool _mstCheckItemChanged;
-        private bool _judmentSettingChanged;
-        public st_NameSetting NameSettingData { get; set; }
-        public byte RoadNameCount { get; set; }
-        public List<mst_CheckItem> ListMstCheckItems { get; set; }
-        public List<typefilemaster> ListTypefilemasters { get; set; }
         public List<typefilemaster> ListTypefilemasterChecks { get; set; }
 
         /// <summary>
