@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CyneRo.ViewModel;
 using CalmeVio;
 using MelsaTra.Common;
 using System.Collections.ObjectModel;
 using MelsaTra.Constants;
 using MelsaTra.Models;
-using MelsaTra.Models.DataFileModel;
 
 namespace CyneRo.Setting.VehicleMaster
 {
@@ -160,7 +158,7 @@ namespace CyneRo.Setting.VehicleMaster
             // never reach SelectedShippers.
             var maxNumberString = _iniFileMasterDal.GetShipperMaxNumberReturn();
             int maximumShipper = StringUtil.ConvertFromString<int>(maxNumberString);
-            var selectedShippers = _prtShipperDal.GetAllShipper(maximumShipper, ref IsDataBaseChanged);
+            var selectedShippers = _prtShipperDal.GetAllShipper(maximumShipper, out IsDataBaseChanged);
             SelectedShippers.Clear();
             foreach (var detail in selectedShippers)
             {
