@@ -188,9 +188,8 @@ namespace CyneRo.FindAddress
                 LoggerUtil.Instance.Debug("\t\t\t\t\t\t\t{0}", $"FindAddressRecord: Find address the nearly client\tlat:\t{addressRecord.LatValue}\tlong:\t{addressRecord.LongValue}");
                 var placeName = string.Empty;
                 // The casts truncate the converted coordinates to whole numbers before the
-                // geodetic conversion. The point is brought to the Tokyo datum of the map, as
-                // MamtUtil.GetParamCoord does for the map search below.
-                var lonLat = MapUtil.ConvertCoordinateBasedonGeoditic((int) addressRecord.Longtitude, (int) addressRecord.Lattitude, addressRecord.GeoditicJapan, true);
+                // geodetic conversion.
+                var lonLat = MapUtil.ConvertCoordinateBasedonGeoditic((int) addressRecord.Longtitude, (int) addressRecord.Lattitude, addressRecord.GeoditicJapan);
                 if (GetNearClients(lonLat.Y, lonLat.X, ref placeName))
                 {
                     if (!StringUtil.EmptyOrSpace(placeName))

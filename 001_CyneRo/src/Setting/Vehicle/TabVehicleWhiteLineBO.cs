@@ -374,7 +374,7 @@ namespace CyneRo.Setting.Vehicle
         {
             var entity = BindingDataToEntity();
             var result = entity.GenerateArrayObjectFromEntity(MapDictionary);
-            return result.ParseColletionToString();
+            return StringUtil.ParseColletionToString(result);
         }
 
         #region DATA
@@ -429,7 +429,7 @@ namespace CyneRo.Setting.Vehicle
             // skipped.
             for(int i = 1; i <= 6; ++i)
             {
-                _backupList.Add(entityList[i].GenerateArrayObjectFromEntity(MapDictionary).ParseColletionToString());
+                _backupList.Add(StringUtil.ParseColletionToString(entityList[i].GenerateArrayObjectFromEntity(MapDictionary)));
             }
 
             _storeList.AddRange(_backupList.Clone());

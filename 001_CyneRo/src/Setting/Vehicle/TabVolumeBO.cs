@@ -246,7 +246,7 @@ using System.Collections.Generic;
             
             foreach(var item in settings)
             {
-                BackupList.Add(item.GenerateArrayObjectFromEntity(MapDictionary).ParseColletionToString());
+                BackupList.Add(StringUtil.ParseColletionToString(item.GenerateArrayObjectFromEntity(MapDictionary)));
             }
 
             this.CurrentList = this.BackupList.Clone();
@@ -286,7 +286,7 @@ using System.Collections.Generic;
         {
             var entity = this.BindingDataToEntity();
             var result = entity.GenerateArrayObjectFromEntity(this.MapDictionary);
-            return result.ParseColletionToString();
+            return StringUtil.ParseColletionToString(result);
         }
 
         #endregion

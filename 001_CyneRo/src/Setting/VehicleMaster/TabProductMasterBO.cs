@@ -262,13 +262,13 @@ namespace CyneRo.Setting.VehicleMaster
             {
                 // Each product becomes one serialized record followed by "|"; with no selection
                 // the string is empty.
-                data = data + new object[]
+                data = data + StringUtil.ParseColletionToString(new object[]
                 {
                     item.PrtId,
                     item.SortNumber,
                     item.PrtName,
                     item.PrtCode
-                }.ParseColletionToString() + "|";
+                }) + "|";
             }
 
             return data;

@@ -1018,7 +1018,7 @@ namespace CyneRo.Setting.Working
         {
             // CheckIcnt goes last so that BindingData(string) can read it back from the final '|'
             // segment; change that method together with this one.
-            return (this.GenerateArrayObjectFromEntity(MapDictionary, false)).ParseColletionToString() + "|" + CheckIcnt;
+            return StringUtil.ParseColletionToString(this.GenerateArrayObjectFromEntity(MapDictionary, false)) + "|" + CheckIcnt;
         }
 
         /// <summary>
