@@ -209,8 +209,8 @@ namespace CyneRo.Setting.VehicleMaster
             // The maximum number of products to return is read from the ini file and passed to the
             // selected-products query.
             var maxReturn = _iniFileMasterDal.GetProductMaxNumberReturn().ConvertFromString<int>();
-            // GetAllProducts may set IsDataBaseChanged through the out argument.
-            var allSelectedPrt = _prtGoodsDal.GetAllProducts(maxReturn, out IsDataBaseChanged);
+            // GetAllProducts may set IsDataBaseChanged through the ref argument.
+            var allSelectedPrt = _prtGoodsDal.GetAllProducts(maxReturn, ref IsDataBaseChanged);
             SelectedProducts.Clear();
             foreach(var item in allSelectedPrt)
             {

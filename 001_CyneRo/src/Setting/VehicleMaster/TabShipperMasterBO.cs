@@ -158,7 +158,7 @@ namespace CyneRo.Setting.VehicleMaster
             // never reach SelectedShippers.
             var maxNumberString = _iniFileMasterDal.GetShipperMaxNumberReturn();
             int maximumShipper = StringUtil.ConvertFromString<int>(maxNumberString);
-            var selectedShippers = _prtShipperDal.GetAllShipper(maximumShipper, out IsDataBaseChanged);
+            var selectedShippers = _prtShipperDal.GetAllShipper(maximumShipper, ref IsDataBaseChanged);
             SelectedShippers.Clear();
             foreach (var detail in selectedShippers)
             {

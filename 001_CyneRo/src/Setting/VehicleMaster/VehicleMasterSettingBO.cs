@@ -108,7 +108,7 @@ namespace CyneRo.Setting.VehicleMaster
             bool isDataChanged = false;
             string destShipOutputFilePath = FileConsts.DataFiles.TTI.Cfms.Cwork.DispShipp;
             var MaximumShipper = StringUtil.ConvertFromString<int>(_iniFileMasterDal.GetShipperMaxNumberReturn());
-            var listShippers = _prtShipperDal.GetAllShipper(MaximumShipper, out isDataChanged);
+            var listShippers = _prtShipperDal.GetAllShipper(MaximumShipper, ref isDataChanged);
             List<string> headerShip = new List<string>
             {
                 "prtshipperid"
@@ -136,7 +136,7 @@ namespace CyneRo.Setting.VehicleMaster
             // Output header
 
             var maximumProduct = StringUtil.ConvertFromString<int>(_iniFileMasterDal.GetProductMaxNumberReturn());
-            var listProducts = _prtGoodsDal.GetAllProducts(maximumProduct, out isDataChanged);
+            var listProducts = _prtGoodsDal.GetAllProducts(maximumProduct, ref isDataChanged);
             List<string> headerfProd = new List<string>
             {
                 "prtgoodsid"
