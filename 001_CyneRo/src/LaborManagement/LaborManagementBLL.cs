@@ -164,7 +164,7 @@ namespace CyneRo.LaborManagement
             int contResult2 = 0;
             bool isCheckTwoDaysAvgNext = true;
 
-            st_LaborManagementSetting setting = StLaborManagementSettingDAL.Instance().GetFirstSetting();
+            st_LaborManagementSetting setting = LaborManagementSettingDAL.Instance().GetFirstLaborManagementSetting();
             int ferryOverConvertFlag = setting.ferry_over_convert_flag;
             int laborContractFlag = setting.labor_contract_flag;
             int laborContractFlagBus = setting.labor_contract_flag_bus;
@@ -192,15 +192,15 @@ namespace CyneRo.LaborManagement
                         var lstWork = WorkAcacDataDAL.Instance().GetWorkAcacDataList(driverModel.DriverCode.ToString(FORMAT_STRING_CODE_16_DIGITS), startDate, endDate);
                         lastPreEndTime = DateTime.MinValue;
 
-                        List<sk_LaborDetail> lstLaborDetailCalc = SkLaborDetailDAL.Instance().GetByDriverCode(driverModel.DriverCode, startDate, endDate).OrderBy(x => x.recovered_start_time).ToList();
+                        List<sk_LaborDetail> lstLaborDetailCalc = LaborDetailDAL.Instance().GetByDriverCode(driverModel.DriverCode, startDate, endDate).OrderBy(x => x.recovered_start_time).ToList();
                         // This wider list starts 27 days before the range and ends 13 days after
                         // it. Rest-time and rest-day checks need neighbouring records that fall
                         // outside the printed days.
-                        var lstLaborDetailCalcExt = SkLaborDetailDAL.Instance().GetByDriverCode(driverModel.DriverCode, startDate.AddDays(-27), endDate.AddDays(13)).OrderBy(x => x.recovered_start_time);
+                        var lstLaborDetailCalcExt = LaborDetailDAL.Instance().GetByDriverCode(driverModel.DriverCode, startDate.AddDays(-27), endDate.AddDays(13)).OrderBy(x => x.recovered_start_time);
                         // This list is wider again, 29 days back and 15 days ahead. It feeds the
                         // real-holiday detection and the continuous-rest counts, which look one
                         // step beyond the other list.
-                        var lstLaborDetailCalcTwoDaysAvg = SkLaborDetailDAL.Instance().GetByDriverCode(driverModel.DriverCode, startDate.AddDays(-29), endDate.AddDays(15)).OrderBy(x => x.recovered_start_time);
+                        var lstLaborDetailCalcTwoDaysAvg = LaborDetailDAL.Instance().GetByDriverCode(driverModel.DriverCode, startDate.AddDays(-29), endDate.AddDays(15)).OrderBy(x => x.recovered_start_time);
 
 
                         // MergeTimeRecord changes the records in place. It also subtracts
@@ -787,7 +787,7 @@ namespace CyneRo.LaborManagement
                                     }
                                     // The driving total is skipped when no labor record falls
                                     // inside the window.
-                                    var test = SkLaborDetailDAL.Instance().GetByDriverCode(driverModel.DriverCode, basicDay, basicDay.AddHours(lastDayOfWeek));
+                                    var test = LaborDetailDAL.Instance().GetByDriverCode(driverModel.DriverCode, basicDay, basicDay.AddHours(lastDayOfWeek));
                                     if (test == null || test.Count() == 0)
                                     {
                                         printData.OneWeekDrivingTime = string.Empty;
@@ -995,7 +995,7 @@ namespace CyneRo.LaborManagement
             string currBranchName = string.Empty;
             string currDriverName = string.Empty;
             string currBgColor = string.Empty;
-            st_LaborManagementSetting item = StLaborManagementSettingDAL.Instance().GetFirstSetting();
+            st_LaborManagementSetting item = LaborManagementSettingDAL.Instance().GetFirstLaborManagementSetting();
             string alarmColorStr = MelsaTra.Common.ImageUtils.ColorToHexString(MelsaTra.Common.ImageUtils.ConvertStringToBrush(item.alarm_color.ToString()).Color);
             string warningColorStr = MelsaTra.Common.ImageUtils.ColorToHexString(MelsaTra.Common.ImageUtils.ConvertStringToBrush(item.warning_color.ToString()).Color);
             foreach (RestraintTimeManagementSelectViewModel.ListBranchModel branchModel in paramObj.ListBranch)
@@ -1226,7 +1226,7 @@ namespace CyneRo.LaborManagement
         private bool GetTimeOffFlag(int driverCode, int branchCode, bool isOtNight = false)
         {
             var lstDriver = DriverMasterDAL.Instance().GetAllDriver();
-            var lstLaborSetting = StLaborTimeSettingDAL.Instance().GetAllLaborTimeSetting();
+            var lstLaborSetting = LaborTimeSettingDAL.Instance().GetLaborTimeSetting();
 
             // Driver codes are compared as integers, so codes that differ only in leading zeros
             // match.
@@ -1319,7 +1319,7 @@ namespace CyneRo.LaborManagement
             var lstHoliday = new List<DateTime>();
             foreach (var date in lstDurationDate)
             {
-                if (TbRestDayDAL.Instance().IsRestDays(date, driverCode.ToString(FORMAT_STRING_CODE_16_DIGITS)))
+                if (tb_RestDayDAL.Instance().CheckHoliday(date, driverCode.ToString(FORMAT_STRING_CODE_16_DIGITS)) == 1)
                 {
                     lstHoliday.Add(date);
                 }
@@ -1778,7 +1778,7 @@ namespace CyneRo.LaborManagement
                     lastDayOfWeek = lastDayOfWeek >= 28 ? 28 : lastDayOfWeek;
 
 
-                    var lstDateInfo = SkLaborDetailDAL.Instance().GetByDriverCode(driverCode.ConvertFromString<int>(), basicDay4Weeks.AddDays(i), basicDay4Weeks.AddDays(i + lastDayOfWeek)).OrderBy(x => x.recovered_start_time);
+                    var lstDateInfo = LaborDetailDAL.Instance().GetByDriverCode(driverCode.ConvertFromString<int>(), basicDay4Weeks.AddDays(i), basicDay4Weeks.AddDays(i + lastDayOfWeek)).OrderBy(x => x.recovered_start_time);
 
                     if (lstDateInfo == null || lstDateInfo.Count() == 0)
                     {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using CyneRo.BaseBO;
 using CalmeVio;
 using CalmeVio.Models.Setting.Vehicle;
 using MelsaTra.Common;
