@@ -6,8 +6,6 @@ using System.Transactions;
 using CalmeVio;
 using CyneRo.DailyReport.DynamicReport;
 using MelsaTra.Common;
-using CalmeVio.Logs;
-using CyneRo.Shared.Worksheet;
 namespace CyneRo.DailyReport
 {
     public partial class DailyReportBLL
