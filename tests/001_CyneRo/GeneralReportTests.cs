@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using CalmeVio;
+using CyneRo.GeneralReport;
+using Tests.Common;
+using Xunit;
+using static Tests.CyneRoTests.Rows;
+
+namespace Tests.CyneRoTests
+{
+    public class GeneralReportTests : IClassFixture<FreshDatabase>
+    {
+        private readonly FreshDatabase _db;
+        public GeneralReportTests(FreshDatabase db) { _db = db; }
+
+        private static string Code(long n) { return n.ToString("D16"); }
+
+        /// <summary>Branch 1 with drivers 1 (two trips) and 2 (one trip) in April 2024; each trip has its safety and economy score.</summary>
+        private void SeedTrips()
+        {
+            using (var context = _db.Open())
+            {
+                context.branchmasters.Add(Row<branchmaster>(b => { b.code = Code(1); b.name = "本社"; }));
+                context.drivermasters.Add(Row<drivermaster>(d => { d.code = Code(1); d.name = "山田"; d.branch_code = Code(1); }));
+                context.drivermasters.Add(Row<drivermaster>(d => { d.code = Code(2); d.name = "佐藤"; d.branch_code = Code(1); }));
+                var trips = new[] { new { db = 1, driver = 1, day = 1, safe = 45, econ = 50 }, new { db = 2, driver = 1, day = 2, safe = 40, econ = 48 }, new { db = 3, driver = 2, day = 2, safe = 50, econ = 50 } };
+                foreach (var t in trips)
+                {
+                    DateTime start = new DateTime(2024, 4, t.day, 8, 0, 0);
+                    context.movementdatas.Add(Row<movementdata>(m => { m.db_id = t.db; m.movement_number = 1; m.driver_code = Code(t.driver); m.movement_start_date = start; }));
+                    context.worktotaldatas.Add(Row<worktotaldata>(w => { w.db_id = t.db; w.movement_number = 1; w.driver_code = Code(t.driver); w.movement_start_date = start; w.soukou_distance = 1000; w.utilization = 60; }));
+                    context.safetycounts.Add(Row<safetycount>(s => { s.db_id = t.db; s.movement_number = 1; s.driver_code = Code(t.driver); s.Point_Score = t.safe; s.work_time = 60; s.work_kmm = 1000; }));
+                    context.economycounts.Add(Row<economycount>(e => { e.db_id = t.db; e.movement_number = 1; e.driver_code = Code(t.driver); e.Point_Score = t.econ; }));
+                }
+                context.SaveChanges();
+            }
+        }
+
+        // J-001-GR-01: driver safe-driving summary: per driver 500 minus the points lost per trip (tenths), ranked by the sum
+        [Fact]
+        public void RanksDriversBySafetyAndEconomyScore()
+        {
+            SeedTrips();
+            DateTime from = new DateTime(2024, 4, 1), to = new DateTime(2024, 4, 30, 23, 59, 59);
+            var branches = new List<string> { Code(1) };
+            GeneralReportBLL bll = GeneralReportBLL.Instance();
+            var movements = bll.MakeDriverSafeMovementDataModelList(bll.GetMovementDataByAllDriver(from, to, branches, 0));
+            var totals = bll.MakeDriverSafeWorkTotalDataModellList(bll.GetWorkTotalDataByAllDriver(from, to, branches, 0));
+            List<DriverSafePrintTotalDataModel> rows = bll.MakeDriverSafePrintTotalDataModelList(from, to, movements, totals, 1, 0, 0, 0, false);
+
+            Assert.Equal(new[] { Code(2), Code(1) }, rows.Select(r => r.DriverCode).ToArray());
+            DriverSafePrintTotalDataModel yamada = rows[1];
+            // two trips lose 5 + 10 safety and 0 + 2 economy points: 7.5 and 1.0 a trip
+            Assert.Equal(new long[] { 2, 2, 2000, 425, 490, 915 }, new[] { yamada.Index, yamada.Data002, yamada.Data003, yamada.Data018, yamada.Data019, yamada.Data017 });
+            Assert.Equal("山田", yamada.DriverName);
+            Assert.Equal(1000, rows[0].Data017);
+        }
+    }
+}
