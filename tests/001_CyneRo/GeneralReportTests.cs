@@ -56,5 +56,37 @@ namespace Tests.CyneRoTests
             Assert.Equal("山田", yamada.DriverName);
             Assert.Equal(1000, rows[0].Data017);
         }
+
+        // J-001-GR-03: car statistics: per car operating time, distance (trip meter), own-road share and operation days;
+        // the fuel export of the engine stand-in has no rows, so fuel stays 0
+        [Fact]
+        public void SumsCarStatisticsPerCar()
+        {
+            using (var context = _db.Open())
+            {
+                context.carmasters.Add(Row<carmaster>(c => { c.code = Code(5); c.name = "1号車"; c.kind = "2"; c.branch_code = Code(7); }));
+                context.carmasters.Add(Row<carmaster>(c => { c.code = Code(6); c.name = "2号車"; c.kind = "1"; c.branch_code = Code(8); }));
+                var trips = new[] { new { db = 11, car = 5, day = 3, km = 30000 }, new { db = 12, car = 5, day = 4, km = 50000 }, new { db = 13, car = 6, day = 4, km = 10000 } };
+                foreach (var t in trips)
+                {
+                    DateTime start = new DateTime(2024, 5, t.day, 8, 0, 0);
+                    context.movementdatas.Add(Row<movementdata>(m => { m.db_id = t.db; m.movement_number = 1; m.driver_code = Code(1); m.car_code = Code(t.car); m.movement_start_date = start; m.movement_end_date = start.AddHours(9); m.movemtnt_start_distance = 100000; m.movemtnt_end_distance = 100000 + t.km; }));
+                    context.worktotaldatas.Add(Row<worktotaldata>(w => { w.db_id = t.db; w.movement_number = 1; w.driver_code = Code(1); w.car_code = Code(t.car); w.movement_start_date = start; w.utilization = 3600; w.jisya_distance = 20000; }));
+                }
+                context.SaveChanges();
+            }
+            DateTime from = new DateTime(2024, 5, 1), to = new DateTime(2024, 5, 31, 23, 59, 59);
+            var branches = new List<string> { Code(7) };
+            GeneralReportBLL bll = GeneralReportBLL.Instance();
+            var movements = bll.GetMovementDataByAllCar(from, to, branches);
+            var totals = bll.MakeCarStaticticsWorkTotalDataModelList(movements, bll.GetWorkTotalDataByAllCar(from, to, branches));
+            var cars = bll.MakeCarStaticticsPrintTotalDataModelList(from, to, bll.MakeCarStaticticsMovementDataModelList(movements), totals);
+            cars = bll.MakeFuelTotalDataTransaction(from, to, cars, 0, 0);
+            CarStaticticsFinalPrintDataModel car = bll.MakeCarStaticticsFinalPrintDataModel(cars, 0).Single();
+
+            Assert.Equal(new[] { "00000005", "1号車", "グループ２", "2", "1" }, new[] { car.CarCode, car.CarName, car.BranchName, car.MovementDays, car.SIndex });
+            // 2 h, 80 km of which 40 km own road (50 %), 120 min over 2 operation days
+            Assert.Equal(new[] { "2:00", "80.0", "40.0", "50.0", "4.2", "0.00" }, new[] { car.Data02, car.Data03, car.Data04, car.Data06, car.Data07, car.Data09 });
+        }
     }
 }
