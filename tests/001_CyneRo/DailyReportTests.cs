@@ -62,5 +62,73 @@ namespace Tests.CyneRoTests
             Assert.Equal(new[] { "12", "2024", "3", "5", "07", "8", "9" }, new[] { model.Db_Id, model.Date_Year, model.Date_Month, model.Date_Day, model.Date_Hour, model.Date_Minute, model.Date_Second });
             Assert.Equal(new[] { "7", "山田", "0" }, new[] { model.Driver_Code, model.Driver_Name, model.Car_Code });
         }
+
+        private static string Code(long n) { return n.ToString("D16"); }
+
+        private void AddTrip(AnalysDB_V6Entities context, int dbId, long driver, DateTime start, int work19 = 0)
+        {
+            context.movementdatas.Add(Row<movementdata>(m => { m.db_id = dbId; m.movement_number = 1; m.driver_code = Code(driver); m.car_code = Code(30); m.driver_name = "運転者" + driver; m.movement_start_date = start; m.movement_end_date = start.AddHours(8); m.work19 = work19; }));
+        }
+
+        // J-001-DR-01: trips to print: drivers of the chosen branches in the date range, hidden trips (work19 = 1) left out
+        [Fact]
+        public void PicksTheTripsOfDriversInBranchAndRange()
+        {
+            using (var context = _db.Open())
+            {
+                context.drivermasters.Add(Row<drivermaster>(d => { d.code = Code(61); d.branch_code = Code(1); }));
+                context.drivermasters.Add(Row<drivermaster>(d => { d.code = Code(62); d.branch_code = Code(2); }));
+                AddTrip(context, 611, 61, new DateTime(2024, 6, 2, 8, 0, 0));
+                AddTrip(context, 612, 61, new DateTime(2024, 6, 3, 8, 0, 0), work19: 1);
+                AddTrip(context, 613, 61, new DateTime(2024, 7, 1, 8, 0, 0));
+                AddTrip(context, 621, 62, new DateTime(2024, 6, 2, 8, 0, 0));
+                context.SaveChanges();
+            }
+            var trips = DailyReportBLL.GetMovementDataListByDriverAndCarCode(new List<string> { Code(61), Code(62) }, new List<string>(),
+                new DateTime(2024, 6, 1), new DateTime(2024, 6, 30), new List<string> { Code(1) });
+            Assert.Equal(new long[] { 611 }, trips.Select(t => (long)t.db_id).ToArray());
+            Assert.Equal("運転者62", DailyReportBLL.GetMovementDataByKey(621, 1, 62).driver_name);
+            Assert.Equal(613, DailyReportBLL.GetMovementDataListForAutoPrint(613, 61).Single().db_id);
+        }
+
+        // J-001-DR-10: after a card read the trips go into the print history; print status is read (3 = no history) and updated
+        [Fact]
+        public void KeepsThePrintHistoryOfReadTrips()
+        {
+            using (var context = _db.Open())
+            {
+                AddTrip(context, 701, 70, new DateTime(2024, 8, 1, 8, 0, 0));
+                AddTrip(context, 702, 70, new DateTime(2024, 8, 2, 8, 0, 0));
+                context.worksheets.Add(Row<worksheet>(w => { w.db_id = 701; w.record_id = 1; w.record_kind = "a100"; }));
+                context.SaveChanges();
+            }
+            var read = new List<PrintFileInfoModel> { new PrintFileInfoModel { dbId = 701, driverCode = 70, printStatus = 0 }, new PrintFileInfoModel { dbId = 702, driverCode = 70, printStatus = 0 }, new PrintFileInfoModel { dbId = 799, driverCode = 70 } };
+            Assert.Equal(2, ReadAndResetSdCardBLL.InsertFromMovementdata(read));
+            ReadAndResetSdCardBLL.UpsatePrintStatus(new PrintFileInfoModel { dbId = 702, driverCode = 70, printStatus = 1 });
+            Assert.Equal(new[] { 0, 1, 3 }, new[] { ReadAndResetSdCardBLL.GetPrintStatus(701, 70), ReadAndResetSdCardBLL.GetPrintStatus(702, 70), ReadAndResetSdCardBLL.GetPrintStatus(799, 70) });
+            Assert.Equal(new[] { "運転者70", "運転者70" }, ReadAndResetSdCardBLL.GetTopNippouRireki(5).Select(n => n.driver_name).ToArray());
+            Assert.True(ReadAndResetSdCardBLL.DataHasMove(701));
+            Assert.False(ReadAndResetSdCardBLL.DataHasMove(702));
+        }
+
+        // J-001-DR-13: tourism bus lookups: guides are drivers of d_type 1, codes shown with 8 digits; agents; reservation by control number
+        [Fact]
+        public void ListsGuidesAgentsAndReservations()
+        {
+            using (var context = _db.Open())
+            {
+                context.drivermasters.Add(Row<drivermaster>(d => { d.code = Code(42); d.name = "ガイドA"; d.d_type = 1; }));
+                context.drivermasters.Add(Row<drivermaster>(d => { d.code = Code(43); d.name = "運転手"; d.d_type = 0; }));
+                context.drivermasters.Add(Row<drivermaster>(d => { d.code = Code(44); d.name = "ガイドB"; d.d_type = 1; }));
+                context.agentmasters.Add(Row<agentmaster>(a => { a.agent_code = "7"; a.agent_name = "旅行社"; }));
+                context.MoveIndication_Manage.Add(Row<MoveIndication_Manage>(m => { m.rsv5 = "R-100"; m.rsv1 = "0000000000000042"; }));
+                context.SaveChanges();
+            }
+            var guides = TourismContentViewBLL.GetDataTableGuideForComboBox();
+            Assert.Equal(new[] { "00000044:ガイドB", "00000042:ガイドA" }, guides.Rows.Cast<System.Data.DataRow>().Select(r => r["GUIDE_CODE"] + ":" + r["GUIDE_NAME"]).ToArray());
+            Assert.Equal("00000007", TourismContentViewBLL.GetAgentMasterForComboBox().Rows[0]["AGENT_CODE"]);
+            Assert.Equal("0000000000000042", TourismContentViewBLL.GetMoveIndicationManageByRsr5("R-100").rsv1);
+            Assert.Null(TourismContentViewBLL.GetMoveIndicationManageByRsr5("R-999"));
+        }
     }
 }
