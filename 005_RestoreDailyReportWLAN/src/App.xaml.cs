@@ -153,6 +153,9 @@ namespace RestoreDailyReportWLAN
             try
             {
                 this.Startup += new StartupEventHandler(Application_Startup);
+                // Errors no handler catches reach the user through InterceptorException.
+                this.DispatcherUnhandledException += (s, e) => new InterceptorException(e);
+                AppDomain.CurrentDomain.UnhandledException += (s, e) => new InterceptorException(e);
 
                 //多重化起動を防ぐため
                 bool createNew;

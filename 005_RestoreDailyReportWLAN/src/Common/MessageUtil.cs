@@ -3,6 +3,7 @@ using System.Resources;
 using System.Threading;
 using System.Windows.Controls;
 using RestoreDailyReportWLAN.Common.Delegate;
+using MelsaTra.Common;
 using MelsaTra.Validation.Extensions;
 
 namespace RestoreDailyReportWLAN.Common
@@ -76,7 +77,7 @@ namespace RestoreDailyReportWLAN.Common
 
                 // An id not found in the resources makes GetObject return null, giving an empty
                 // string. A non-string resource is formatted through ToString.
-                return msgDefinition != null ? StringUtil.Format(msgDefinition.ToString(), args) : message;
+                return msgDefinition != null ? string.Format(msgDefinition.ToString(), args) : message;
             }
             catch (NullReferenceException)
             {

@@ -1,5 +1,4 @@
 using System;
-using MelsaTra.Common;
 
 namespace RestoreDailyReportWLAN.Constants
 {

@@ -6,7 +6,7 @@ using System.Windows.Input;
 using System.Windows.Controls;
 using CyneRo;
 using MelsaTra.Common;
-using RestoreDailyReportWLAN.Annotations;
+using JetBrains.Annotations;
 
 namespace RestoreDailyReportWLAN.View.Base
 {

@@ -1,23 +1,12 @@
-using RestoreDailyReportWLAN.Common;
-using RestoreDailyReportWLAN.Properties;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Linq.Expressions;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Input;
-using System.Windows.Shapes;
 using RestoreDailyReportWLAN.View.Base;
-using log4net;
-using log4net.Config;
 using System.Text;
-using Microsoft.Win32;
 using MelsaTra.Common;
 using RestoreDailyReportWLAN.Common.Delegate;
 using RestoreDailyReportWLAN.View.Base.Controls;
@@ -88,7 +77,7 @@ namespace RestoreDailyReportWLAN.View.DailyReport
             // selects the ...001 area names, and any other accepted value selects ...011.
             if (iniFlg >= 2)
             {
-                DMessageBox.Warning(this, "初期化設定フラグ（InitFlag）が異常です。", Resources.MESSAGE_BOX_TITLE);
+                DMessageBox.Warning(this, "初期化設定フラグ（InitFlag）が異常です。", Properties.Resources.MESSAGE_BOX_TITLE);
                 log.Info("Init SDCard failed: iniFlg=" + iniFlg);
                 return;
             }
@@ -227,13 +216,13 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                     ret = API_SdcRwDll.SdRwWriteData(0L, sdSysDataArray, (uint)size);
                     if (API_SdcRwDll.SDRW_OK != ret)
                     {
-                        DMessageBox.Warning(this, "SDカードが認識出来ませんでした。", Resources.MESSAGE_BOX_TITLE);
+                        DMessageBox.Warning(this, "SDカードが認識出来ませんでした。", Properties.Resources.MESSAGE_BOX_TITLE);
                         log.Error("Init SDCard failed: " + ret);
                         return;
                     }
                     else
                     {
-                        DMessageBox.Show(this, "初期化完了しました。", Resources.MESSAGE_BOX_TITLE, MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                        DMessageBox.Show(this, "初期化完了しました。", Properties.Resources.MESSAGE_BOX_TITLE, MessageBoxButton.OK, MessageBoxImage.Asterisk);
                         log.Info("Init SDCard successfully");
                     }
                 }
@@ -249,7 +238,7 @@ namespace RestoreDailyReportWLAN.View.DailyReport
             {
                 if (DriveTextbox.Text.Length == 0)
                 {
-                    DMessageBox.Warning(this, Resources.MSG_SDCARD_NOT_INSERTED, Resources.MESSAGE_BOX_TITLE);
+                    DMessageBox.Warning(this, Properties.Resources.MSG_SDCARD_NOT_INSERTED, Properties.Resources.MESSAGE_BOX_TITLE);
                     log.Info("SDCard drive is not inserted");
                     return;
                 }
@@ -258,7 +247,7 @@ namespace RestoreDailyReportWLAN.View.DailyReport
             }
             catch (Exception ex)
             {
-                DMessageBox.Warning(this, ex.Message, Resources.MESSAGE_BOX_TITLE);
+                DMessageBox.Warning(this, ex.Message, Properties.Resources.MESSAGE_BOX_TITLE);
                 log.Info("Exceptions occured when init SDCard:" + ex);
             }
             log.Info("START - Init SDCard button clicked");
@@ -271,7 +260,7 @@ namespace RestoreDailyReportWLAN.View.DailyReport
 
             if (selectedCardPath.Length == 0)
             {
-                DMessageBox.Warning(this, Resources.MSG_SDCARD_NOT_INSERTED, Resources.MESSAGE_BOX_TITLE);
+                DMessageBox.Warning(this, Properties.Resources.MSG_SDCARD_NOT_INSERTED, Properties.Resources.MESSAGE_BOX_TITLE);
                 return;
             }
 
@@ -371,7 +360,7 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                     ret = API_SdcRwDll.SdRwReadData(0L, sdSysDataArray, (uint)size);
                     if (API_SdcRwDll.SDRW_OK != ret)
                     {
-                        DMessageBox.Warning(this, "SDカードの管理領域が読込めませんでした。", Resources.MESSAGE_BOX_TITLE);
+                        DMessageBox.Warning(this, "SDカードの管理領域が読込めませんでした。", Properties.Resources.MESSAGE_BOX_TITLE);
                         return;
                     }
                     byte[] dtsRead = sdSysDataArray.Take(8).ToArray();
@@ -380,7 +369,7 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                     // what InitCard writes.
                     if (!dtsCode.SequenceEqual(dtsRead))
                     {
-                        DMessageBox.Warning(this, "管理領域が壊れています。再度初期化してください。", Resources.MESSAGE_BOX_TITLE);
+                        DMessageBox.Warning(this, "管理領域が壊れています。再度初期化してください。", Properties.Resources.MESSAGE_BOX_TITLE);
                         return;
                     }
 
@@ -388,7 +377,7 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                     byte[] sysa = Encoding.GetEncoding("shift-jis").GetBytes(recordAreaHead);
                     if (!sysa.SequenceEqual(tmp))
                     {
-                        DMessageBox.Warning(this, "管理領域が壊れています。再度初期化してください。", Resources.MESSAGE_BOX_TITLE);
+                        DMessageBox.Warning(this, "管理領域が壊れています。再度初期化してください。", Properties.Resources.MESSAGE_BOX_TITLE);
                         return;
                     }
                     tmp = sdSysDataArray.Skip(96).Take(8).ToArray();
@@ -442,7 +431,7 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                         // fit the int and uint casts used for the buffer and the read call.
                         if (blockSize <= bufferSize || blockRead > int.MaxValue)
                         {
-                            DMessageBox.Warning(this, "メモリの確保に失敗しました。", Resources.MESSAGE_BOX_TITLE);
+                            DMessageBox.Warning(this, "メモリの確保に失敗しました。", Properties.Resources.MESSAGE_BOX_TITLE);
                             return;
                         }
 
@@ -453,16 +442,16 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                             switch (curBlock)
                             {
                                 case 0:
-                                    DMessageBox.Warning(this, "レコードが読み込めませんでした。", Resources.MESSAGE_BOX_TITLE);
+                                    DMessageBox.Warning(this, "レコードが読み込めませんでした。", Properties.Resources.MESSAGE_BOX_TITLE);
                                     break;
                                 case 1:
-                                    DMessageBox.Warning(this, "LOGが読み込めませんでした。", Resources.MESSAGE_BOX_TITLE);
+                                    DMessageBox.Warning(this, "LOGが読み込めませんでした。", Properties.Resources.MESSAGE_BOX_TITLE);
                                     break;
                                 case 2:
-                                    DMessageBox.Warning(this, "MRAMが読み込めませんでした。", Resources.MESSAGE_BOX_TITLE);
+                                    DMessageBox.Warning(this, "MRAMが読み込めませんでした。", Properties.Resources.MESSAGE_BOX_TITLE);
                                     break;
                                 case 3:
-                                    DMessageBox.Warning(this, "FROMが読み込めませんでした。", Resources.MESSAGE_BOX_TITLE);
+                                    DMessageBox.Warning(this, "FROMが読み込めませんでした。", Properties.Resources.MESSAGE_BOX_TITLE);
                                     break;
                             }
                             // A failed read only skips that area. The remaining areas are still
@@ -710,7 +699,7 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                     List<RecordKind> recordDatas = RestoreFromLogDevice(headLogFilePath, out selectedTempFilePath);
                     if (recordDatas.Count == 0)
                     {
-                        DMessageBox.Warning(this, Resources.NO_RECOVERY_DATA, Title);
+                        DMessageBox.Warning(this, Properties.Resources.NO_RECOVERY_DATA, Title);
                         return;
                     }
 
@@ -761,7 +750,7 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                 }
                 else
                 {
-                    DMessageBox.Warning(this, Resources.MSG_DLL_OPEN_FAILED, Title);
+                    DMessageBox.Warning(this, Properties.Resources.MSG_DLL_OPEN_FAILED, Title);
                 }
                 LogUtil.Instance.Info("END - Read SDCard button clicked");
             }
