@@ -113,7 +113,7 @@ namespace MelsaTra.Common
 
                     // The SD card copies use the fixed pattern drive\GROUP0n\name.dat, not
                     // FilePathFormat, so both layouts must be kept in step by hand.
-                    var sdCardDriver = LocalUtil.GetSDCardDriver(SettingMode.Group);
+                    var sdCardDriver = LocalUtil.GetSDCardDriver(SettingMode.SDCardDriver);
 
                     // Write to each SDCard
                     for (var i = 1; i <= 6; i++)
@@ -180,7 +180,7 @@ namespace MelsaTra.Common
                 file.CopyTo(groupPathContentFile, true);
             }
 
-            var sdCardDriver = LocalUtil.GetSDCardDriver(SettingMode.Group);
+            var sdCardDriver = LocalUtil.GetSDCardDriver(SettingMode.SDCardDriver);
 
             // Write to file with GROUP01
             var sdCardFile = string.Format(sdCardDriver + @"\{0}\{1}.dat", firstGroupPath, fileName);
@@ -272,6 +272,10 @@ namespace MelsaTra.Common
             switch (type)
             {
                 case BinaryPropertyType.Int:
+                case BinaryPropertyType.HEX:
+                case BinaryPropertyType.HexNumeric:
+                case BinaryPropertyType.Decimal:
+                case BinaryPropertyType.CIIT:
                     string hexVal;
                     if (StringUtil.IsInt(value))
                     {
@@ -299,6 +303,10 @@ namespace MelsaTra.Common
                     return HexaToByteArray(hexVal);
 
                 case BinaryPropertyType.Char:
+                case BinaryPropertyType.S_JIS:
+                case BinaryPropertyType.STRING:
+                case BinaryPropertyType.String:
+                case BinaryPropertyType.uString:
                     return FullSize2Hex(value, length);
 
                 case BinaryPropertyType.BCD:
@@ -314,6 +322,7 @@ namespace MelsaTra.Common
                     return LatLongToByteArray(value);
 
                 case BinaryPropertyType.Binary:
+                case BinaryPropertyType.BINARY:
                     var valHexFromBinary = Binary2Hex(value);
                     return HexaToByteArray(valHexFromBinary);
 
