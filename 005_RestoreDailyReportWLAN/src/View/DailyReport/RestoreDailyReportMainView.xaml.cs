@@ -250,7 +250,7 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                 DMessageBox.Warning(this, ex.Message, Properties.Resources.MESSAGE_BOX_TITLE);
                 log.Info("Exceptions occured when init SDCard:" + ex);
             }
-            log.Info("START - Init SDCard button clicked");
+            log.Info("END - Init SDCard button clicked");
 
         }
 
