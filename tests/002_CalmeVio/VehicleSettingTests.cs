@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using System.Linq;
+using CalmeVio;
+using Tests.Common;
+using Xunit;
+
+namespace Tests.CalmeVioTests
+{
+    public class VehicleSettingTests : IClassFixture<FreshDatabase>
+    {
+        private readonly FreshDatabase _db;
+        public VehicleSettingTests(FreshDatabase db) { _db = db; }
+
+        // J-002-05: office + vehicle group -> setting rows, defaults inserted and listed columns saved
+        [Fact]
+        public void StoresVehicleGroupSettings()
+        {
+            JudgmentConditionSettingDAL.Instance().InsertDefault(1, 3);
+            Assert.Equal(12, JudgmentConditionSettingDAL.Instance().GetJudgmentById(1, 3).speed_up_loaded);
+
+            st_DriveRecordGroupSettingDAL.Instance().AddTabDriverRecorderGroup(1, 3);
+            var changed = new st_DriveRecordGroupSetting { eigyousyo_id = 1, vehicle_group_id = 3, speed_up_load = 20, camera1_name = "ignored" };
+            new st_DriveRecordGroupSettingDAL().UpdateList(new List<st_DriveRecordGroupSetting> { changed }, new List<string> { "speed_up_load" });
+
+            Assert.Equal(1, StDigitachoGroupSettingDAL.Instance().UpdateDigitacho(3, 1));
+            FeeTypeFileDAL.Instance().UpdateOrAdd(new List<feeTypeFile> { new feeTypeFile { kb_code = "B1", s_code = 10, s_name = "Toll" } });
+            FeeTypeFileDAL.Instance().UpdateOrAdd(new List<feeTypeFile> { new feeTypeFile { kb_code = "B1", s_code = 10, s_name = "Toll road" } });
+
+            using (var context = _db.Open())
+            {
+                var recorder = context.st_DriveRecordGroupSetting.Single();
+                Assert.Equal(new object[] { 20, 14, "前方" }, new object[] { recorder.speed_up_load, recorder.speed_down_load, recorder.camera1_name });
+                Assert.Equal(1, context.st_DigitachoGroupSetting.Single().auto_print_degitacho_type);
+                Assert.Equal("Toll road", context.feeTypeFiles.Single().s_name);
+            }
+        }
+    }
+}
