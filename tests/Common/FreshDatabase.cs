@@ -3,9 +3,6 @@ using System.IO;
 using CalmeVio;
 using Xunit;
 
-// BaseDAL.Context is one static context and the database folder is a process-wide setting: test classes run one after another.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Tests.Common
 {
     /// <summary>
