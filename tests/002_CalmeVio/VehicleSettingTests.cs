@@ -18,9 +18,9 @@ namespace Tests.CalmeVioTests
             JudgmentConditionSettingDAL.Instance().InsertDefault(1, 3);
             Assert.Equal(12, JudgmentConditionSettingDAL.Instance().GetJudgmentById(1, 3).speed_up_loaded);
 
-            st_DriveRecordGroupSettingDAL.Instance().AddTabDriverRecorderGroup(1, 3);
+            DriveRecordGroupSettingDAL.Instance().AddTabDriverRecorderGroup(1, 3);
             var changed = new st_DriveRecordGroupSetting { eigyousyo_id = 1, vehicle_group_id = 3, speed_up_load = 20, camera1_name = "ignored" };
-            new st_DriveRecordGroupSettingDAL().UpdateList(new List<st_DriveRecordGroupSetting> { changed }, new List<string> { "speed_up_load" });
+            new DriveRecordGroupSettingDAL().UpdateList(new List<st_DriveRecordGroupSetting> { changed }, new List<string> { "speed_up_load" });
 
             Assert.Equal(1, StDigitachoGroupSettingDAL.Instance().UpdateDigitacho(3, 1));
             FeeTypeFileDAL.Instance().UpdateOrAdd(new List<feeTypeFile> { new feeTypeFile { kb_code = "B1", s_code = 10, s_name = "Toll" } });
