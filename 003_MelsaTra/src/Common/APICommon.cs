@@ -1,9 +1,5 @@
-using System;
 using System.Text;
 using System.Runtime.InteropServices;
-using MelsaTra.Constants;
-using log4net;
-using System.Windows.Forms;
 
 
 namespace MelsaTra.Common

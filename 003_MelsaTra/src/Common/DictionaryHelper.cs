@@ -1,7 +1,6 @@
 namespace MelsaTra.Common
 {
     using System.Collections.Generic;
-    using System.Linq;
 
     public static class DictionaryHelper
     {

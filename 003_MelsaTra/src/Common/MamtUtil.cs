@@ -1,6 +1,4 @@
 using System;
-using MelsaTra.Common;
-using Mamt;
 using MpgCommon;
 using MpgTransform;
 using ParamCoord = Mamt.ParamCoord;

@@ -1,5 +1,4 @@
 using MelsaTra.Constants;
-using System;
 
 namespace MelsaTra.Models
 {

@@ -1,5 +1,4 @@
 using MelsaTra.Common;
-using System;
 using System.Collections.Generic;
 
 namespace MelsaTra.Models

@@ -1,4 +1,3 @@
-using System.Resources;
 
 
 namespace MelsaTra.Resouces

@@ -1,5 +1,4 @@
 namespace MelsaTra.Resouces {
-    using System;
     
     
     /// <summary>

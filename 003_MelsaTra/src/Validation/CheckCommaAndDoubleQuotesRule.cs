@@ -1,6 +1,4 @@
-using System;
 using System.Globalization;
-using System.Linq;
 using System.Windows.Controls;
 using MelsaTra.Resouces;
 

@@ -1,4 +1,3 @@
-using System.Globalization;
 using System.Windows.Controls;
 using MelsaTra.Resouces;
 using System.Text.RegularExpressions;

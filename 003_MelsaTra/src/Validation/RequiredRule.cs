@@ -1,5 +1,3 @@
-using System;
-using System.Globalization;
 using System.Windows.Controls;
 using MelsaTra.Resouces;
 

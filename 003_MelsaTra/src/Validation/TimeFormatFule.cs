@@ -1,7 +1,6 @@
 using System.Globalization;
 using System.Windows.Controls;
 using MelsaTra.Resouces;
-using System.Windows;
 namespace MelsaTra.Validation
 {
     /// <summary>

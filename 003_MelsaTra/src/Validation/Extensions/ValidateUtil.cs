@@ -3,7 +3,6 @@ using System.Reflection;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using MelsaTra.Resouces;
 
 namespace MelsaTra.Validation.Extensions
 {
