@@ -130,5 +130,29 @@ namespace Tests.CyneRoTests
             Assert.Equal("0000000000000042", TourismContentViewBLL.GetMoveIndicationManageByRsr5("R-100").rsv1);
             Assert.Null(TourismContentViewBLL.GetMoveIndicationManageByRsr5("R-999"));
         }
+
+        // J-001-DR-14: a vehicle maintenance plan (every 3 months, notice 7 days before) and its result are stored, read back and deleted.
+        // (The plan lists by date or car use OUTER APPLY, which the SQLite stand-in cannot run.)
+        [Fact]
+        public void KeepsVehicleMaintenancePlansAndResults()
+        {
+            var f26 = F26_VehicleDriverMangementBLL.Instance();
+            Assert.True(f26.InsertVehicleMangement(Row<F26_VehicleMangementModel>(v => { v.car_code = "80"; v.vehcile_mangement_name = "車検"; v.check_type = 0;
+                v.schedule_date = "2024/05/10"; v.interval = "3月毎"; v.notify_flag = 1; v.notification_num = "7日前"; }), "tester"));
+            int id = f26.GetLastestManegementId();
+            Assert.True(f26.InsertResultData(Row<F26_MaintenanceManagementResultModel>(r => { r.manegement_id = id; r.check_type = 0; r.check_date = "2024/05/10";
+                r.interval = "3月毎"; r.check_date_result = "2024/05/09"; r.cost = "12,000円"; }), "tester"));
+            using (var context = _db.Open())
+            {
+                mst_MaintenanceManagement row = context.mst_MaintenanceManagement.Single();
+                Assert.Equal(new[] { 3, 7, -100 }, new[] { row.date_interval, row.notify_day, (int)row.check_distance });
+                Assert.Equal(Code(80), row.code);
+            }
+            F26_MaintenanceManagementResultModel result = f26.GetListMaintenanceManagementResultModel(new List<int> { id }).Single();
+            Assert.Equal("12000", result.cost.Replace(",", "").Replace("円", ""));
+            Assert.True(f26.DeleteDataMangement(id, "tester"));
+            using (var context = _db.Open())
+                Assert.Equal(1, context.mst_MaintenanceManagement.Single().deletef);
+        }
     }
 }
