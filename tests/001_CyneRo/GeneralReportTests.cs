@@ -16,11 +16,13 @@ namespace Tests.CyneRoTests
 
         private static string Code(long n) { return n.ToString("D16"); }
 
-        /// <summary>Branch 1 with drivers 1 (two trips) and 2 (one trip) in April 2024; each trip has its safety and economy score.</summary>
+        /// <summary>Once per class: branch 1 with drivers 1 (two trips) and 2 (one trip) in April 2024; each trip 40 km (30 km loaded) with its safety and economy score.</summary>
         private void SeedTrips()
         {
             using (var context = _db.Open())
             {
+                if (context.drivermasters.Any()) return;
+                context.st_GeneralSafetySetting.Add(Row<st_GeneralSafetySetting>(g => { g.setting_history_id = 1; g.point1 = 90; g.rank1 = "A"; g.point2 = 80; g.rank2 = "B"; g.rank3 = "C"; g.rank4 = "D"; g.rank5 = "E"; }));
                 context.branchmasters.Add(Row<branchmaster>(b => { b.code = Code(1); b.name = "本社"; }));
                 context.drivermasters.Add(Row<drivermaster>(d => { d.code = Code(1); d.name = "山田"; d.branch_code = Code(1); }));
                 context.drivermasters.Add(Row<drivermaster>(d => { d.code = Code(2); d.name = "佐藤"; d.branch_code = Code(1); }));
@@ -29,7 +31,7 @@ namespace Tests.CyneRoTests
                 {
                     DateTime start = new DateTime(2024, 4, t.day, 8, 0, 0);
                     context.movementdatas.Add(Row<movementdata>(m => { m.db_id = t.db; m.movement_number = 1; m.driver_code = Code(t.driver); m.movement_start_date = start; }));
-                    context.worktotaldatas.Add(Row<worktotaldata>(w => { w.db_id = t.db; w.movement_number = 1; w.driver_code = Code(t.driver); w.movement_start_date = start; w.soukou_distance = 1000; w.utilization = 60; }));
+                    context.worktotaldatas.Add(Row<worktotaldata>(w => { w.db_id = t.db; w.movement_number = 1; w.driver_code = Code(t.driver); w.movement_start_date = start; w.soukou_distance = 1000; w.utilization = 60; w.jisya_distance = 30000; w.kusya_distance = 10000; }));
                     context.safetycounts.Add(Row<safetycount>(s => { s.db_id = t.db; s.movement_number = 1; s.driver_code = Code(t.driver); s.Point_Score = t.safe; s.work_time = 60; s.work_kmm = 1000; }));
                     context.economycounts.Add(Row<economycount>(e => { e.db_id = t.db; e.movement_number = 1; e.driver_code = Code(t.driver); e.Point_Score = t.econ; }));
                 }
@@ -87,6 +89,25 @@ namespace Tests.CyneRoTests
             Assert.Equal(new[] { "00000005", "1号車", "グループ２", "2", "1" }, new[] { car.CarCode, car.CarName, car.BranchName, car.MovementDays, car.SIndex });
             // 2 h, 80 km of which 40 km own road (50 %), 120 min over 2 operation days
             Assert.Equal(new[] { "2:00", "80.0", "40.0", "50.0", "4.2", "0.00" }, new[] { car.Data02, car.Data03, car.Data04, car.Data06, car.Data07, car.Data09 });
+        }
+
+        // J-001-GR-02: driver statistics: distances per driver (total, loaded, empty) and per trip, score and rank of the safety setting
+        [Fact]
+        public void MakesDriverStatistics()
+        {
+            SeedTrips();
+            DateTime from = new DateTime(2024, 4, 1), to = new DateTime(2024, 4, 30, 23, 59, 59);
+            var branches = new List<string> { Code(1) };
+            GeneralReportBLL bll = GeneralReportBLL.Instance();
+            var movements = bll.MakeDriverStaticticMovementDataModelList(bll.GetMovementDataByAllDriver(from, to, branches, 0));
+            var totals = bll.MakeDriverStaticticsWorkTotalDataModellList(bll.GetWorkTotalDataByAllDriver(from, to, branches, 0));
+            var drivers = bll.MakeDriverStaticticsPrintTotalDataModelList(from, to, movements, totals, 1, 0, 0, 0);
+            List<DriverStaticticsFinalPrintDataModel> rows = bll.MakeDriverStaticticsFinalPrintDataModel(drivers, 1, 0, 0, 0);
+
+            DriverStaticticsFinalPrintDataModel yamada = rows.Single(r => r.DriverName == "山田");
+            Assert.Equal(new[] { "00000001", "80.0", "60.0", "20.0", "40.0", "91.5", "A" }, new[] { yamada.DriverCode, yamada.Data102, yamada.Data103, yamada.Data104, yamada.Data202, yamada.PointScore, yamada.PointRank });
+            Assert.Equal(2, yamada.MovementDays);
+            Assert.Equal("120.0", bll.MakeDriverStaticticsFinalTotalDataModel(drivers).Single().Total_02);
         }
     }
 }
