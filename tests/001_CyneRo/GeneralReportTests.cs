@@ -61,22 +61,29 @@ namespace Tests.CyneRoTests
 
         // J-001-GR-03: car statistics: per car operating time, distance (trip meter), own-road share and operation days;
         // the fuel export of the engine stand-in has no rows, so fuel stays 0
-        [Fact]
-        public void SumsCarStatisticsPerCar()
+        /// <summary>Once per class: cars 5 (branch 7, driven twice by driver 1) and 6 (branch 8, once by driver 2) in May 2024, 1 h and 20 km own road a trip.</summary>
+        private void SeedCarTrips()
         {
             using (var context = _db.Open())
             {
+                if (context.carmasters.Any()) return;
                 context.carmasters.Add(Row<carmaster>(c => { c.code = Code(5); c.name = "1号車"; c.kind = "2"; c.branch_code = Code(7); }));
                 context.carmasters.Add(Row<carmaster>(c => { c.code = Code(6); c.name = "2号車"; c.kind = "1"; c.branch_code = Code(8); }));
-                var trips = new[] { new { db = 11, car = 5, day = 3, km = 30000 }, new { db = 12, car = 5, day = 4, km = 50000 }, new { db = 13, car = 6, day = 4, km = 10000 } };
+                var trips = new[] { new { db = 11, driver = 1, car = 5, day = 3, km = 30000 }, new { db = 12, driver = 1, car = 5, day = 4, km = 50000 }, new { db = 13, driver = 2, car = 6, day = 4, km = 10000 } };
                 foreach (var t in trips)
                 {
                     DateTime start = new DateTime(2024, 5, t.day, 8, 0, 0);
-                    context.movementdatas.Add(Row<movementdata>(m => { m.db_id = t.db; m.movement_number = 1; m.driver_code = Code(1); m.car_code = Code(t.car); m.movement_start_date = start; m.movement_end_date = start.AddHours(9); m.movemtnt_start_distance = 100000; m.movemtnt_end_distance = 100000 + t.km; }));
-                    context.worktotaldatas.Add(Row<worktotaldata>(w => { w.db_id = t.db; w.movement_number = 1; w.driver_code = Code(1); w.car_code = Code(t.car); w.movement_start_date = start; w.utilization = 3600; w.jisya_distance = 20000; }));
+                    context.movementdatas.Add(Row<movementdata>(m => { m.db_id = t.db; m.movement_number = 1; m.driver_code = Code(t.driver); m.car_code = Code(t.car); m.movement_start_date = start; m.movement_end_date = start.AddHours(9); m.movemtnt_start_distance = 100000; m.movemtnt_end_distance = 100000 + t.km; }));
+                    context.worktotaldatas.Add(Row<worktotaldata>(w => { w.db_id = t.db; w.movement_number = 1; w.driver_code = Code(t.driver); w.car_code = Code(t.car); w.movement_start_date = start; w.utilization = 3600; w.jisya_distance = 20000; }));
                 }
                 context.SaveChanges();
             }
+        }
+
+        [Fact]
+        public void SumsCarStatisticsPerCar()
+        {
+            SeedCarTrips();
             DateTime from = new DateTime(2024, 5, 1), to = new DateTime(2024, 5, 31, 23, 59, 59);
             var branches = new List<string> { Code(7) };
             GeneralReportBLL bll = GeneralReportBLL.Instance();
@@ -108,6 +115,24 @@ namespace Tests.CyneRoTests
             Assert.Equal(new[] { "00000001", "80.0", "60.0", "20.0", "40.0", "91.5", "A" }, new[] { yamada.DriverCode, yamada.Data102, yamada.Data103, yamada.Data104, yamada.Data202, yamada.PointScore, yamada.PointRank });
             Assert.Equal(2, yamada.MovementDays);
             Assert.Equal("120.0", bll.MakeDriverStaticticsFinalTotalDataModel(drivers).Single().Total_02);
+        }
+
+        // J-001-GR-04: car statistics split by driver: a row per driver and car, each with its own days and distance
+        [Fact]
+        public void SplitsCarStatisticsByDriver()
+        {
+            SeedCarTrips();
+            DateTime from = new DateTime(2024, 5, 1), to = new DateTime(2024, 5, 31, 23, 59, 59);
+            var branches = new List<string> { Code(7), Code(8) };
+            GeneralReportBLL bll = GeneralReportBLL.Instance();
+            var movements = bll.GetMovementDataByAllCar(from, to, branches);
+            var totals = bll.MakeCarStaticticsWorkTotalDataModelList(movements, bll.GetWorkTotalDataByAllCar(from, to, branches));
+            var cars = bll.MakeCarStaticticsPrintTotalDataModelList(from, to, new List<string> { Code(1), Code(2) }, bll.MakeCarStaticticsMovementDataModelList(movements), totals);
+            cars = bll.MakeFuelDataForDriverCar(from, to, cars, 0, 0);
+            var rows = bll.MakeCarStaticticsFinalPrintDataModel(cars, 0, "CAR_DRIVER_STAT");
+
+            Assert.Equal(new[] { "00000005:2:80.0", "00000006:1:10.0" }, rows.Select(r => r.CarCode + ":" + r.MovementDays + ":" + r.Data03).ToArray());
+            Assert.Equal(new[] { Code(1), Code(2) }, rows.Select(r => r.DriverCode).ToArray());
         }
     }
 }
