@@ -154,5 +154,31 @@ namespace Tests.CyneRoTests
             using (var context = _db.Open())
                 Assert.Equal(1, context.mst_MaintenanceManagement.Single().deletef);
         }
+
+        // J-001-DR-03 (score part of a trip's page): stored safety and economy totals give the score and its rank of the safety setting;
+        // the first F7FE record of each road kind gives the date of that road's top speed
+        [Fact]
+        public void ScoresATripFromItsStoredTotals()
+        {
+            using (var context = _db.Open())
+            {
+                context.st_GeneralSafetySetting.Add(Row<st_GeneralSafetySetting>(g => { g.setting_history_id = 1; g.point1 = 90; g.rank1 = "A"; g.point2 = 80; g.rank2 = "B"; g.rank3 = "C"; g.rank4 = "D"; g.rank5 = "E"; }));
+                context.safetycounts.Add(Row<safetycount>(c => { c.db_id = 90; c.movement_number = 1; c.driver_code = Code(9); c.Point_Score = 40; c.lst1_max_speed_acac = 85; }));
+                context.economycounts.Add(Row<economycount>(e => { e.db_id = 90; e.movement_number = 1; e.driver_code = Code(9); e.Point_Score = 45; }));
+                context.SaveChanges();
+            }
+            var trip = new MovementDataBusinessModel { db_id = 90, movement_number = 1, driver_code = Code(9), car_code = Code(30) };
+            var cars = new List<CarSetupInfoExBusinessModel> { new CarSetupInfoExBusinessModel { code = Code(30), unit_kind = 1 } };
+            DateTime first = new DateTime(2024, 9, 1, 10, 0, 0);
+            var records = new List<safetydata>
+            {
+                Row<safetydata>(d => { d.record_kind = "f7fe"; d.road = 1; d.date_st = first; }),
+                Row<safetydata>(d => { d.record_kind = "F7FE"; d.road = 1; d.date_st = first.AddHours(1); }),
+                Row<safetydata>(d => { d.record_kind = "F7FE"; d.road = 3; d.date_st = first.AddHours(2); }),
+            };
+            PointRankBusinessModel score = DailyReportBLL.GetTokuten(0, trip, new RecTotalBusinessModel(), records, 0, cars);
+            Assert.Equal(new object[] { 85L, "B", 85L }, new object[] { (long)score.Point_Score, score.Point_Rank, (long)score.I_Max_Speed });
+            Assert.Equal(new[] { first, first.AddHours(2) }, new[] { score.I_Max_Speed_Date, score.K_Max_Speed_Date });
+        }
     }
 }
