@@ -180,5 +180,27 @@ namespace Tests.CyneRoTests
             Assert.Equal(new object[] { 85L, "B", 85L }, new object[] { (long)score.Point_Score, score.Point_Rank, (long)score.I_Max_Speed });
             Assert.Equal(new[] { first, first.AddHours(2) }, new[] { score.I_Max_Speed_Date, score.K_Max_Speed_Date });
         }
+
+        // J-001-DR-08: changing a trip's driver moves its trip, totals and scores to the new driver and stamps the trip
+        [Fact]
+        public void ChangesTheDriverOfATrip()
+        {
+            using (var context = _db.Open())
+            {
+                AddTrip(context, 50, 51, new DateTime(2024, 10, 1, 8, 0, 0));
+                context.worktotaldatas.Add(Row<worktotaldata>(w => { w.db_id = 50; w.movement_number = 1; w.driver_code = Code(51); }));
+                context.safetycounts.Add(Row<safetycount>(c => { c.db_id = 50; c.movement_number = 1; c.driver_code = Code(51); c.Point_Score = 44; }));
+                context.SaveChanges();
+            }
+            new ChangeDriverBusiness().UpdateDriverOtherTable(Code(52), "新運転者", Code(51), "", Code(3), "支店", 50);
+            using (var context = _db.Open())
+            {
+                movementdata trip = context.movementdatas.Single(m => m.db_id == 50);
+                Assert.Equal(new[] { Code(52), "新運転者" }, new[] { trip.driver_code, trip.driver_name });
+                Assert.False(string.IsNullOrEmpty(trip.apl15));
+                Assert.Equal(Code(52), context.worktotaldatas.Single(w => w.db_id == 50).driver_code);
+                Assert.Equal(Code(52), context.safetycounts.Single(c => c.db_id == 50).driver_code);
+            }
+        }
     }
 }
