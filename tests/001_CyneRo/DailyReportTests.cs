@@ -202,5 +202,28 @@ namespace Tests.CyneRoTests
                 Assert.Equal(Code(52), context.safetycounts.Single(c => c.db_id == 50).driver_code);
             }
         }
+
+        // J-001-DR-04: saving an edited day: per road kind distances and times (loaded / empty) give the trip's totals; a comment past 4 characters is stored
+        [Fact]
+        public void SavesTheTotalsAndCommentOfAnEditedDay()
+        {
+            using (var context = _db.Open())
+            {
+                if (!context.st_NameSetting.Any()) context.st_NameSetting.Add(Row<st_NameSetting>(n => { n.eigyousyo_id = 1; }));
+                context.worktotaldatas.Add(Row<worktotaldata>(w => { w.db_id = 95; w.movement_number = 1; w.driver_code = Code(9); }));
+                context.SaveChanges();
+            }
+            var total = new RecTotalBusinessModel { AllStartTime = new DateTime(2024, 11, 5, 8, 0, 0), AllEndTime = new DateTime(2024, 11, 5, 17, 0, 0), DriverCode = Code(9), CarCode = "30",
+                Utilization = 5000, Comment1 = "本日は安全運転でした" };
+            total.TotalKm[11] = 10000; total.TotalKm[10] = 4000; total.TotalKm[15] = 20000;
+            total.TotalTime[11] = 3600; total.TotalTime[10] = 600; total.TotalTime[15] = 1200;
+            DailyReportBLL.Upadate_Worktotaldata(total, new MovementDataBusinessModel { db_id = 95, movement_number = 1 });
+            using (var context = _db.Open())
+            {
+                worktotaldata row = context.worktotaldatas.Single(w => w.db_id == 95);
+                Assert.Equal(new[] { 30000, 4000, 34000, 5400, 4800, 5000, 11 }, new[] { row.jisya_distance, row.kusya_distance, row.soukou_distance, row.driving_time_total, row.jisya_time, row.utilization, (int)row.month });
+                Assert.Equal("本日は安全運転でした", context.tb_comment.Single(c => c.db_id == 95).reflect_comment);
+            }
+        }
     }
 }
