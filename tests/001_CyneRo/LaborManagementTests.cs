@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using CalmeVio;
+using CyneRo.LaborManagement;
+using Tests.Common;
+using Xunit;
+using static Tests.CyneRoTests.Rows;
+
+namespace Tests.CyneRoTests
+{
+    public class LaborManagementTests : IClassFixture<FreshDatabase>
+    {
+        private const string Branch1 = "0000000000000001";
+        private const string Branch12 = "0000000000000012";
+        private readonly FreshDatabase _db;
+
+        public LaborManagementTests(FreshDatabase db)
+        {
+            _db = db;
+            using (var context = _db.Open())
+            {
+                if (context.branchmasters.Any()) return;
+                context.branchmasters.Add(Row<branchmaster>(b => { b.code = Branch12; b.name = "Tokyo"; }));
+                context.branchmasters.Add(Row<branchmaster>(b => { b.code = Branch1; b.name = "Osaka"; }));
+                context.drivermasters.Add(Row<drivermaster>(d => { d.code = "00000001"; d.name = "Sato"; d.branch_code = Branch1; }));
+                context.drivermasters.Add(Row<drivermaster>(d => { d.code = "00000002"; d.name = "Gone"; d.branch_code = Branch1; d.deletef = 1; }));
+                context.drivermasters.Add(Row<drivermaster>(d => { d.code = "00000003"; d.name = "Ito"; d.branch_code = Branch12; }));
+                context.SaveChanges();
+            }
+            SeedSetting(_db, labor_contract_flag: 0, max_binding_duration: 320);
+        }
+
+        // J-001-LM-01: branches by code; a branch's drivers with their branch name, deleted ones only when asked
+        [Fact]
+        public void PickersListBranchesAndTheirDrivers()
+        {
+            var bll = LaborManagementBLL.Instance();
+            Assert.Equal(new[] { "Osaka", "Tokyo" }, bll.GetBranchListForLaborManagement().Select(b => b.BranchName).ToArray());
+
+            var drivers = bll.GetDriverListForLaborManagement(new List<string> { Branch1 }, false);
+            var sato = Assert.Single(drivers);
+            Assert.Equal("00000001", sato.DriverCodeDisplay);
+            Assert.Equal("Osaka", sato.BranchName1);
+            Assert.Equal(2, bll.GetDriverListForLaborManagement(new List<string> { Branch1 }, true).Count);
+
+            var picked = bll.GetDriverCodeListForReportParams(Branch1, new List<string> { "00000002" }, true);
+            Assert.Equal(2, Assert.Single(picked).DriverCode);
+            Assert.Empty(bll.GetDriverCodeListForReportParams(Branch1, new List<string> { "00000002" }, false));
+
+            Assert.Equal(new[] { "00000001", "00000003" }, SummaryTableDriverMasterBLL.Instance().GetAllDriver().Select(d => d.code).OrderBy(c => c).ToArray());
+            Assert.Equal("Tokyo", SummaryTableBranchMasterBLL.Instance().GetBranchByCode(Branch12).name);
+        }
+
+        // J-001-LM-07: a group is saved, found by name, refused deletion while a driver uses it, then deleted
+        [Fact]
+        public void WorkingTimeGroupCannotBeDeletedWhileADriverUsesIt()
+        {
+            var bll = LaborTimeSettingBLL.Instance();
+            Assert.Equal(1, bll.SaveLaborTimeSetting(new LaborTimeSettingBusinessModel { group_name = "Early", labor_start_time_hour = 6, reserve1 = "", reserve2 = "", reserve3 = "", reserve4 = "", update_author = "" }));
+            var early = bll.GetLaborTimeSettingByGroupName("Early");
+            Assert.Equal(6, early.labor_start_time_hour);
+            Assert.Equal(17, early.labor_end_time_hour);
+
+            early.labor_end_time_hour = 15;
+            Assert.Equal(1, bll.SaveLaborTimeSetting(early));
+            Assert.Equal(15, bll.GetLaborTimeSettingByGroupName("Early").labor_end_time_hour);
+
+            using (var context = _db.Open())
+            {
+                context.drivermasters.Single(d => d.code == "00000003").labor_time_group_id = early.labor_id;
+                context.SaveChanges();
+            }
+            Assert.Equal(-1, bll.IsLaborTimeGroupIdExist(early));
+            Assert.Equal(0, bll.CheckLaborTimeGroupIdUsability(early));
+            Assert.Equal(-1, bll.DeleteLaborTimeSetting(early));
+            Assert.NotNull(bll.GetLaborTimeSettingByGroupName("Early"));
+
+            using (var context = _db.Open())
+            {
+                context.drivermasters.Single(d => d.code == "00000003").labor_time_group_id = null;
+                context.SaveChanges();
+            }
+            Assert.Equal(0, bll.IsLaborTimeGroupIdExist(early));
+            Assert.Equal(-1, bll.CheckLaborTimeGroupIdUsability(early));
+            Assert.Equal(1, bll.DeleteLaborTimeSetting(early));
+            Assert.Null(bll.GetLaborTimeSettingByGroupName("Early"));
+            Assert.DoesNotContain(bll.GetAllLaborTimeSetting(), t => t.group_name == "Early");
+        }
+
+        internal static void SeedSetting(FreshDatabase db, byte labor_contract_flag, int max_binding_duration)
+        {
+            using (var context = db.Open())
+            {
+                context.st_LaborManagementSetting.Add(Row<st_LaborManagementSetting>(s =>
+                {
+                    s.eigyousyo_id = 1; s.daily_labor_duration = 480; s.labor_contract_flag = labor_contract_flag; s.max_binding_duration = max_binding_duration;
+                    s.max_binding_duration_bus = 3870; s.alarm_color = 0xFF0000; s.warning_color = 0xFFFF00; s.holiday_color = 0x0000FF; s.version = new byte[8];
+                }));
+                context.SaveChanges();
+            }
+        }
+    }
+
+    public class LaborManagementSettingTests : IClassFixture<FreshDatabase>
+    {
+        private readonly FreshDatabase _db;
+        public LaborManagementSettingTests(FreshDatabase db) { _db = db; }
+
+        // J-001-LM-06: the CSV needs the settings row; it prints the setting, a column per branch and per group;
+        // an update keeps the columns the screen does not edit
+        [Fact]
+        public void SettingIsExportedAndUpdated()
+        {
+            var bll = LaborManagementSettingBLL.Instance();
+            Assert.ThrowsAny<ArgumentException>(() => bll.GetCSVExportData());
+            LaborManagementTests.SeedSetting(_db, labor_contract_flag: 0, max_binding_duration: 320);
+            using (var context = _db.Open())
+            {
+                context.branchmasters.Add(Row<branchmaster>(b => { b.code = "0000000000000012"; b.name = "Tokyo"; }));
+                context.st_LaborTimeSetting.Add(Row<st_LaborTimeSetting>(t => { t.branch_id = 12; t.group_name = null; t.labor_start_time_hour = 8; t.labor_start_time_min = 30; t.labor_end_time_hour = 17; t.labor_end_time_min = 0; t.labor_night_time_off_flag = 1; }));
+                context.st_LaborTimeSetting.Add(Row<st_LaborTimeSetting>(t => { t.group_name = "Night"; t.labor_time_type = 1; t.labor_time_hour = 9; t.labor_night_start_time_hour = 22; t.labor_night_end_time_hour = 5; }));
+                context.SaveChanges();
+            }
+
+            var lines = bll.GetCSVExportData();
+            Assert.Contains("最大拘束時間(トラック),320時間", lines);
+            Assert.Contains("1週間あたりの最大拘束時間(バス),64.5時間", lines);
+            Assert.Contains("労使協定締結(トラック),無", lines);
+            Assert.Equal(new[] { "所属の設定をする,Tokyo", "勤務時間,08:30～17:00", "深夜労働時間の設定,--:--～--:--",
+                                 "勤務時間帯グループの設定をする,Night", "勤務時間,09:00", "深夜労働時間の設定,22:00～05:00" },
+                         lines.SkipWhile(l => l != "[勤務時間]").Skip(1).Take(6).ToArray());
+            Assert.Contains("アラーム,FF0000", lines);
+
+            var setting = bll.GetLaborManagementSetting();
+            setting.max_binding_duration = 293;
+            setting.daily_labor_duration = 99;
+            Assert.Equal(1, bll.UpdateLaborManagementSetting(setting));
+            var stored = _db.Open().st_LaborManagementSetting.Single();
+            Assert.Equal(293, stored.max_binding_duration);
+            Assert.Equal(480, stored.daily_labor_duration);
+            Assert.Equal(293, SummaryTableLaborManagementSettingBLL.Instance().GetLaborManagementSetting().max_binding_duration);
+        }
+    }
+}
