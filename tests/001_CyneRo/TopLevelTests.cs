@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using CalmeVio;
 using CyneRo;
 using Tests.Common;
@@ -57,6 +59,31 @@ namespace Tests.CyneRoTests
             Assert.Null(FavoriteBLL.GetAllByPk("u1", 4));
             // the index is stored as a byte
             Assert.Throws<OverflowException>(() => FavoriteBLL.AddFavorite(new TbFavoriteModel { UserId = "u1", FavoriteIndex = 256 }));
+        }
+            // J-001-TOP-03: trips read from a card become chain rows; without a switching record each trip stands alone
+        [Fact]
+        public void TripsReadFromACardGetTheirOwnChainRows()
+        {
+            using (var context = _db.Open())
+            {
+                context.movementdatas.Add(new movementdata { db_id = 10, driver_code = "0000000000000005", car_code = "0000000000000009", movement_start_date = new DateTime(2022, 4, 1, 8, 0, 0), movement_end_date = new DateTime(2022, 4, 1, 17, 0, 0) });
+                context.movementdatas.Add(new movementdata { db_id = 11, driver_code = "0000000000000005", car_code = "0000000000000009", movement_start_date = new DateTime(2022, 4, 2, 8, 0, 0), movement_end_date = new DateTime(2022, 4, 2, 17, 0, 0) });
+                context.SaveChanges();
+            }
+
+            VehicleManagementBLL.InsertVehicleManagementAfterReadingCard(new List<int> { 10, 11 });
+            // reading the same card again adds nothing
+            VehicleManagementBLL.InsertVehicleManagementAfterReadingCard(new List<int> { 10, 11 });
+
+            using (var context = _db.Open())
+            {
+                var rows = context.sk_VehicleReportManagement.OrderBy(x => x.db_id).ToList();
+                Assert.Equal(new[] { 10, 11 }, rows.Select(x => x.db_id).ToArray());
+                Assert.Equal(new[] { 1, 2 }, rows.Select(x => x.vehicle_db_id).ToArray());
+                Assert.All(rows, x => Assert.Equal(1, x.end_flag));
+                Assert.All(rows, x => Assert.Equal(5, x.driver_id));
+            }
+            Assert.Equal(2, VehicleManagementBLL.GetMaxVehicleDBID());
         }
     }
 }
