@@ -6,7 +6,6 @@ namespace MelsaTra.Common
     using System.IO;
     using System.Linq;
     using System.Text;
-    using System.Windows;
     using global::RalnoRen;
     using global::RalnoRen.Common;
     using Constants;
@@ -45,7 +44,7 @@ namespace MelsaTra.Common
             // with a message box and nothing is written.
             if (string.Equals(fileName, "User00"))
             {
-                MessageBox.Show("Not permit to write User00");
+                System.Windows.Forms.MessageBox.Show("Not permit to write User00");
                 return;
             }
 
@@ -262,8 +261,9 @@ namespace MelsaTra.Common
 
         #region Utilities
         /// <summary>
-        /// Dispatches on the field type. Length applies only to Int and Char; the other types
-        /// produce their own fixed or data-driven width.
+        /// Dispatches on the field type. Length applies only to Int, Char and Binary (hex digits
+        /// padded on the left to Length bytes); the other types produce their own fixed or
+        /// data-driven width.
         /// </summary>
         public static byte[] Encode(string value, BinaryPropertyType type, int length)
         {
@@ -321,7 +321,7 @@ namespace MelsaTra.Common
 
                 case BinaryPropertyType.Binary:
                 case BinaryPropertyType.BINARY:
-                    var valHexFromBinary = Binary2Hex(value);
+                    var valHexFromBinary = Binary2Hex(value).PadLeft(length * 2, '0');
                     return HexaToByteArray(valHexFromBinary);
 
                 default:

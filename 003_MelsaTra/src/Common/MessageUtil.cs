@@ -1,6 +1,6 @@
 using System.Resources;
 using System.Threading;
-using System.Windows;
+using System.Windows.Forms;
 using MelsaTra.Resouces;
 
 namespace MelsaTra.Common
@@ -32,7 +32,7 @@ namespace MelsaTra.Common
             {
                 // The warning is a modal dialog, so a message lookup that is called from logging
                 // can block the thread until the user closes it.
-                MessageBox.Show(string.Format("Resource ID: {0} not exist!", messageId), "Warning", MessageBoxButton.OK, MessageBoxImage.Warning);
+                MessageBox.Show(string.Format("Resource ID: {0} not exist!", messageId), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return messageId;
             }
         }
@@ -52,7 +52,7 @@ namespace MelsaTra.Common
             }
             catch (System.NullReferenceException)
             {
-                MessageBox.Show(string.Format("Resource ID: {0} not exist!", messageId), "Warning", MessageBoxButton.OK, MessageBoxImage.Warning);
+                MessageBox.Show(string.Format("Resource ID: {0} not exist!", messageId), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return messageId;
             }
         }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Resources;
 using System.Threading;
-using System.Windows;
+using System.Windows.Forms;
 using MelsaTra.Resouces;
 
 namespace MelsaTra.Common
@@ -26,7 +26,7 @@ namespace MelsaTra.Common
             }
             catch (NullReferenceException)
             {
-                MessageBox.Show(string.Format("Resource ID: {0} not exist!", resourceId), "Warning", MessageBoxButton.OK, MessageBoxImage.Warning);
+                MessageBox.Show(string.Format("Resource ID: {0} not exist!", resourceId), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return resourceId;
             }
         }

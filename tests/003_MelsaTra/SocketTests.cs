@@ -1,0 +1,27 @@
+using System.Threading;
+using MelsaTra.Common;
+using Xunit;
+
+namespace Tests.MelsaTraTests
+{
+    // J-003-14: a message sent by AsynchronousClient reaches AsynchronousSocketListener's event.
+    public class SocketTests
+    {
+        [Fact]
+        public void MessageWithEofTagReachesTheListener()
+        {
+            const int port = 47311;
+            string received = null;
+            var done = new ManualResetEventSlim();
+            var listener = new AsynchronousSocketListener();
+            listener.OnReceivedMessage = content => { received = content; done.Set(); };
+            new Thread(() => listener.StartListening(port)) { IsBackground = true }.Start();
+            Thread.Sleep(500);
+
+            AsynchronousClient.StartClient(port, "backup done<EOF>");
+
+            Assert.True(done.Wait(5000));
+            Assert.Equal("backup done<EOF>", received);
+        }
+    }
+}
