@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 
@@ -129,10 +130,26 @@ namespace SqlStandIn
                     else if (w == "CONVERT" && n > 0 && t[n].Is("(")) RewriteConvert(t, i, n);
                 }
             }
+            foreach (var tok in t) if (tok.Kind == Kind.String) tok.Text = CultureDate(tok.Text);
             Concatenation(t);
             Statements(t);
             Top(t);
             return t;
+        }
+
+        /// <summary>
+        /// A literal in the current culture's date format (project code pastes DateTime.ToString() into SQL) becomes the
+        /// stand-in's date text, as SQL Server converts such a string where a datetime is expected.
+        /// </summary>
+        private static string CultureDate(string literal)
+        {
+            var text = literal.Substring(1, literal.Length - 2);
+            if (text.Length < 6 || !char.IsDigit(text[0])) return literal;
+            var f = CultureInfo.CurrentCulture.DateTimeFormat;
+            var patterns = f.GetAllDateTimePatterns('G').Concat(f.GetAllDateTimePatterns('g')).Concat(f.GetAllDateTimePatterns('d')).ToArray();
+            DateTime date;
+            if (!DateTime.TryParseExact(text, patterns, CultureInfo.CurrentCulture, DateTimeStyles.None, out date)) return literal;
+            return "'" + date.ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture) + "'";
         }
 
         /// <summary>CAST(x AS date type) -> TSQL_CONVERT('type', x); CAST(x AS nvarchar(max)) -> CAST(x AS nvarchar).</summary>
