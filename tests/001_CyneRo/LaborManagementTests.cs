@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 using CalmeVio;
 using CyneRo.LaborManagement;
@@ -15,9 +16,11 @@ namespace Tests.CyneRoTests
         private const string Branch12 = "0000000000000012";
         private readonly FreshDatabase _db;
 
+        // Some DALs (DriverMasterDAL, tb_RestDayDAL) dispose the shared context after a call: each test starts on a live one.
         public LaborManagementTests(FreshDatabase db)
         {
             _db = db;
+            BaseDAL.Context = db.Open();
             using (var context = _db.Open())
             {
                 if (context.branchmasters.Any()) return;
@@ -29,6 +32,26 @@ namespace Tests.CyneRoTests
                 context.SaveChanges();
             }
             SeedSetting(_db, labor_contract_flag: 0, max_binding_duration: 320);
+        }
+
+        private void Seed(params object[] rows)
+        {
+            using (var context = _db.Open())
+            {
+                foreach (var row in rows) context.Set(row.GetType()).Add(row);
+                context.SaveChanges();
+            }
+        }
+
+        /// <summary>The one settings row, written afresh.</summary>
+        private void ResetSetting()
+        {
+            using (var context = _db.Open())
+            {
+                context.st_LaborManagementSetting.RemoveRange(context.st_LaborManagementSetting);
+                context.st_LaborManagementSetting.Add(new st_LaborManagementSetting { eigyousyo_id = 1, warning_color = 0xFF00, alarm_color = 0xFF, labor_contract_flag = 0, max_binding_duration = 320, management_time_unit = 15, update_time = DateTime.Now });
+                context.SaveChanges();
+            }
         }
 
         // J-001-LM-01: branches by code; a branch's drivers with their branch name, deleted ones only when asked
@@ -50,6 +73,32 @@ namespace Tests.CyneRoTests
 
             Assert.Equal(new[] { "00000001", "00000003" }, SummaryTableDriverMasterBLL.Instance().GetAllDriver().Select(d => d.code).OrderBy(c => c).ToArray());
             Assert.Equal("Tokyo", SummaryTableBranchMasterBLL.Instance().GetBranchByCode(Branch12).name);
+        }
+
+        // J-001-LM-04: yearly truck summary: a month over 293 hours gets the alarm colour (set by property name)
+        [Fact]
+        public void TruckSummaryMonthOverTheLimitGetsTheAlarmColour()
+        {
+            ResetSetting();
+            Seed(new sk_LaborDetail
+            {
+                seq_id = 1, driver_id = 31, db_id = 500,
+                start_time = new DateTime(2020, 1, 10, 8, 0, 0), recovered_start_time = new DateTime(2020, 1, 10, 8, 0, 0),
+                end_time = new DateTime(2020, 1, 10, 20, 0, 0), recovered_end_time = new DateTime(2020, 1, 10, 20, 0, 0),
+                binding_duration = 300 * 3600, update_time = DateTime.Now
+            });
+            var drivers = new ObservableCollection<SummaryTableDriverMasterBusinessModel> { new SummaryTableDriverMasterBusinessModel { code = "0000000000000031", name = "Mori" } };
+
+            var rows = SummaryTableTruckBLL.Instance().GetSummaryTableTruckData(new DateTime(2020, 1, 1), drivers);
+
+            Assert.Equal(20, rows.Count);
+            var row = rows[0];
+            Assert.Equal("Mori", row.drivername);
+            Assert.Equal("300:00", row.month1);
+            Assert.Equal("#00FF", row.month1alarm);
+            Assert.Equal("0:00", row.month2);
+            Assert.Null(row.month2alarm);
+            Assert.Equal("300:00", row.year);
         }
 
         // J-001-LM-07: a group is saved, found by name, refused deletion while a driver uses it, then deleted
