@@ -101,6 +101,42 @@ namespace Tests.CyneRoTests
             Assert.Equal("300:00", row.year);
         }
 
+        // J-001-LM-05: bus summary over 13 four-week periods, as hours a week: over 65 is an alarm, or a warning up to the
+        // agreed weekly limit when a labour contract exists; a period with no trips shows 0:00
+        [Fact]
+        public void BusSummaryPeriodOverTheLimitIsMarked()
+        {
+            ResetSetting();
+            Seed(Labor(32, 600, new DateTime(2020, 1, 6, 8, 0, 0), 150), Labor(32, 601, new DateTime(2020, 1, 13, 8, 0, 0), 130));
+            var drivers = new ObservableCollection<SummaryTableDriverMasterBusinessModel> { new SummaryTableDriverMasterBusinessModel { code = "00000032", name = "Abe" } };
+
+            var row = SummaryTableBusBLL.Instance().GetSummaryTableBusData(new DateTime(2020, 1, 1), drivers)[0];
+            Assert.Equal("70:00", row.week1);
+            Assert.Equal("#00FF", row.week1alarm);
+            Assert.Equal("0:00", row.week2);
+            Assert.Null(row.week2alarm);
+            Assert.Equal("2020/12/02", SummaryTableBusBLL.Instance().GetListWeek(new DateTime(2020, 1, 1))[12]);
+
+            using (var context = _db.Open())
+            {
+                var setting = context.st_LaborManagementSetting.Single();
+                setting.labor_contract_flag_bus = 1;
+                setting.max_binding_duration_bus = 72 * 60;
+                context.SaveChanges();
+            }
+            Assert.Equal("#FF00", SummaryTableBusBLL.Instance().GetSummaryTableBusData(new DateTime(2020, 1, 1), drivers)[0].week1alarm);
+            Assert.Empty(SummaryTableBusBLL.Instance().GetSummaryTableBusData(new DateTime(2021, 1, 1), drivers));
+        }
+
+        private static sk_LaborDetail Labor(int driverId, int dbId, DateTime start, int bindingHours)
+        {
+            return new sk_LaborDetail
+            {
+                driver_id = driverId, db_id = dbId, start_time = start, recovered_start_time = start, end_time = start.AddHours(12), recovered_end_time = start.AddHours(12),
+                binding_duration = bindingHours * 3600, update_time = start
+            };
+        }
+
         // J-001-LM-07: a group is saved, found by name, refused deletion while a driver uses it, then deleted
         [Fact]
         public void WorkingTimeGroupCannotBeDeletedWhileADriverUsesIt()
