@@ -128,13 +128,59 @@ namespace Tests.CyneRoTests
             Assert.Empty(SummaryTableBusBLL.Instance().GetSummaryTableBusData(new DateTime(2021, 1, 1), drivers));
         }
 
-        private static sk_LaborDetail Labor(int driverId, int dbId, DateTime start, int bindingHours)
+        private static sk_LaborDetail Labor(int driverId, int dbId, DateTime start, int bindingHours, int hours = 12)
         {
             return new sk_LaborDetail
             {
-                driver_id = driverId, db_id = dbId, start_time = start, recovered_start_time = start, end_time = start.AddHours(12), recovered_end_time = start.AddHours(12),
-                binding_duration = bindingHours * 3600, update_time = start
+                driver_id = driverId, db_id = dbId, start_time = start, recovered_start_time = start, end_time = start.AddHours(hours), recovered_end_time = start.AddHours(hours),
+                binding_duration = bindingHours * 3600, labor_duration = bindingHours * 3600, update_time = start
             };
+        }
+
+        // J-001-LM-02, LM-03: restraint report a row a day (each day's 24 hours take in the next day's early start),
+        // padded to the page with a total row; a day over 16 hours is an alarm and the only line of the checklist
+        [Fact]
+        public void RestraintReportAndChecklistMarkADayOverTheLimit()
+        {
+            ResetSetting();
+            Seed(Labor(51, 700, new DateTime(2020, 3, 2, 8, 0, 0), 10, 10), Labor(51, 701, new DateTime(2020, 3, 3, 6, 0, 0), 17, 17));
+            var param = ReportParam(51, "2020/03/02", "2020/03/04");
+
+            var rows = LaborManagementBLL.Instance().GetDataPrintTruckBusReport(param, true);
+            Assert.Equal(41, rows.Count);
+            Assert.Equal(new[] { "03/02", "03/03", "03/04" }, rows.Take(3).Select(r => r.Date).ToArray());
+            var day1 = rows[0].ListStartTimes.Single();
+            Assert.Equal("02日 08:00", day1.StartTime);
+            Assert.Equal("12:00", day1.ListTime24hs.Single().RestrainTime);
+            Assert.Equal("2:00", day1.ListTime24hs.Single().OverlapTime);
+            Assert.Equal("", day1.ListTime24hs.Single().RestrainTimeColor);
+            var day2 = rows[1].ListStartTimes.Single().ListTime24hs.Single();
+            Assert.Equal("17:00", day2.RestrainTime);
+            Assert.Equal("#FF0000FF", day2.RestrainTimeColor);
+            Assert.False(rows[2].HasData);
+            Assert.Equal("休日", rows[2].ListStartTimes.Single().Description);
+            Assert.True(rows[40].IsTotalRow);
+            Assert.Equal("27:00", rows[40].TotalRestraintTimeSum);
+
+            var checklist = LaborManagementBLL.Instance().GetDataCheckList(param, rows, true);
+            var alarm = Assert.Single(checklist);
+            Assert.Equal("2020/03/03", alarm.DateTimeDisplay);
+            Assert.Equal("拘束時間 17:00", alarm.CheckResult);
+            Assert.Equal("アラーム", alarm.ResultLevel);
+            Assert.Equal(3, LaborManagementBLL.Instance().AddReportCheckListBlankRows(checklist, 2).Count);
+
+            var noTrips = LaborManagementBLL.Instance().GetDataPrintTruckBusReport(ReportParam(51, "2020/05/01", "2020/05/02"), true);
+            Assert.Empty(noTrips);
+            Assert.Empty(LaborManagementBLL.Instance().GetDataCheckList(param, noTrips, true));
+        }
+
+        private static RestraintTimeManagementSelectViewModel ReportParam(int driverCode, string from, string to)
+        {
+            var param = new RestraintTimeManagementSelectViewModel { StrDate = from, EndDate = to };
+            var branch = new RestraintTimeManagementSelectViewModel.ListBranchModel { BranchCode = 1 };
+            branch.ListDriver.Add(new RestraintTimeManagementSelectViewModel.ListBranchModel.ListDriverModel { DriverCode = driverCode, DriverName = "Ueda" });
+            param.ListBranch.Add(branch);
+            return param;
         }
 
         // J-001-LM-07: a group is saved, found by name, refused deletion while a driver uses it, then deleted
