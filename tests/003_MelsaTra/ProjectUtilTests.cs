@@ -6,13 +6,7 @@ using Xunit;
 
 namespace Tests.MelsaTraTests
 {
-    [CollectionDefinition("current directory", DisableParallelization = true)]
-    public class CurrentDirectoryCollection
-    {
-    }
-
     // J-003-08: domain rules of ProjectUtil.
-    [Collection("current directory")]
     public class ProjectUtilTests
     {
         [Fact]
