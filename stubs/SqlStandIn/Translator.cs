@@ -133,6 +133,7 @@ namespace SqlStandIn
             foreach (var tok in t) if (tok.Kind == Kind.String) tok.Text = CultureDate(tok.Text);
             Concatenation(t);
             Statements(t);
+            Apply(t);
             Top(t);
             return t;
         }
@@ -230,6 +231,37 @@ namespace SqlStandIn
                     else if (w == "VALUES") values = true;
                     else if (current == null && w == "SELECT") current = w;
                 }
+            }
+        }
+
+        /// <summary>
+        /// OUTER APPLY (SELECT TOP (1) ...) AS [LimitN] (EF's FirstOrDefault inside a projection): the APPLY is dropped and each
+        /// [LimitN].[col] becomes the correlated subquery (SELECT [col] FROM (...) AS [LimitN]). SQLite has no LATERAL join.
+        /// </summary>
+        private static void Apply(List<Token> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (!(t[i].Is("OUTER") || t[i].Is("CROSS")) || Next(t, i) < 0 || !t[Next(t, i)].Is("APPLY")) continue;
+                int open = Next(t, Next(t, i)), close = Close(t, open), asAt = Next(t, close), alias = Next(t, asAt);
+                int select = Next(t, open), top = Next(t, select);
+                if (t[i].Is("CROSS") || !t[top].Is("TOP") || Render(t.GetRange(Next(t, top), Close(t, Next(t, top)) - Next(t, top) + 1)).Replace(" ", "") != "(1)")
+                    throw new NotSupportedException("SQL Server stand-in: only OUTER APPLY (SELECT TOP (1) ...) is supported");
+                var body = t.GetRange(open, close - open + 1);
+                var name = t[alias].Text;
+                t.RemoveRange(i, alias - i + 1);
+                for (int j = 0; j < t.Count; j++)
+                {
+                    if (t[j].Text != name || j + 2 >= t.Count || !t[j + 1].Is(".")) continue;
+                    var column = t[j + 2].Text;
+                    var sub = new List<Token> { new Token(Kind.Punct, "(SELECT " + column + " FROM ") };
+                    sub.AddRange(body.Select(b => new Token(b.Kind, b.Text)));
+                    sub.Add(new Token(Kind.Punct, " AS " + name + ")"));
+                    t.RemoveRange(j, 3);
+                    t.InsertRange(j, sub);
+                    j += sub.Count - 1;
+                }
+                i = -1;
             }
         }
 
