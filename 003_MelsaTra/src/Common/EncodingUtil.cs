@@ -2,13 +2,10 @@ namespace MelsaTra.Common
 {
     using System;
     using System.Collections.Generic;
-    using System.Data;
     using System.Globalization;
     using System.IO;
     using System.Linq;
-    using System.Reflection;
     using System.Text;
-    using System.Windows;
     using global::RalnoRen;
     using global::RalnoRen.Common;
     using Constants;
@@ -47,7 +44,7 @@ namespace MelsaTra.Common
             // with a message box and nothing is written.
             if (string.Equals(fileName, "User00"))
             {
-                MessageBox.Show("Not permit to write User00");
+                System.Windows.Forms.MessageBox.Show("Not permit to write User00");
                 return;
             }
 
@@ -264,14 +261,19 @@ namespace MelsaTra.Common
 
         #region Utilities
         /// <summary>
-        /// Dispatches on the field type. Length applies only to Int and Char; the other types
-        /// produce their own fixed or data-driven width.
+        /// Dispatches on the field type. Length applies only to Int, Char and Binary (hex digits
+        /// padded on the left to Length bytes); the other types produce their own fixed or
+        /// data-driven width.
         /// </summary>
         public static byte[] Encode(string value, BinaryPropertyType type, int length)
         {
             switch (type)
             {
                 case BinaryPropertyType.Int:
+                case BinaryPropertyType.HEX:
+                case BinaryPropertyType.HexNumeric:
+                case BinaryPropertyType.Decimal:
+                case BinaryPropertyType.CIIT:
                     string hexVal;
                     if (StringUtil.IsInt(value))
                     {
@@ -299,6 +301,10 @@ namespace MelsaTra.Common
                     return HexaToByteArray(hexVal);
 
                 case BinaryPropertyType.Char:
+                case BinaryPropertyType.S_JIS:
+                case BinaryPropertyType.STRING:
+                case BinaryPropertyType.String:
+                case BinaryPropertyType.uString:
                     return FullSize2Hex(value, length);
 
                 case BinaryPropertyType.BCD:
@@ -314,7 +320,8 @@ namespace MelsaTra.Common
                     return LatLongToByteArray(value);
 
                 case BinaryPropertyType.Binary:
-                    var valHexFromBinary = Binary2Hex(value);
+                case BinaryPropertyType.BINARY:
+                    var valHexFromBinary = Binary2Hex(value).PadLeft(length * 2, '0');
                     return HexaToByteArray(valHexFromBinary);
 
                 default:
