@@ -66,6 +66,10 @@ namespace SqlStandIn
             if (_state == ConnectionState.Open) return;
             if (!File.Exists(FilePath)) throw new InvalidOperationException("SQL Server stand-in: no database file " + FilePath);
             _inner = OpenFile(FilePath);
+            if (Translator.DateColumns.IsEmpty)
+                using (var cmd = new SQLiteCommand("SELECT c.name FROM sqlite_master t, pragma_table_info(t.name) c WHERE t.type = 'table' AND c.type LIKE 'datetime%'", _inner))
+                using (var reader = cmd.ExecuteReader())
+                    while (reader.Read()) Translator.DateColumns[reader.GetString(0)] = true;
             _state = ConnectionState.Open;
             OnStateChange(new StateChangeEventArgs(ConnectionState.Closed, ConnectionState.Open));
         }

@@ -130,7 +130,7 @@ namespace SqlStandIn
                     else if (w == "CONVERT" && n > 0 && t[n].Is("(")) RewriteConvert(t, i, n);
                 }
             }
-            foreach (var tok in t) if (tok.Kind == Kind.String) tok.Text = CultureDate(tok.Text);
+            for (int i = 0; i < t.Count; i++) if (t[i].Kind == Kind.String && IsDateColumn(ColumnOf(t, i))) t[i].Text = CultureDate(t[i].Text);
             Concatenation(t);
             Statements(t);
             Apply(t);
@@ -138,9 +138,37 @@ namespace SqlStandIn
             return t;
         }
 
+        /// <summary>Names of the datetime columns of the database (filled when a connection opens).</summary>
+        internal static readonly ConcurrentDictionary<string, bool> DateColumns = new ConcurrentDictionary<string, bool>(StringComparer.OrdinalIgnoreCase);
+
+        private static bool IsDateColumn(string name) { return name != null && DateColumns.ContainsKey(name.Trim('[', ']')); }
+
+        /// <summary>The column a literal is compared with or assigned to ("col = 'x'", or its place in INSERT (cols) VALUES (...)), or null.</summary>
+        private static string ColumnOf(List<Token> t, int i)
+        {
+            int p = Prev(t, i);
+            if (p < 0) return null;
+            if (new[] { "=", "<", ">", "<=", ">=", "<>", "!=" }.Contains(t[p].Text)) return Prev(t, p) >= 0 ? t[Prev(t, p)].Text : null;
+            int depth = 0, place = 0, j = i;
+            for (j--; j >= 0; j--)
+            {
+                if (t[j].Is(")")) depth++;
+                else if (t[j].Is("(")) { if (depth-- == 0) break; }
+                else if (depth == 0 && t[j].Is(",")) place++;
+            }
+            int values = j > 0 ? Prev(t, j) : -1;
+            if (values < 0 || !t[values].Is("VALUES")) return null;
+            int close = Prev(t, values);
+            if (close < 0 || !t[close].Is(")")) return null;
+            int open = close;
+            while (open >= 0 && !t[open].Is("(")) open--;
+            var names = t.GetRange(open + 1, close - open - 1).Where(x => x.Kind == Kind.Word || x.Kind == Kind.Name).ToList();
+            return place < names.Count ? names[place].Text : null;
+        }
+
         /// <summary>
-        /// A literal in the current culture's date format (project code pastes DateTime.ToString() into SQL) becomes the
-        /// stand-in's date text, as SQL Server converts such a string where a datetime is expected.
+        /// A literal in the current culture's date format (project code pastes DateTime.ToString() into SQL) given to a
+        /// datetime column becomes the stand-in's date text, as SQL Server converts such a string there.
         /// </summary>
         private static string CultureDate(string literal)
         {
