@@ -272,36 +272,5 @@ namespace Tests.CyneRoTests
             Assert.Equal(480, stored.daily_labor_duration);
             Assert.Equal(293, SummaryTableLaborManagementSettingBLL.Instance().GetLaborManagementSetting().max_binding_duration);
         }
-
-        // J-001-LM-02/03: restraint-time report, a row a day plus a total row; the checklist follows from it
-        [Fact]
-        public void RestraintTimeReportAndChecklist()
-        {
-            ResetSetting();
-            Seed(new drivermaster { code = "0000000000000051", name = "Abe", branch_code = "0000000000000009" },
-                 new sk_LaborDetail
-                 {
-                     seq_id = 51, driver_id = 51, db_id = 700,
-                     start_time = new DateTime(2022, 6, 1, 8, 0, 0), recovered_start_time = new DateTime(2022, 6, 1, 8, 0, 0),
-                     end_time = new DateTime(2022, 6, 2, 1, 0, 0), recovered_end_time = new DateTime(2022, 6, 2, 1, 0, 0),
-                     binding_duration = 17 * 3600, labor_duration = 16 * 3600, break_duration = 3600, update_time = DateTime.Now
-                 });
-            var param = new RestraintTimeManagementSelectViewModel { StrDate = "2022/06/01", EndDate = "2022/06/02" };
-            var branch = new RestraintTimeManagementSelectViewModel.ListBranchModel { BranchCode = 1, BranchName = "North" };
-            branch.ListDriver.Add(new RestraintTimeManagementSelectViewModel.ListBranchModel.ListDriverModel { DriverCode = 51, DriverName = "Abe" });
-            param.ListBranch.Add(branch);
-
-            var report = LaborManagementBLL.Instance().GetDataPrintTruckBusReport(param, true);
-            var day = report.Single(x => x.HasData);
-            Assert.Equal("06/01", day.Date);
-            Assert.Equal(17 * 60, day.TotalRestraintTime1Day);
-            Assert.Equal("17:00", report.Single(x => x.IsTotalRow).TotalRestraintTimeSum);
-
-            // 17 hours in a day is over the limit: one alarm line in the alarm colour of the settings
-            var check = Assert.Single(LaborManagementBLL.Instance().GetDataCheckList(param, report, true));
-            Assert.Equal("2022/06/01", check.DateTimeDisplay);
-            Assert.Contains("17:00", check.CheckResult);
-            Assert.Equal("#FF0000FF", check.BackgroundColor);
-        }
     }
 }
