@@ -708,7 +708,7 @@ namespace CyneRo.Support
         public void MakeDbId(DateTime startDate, DateTime endDate)
         {
             _movementDataDal = MovementDataDAL.Instance();
-            _listGdbid = _movementDataDal.GetByMovementStartDate(startDate, endDate);
+            _listGdbid = _movementDataDal.GetOperationDayList(startDate, endDate);
 
             _listBranchCode = new List<string>();
             // Branch selection is taken from IsSelected at the time of this call. Ticking a branch
