@@ -55,10 +55,11 @@ namespace Tests.CyneRoTests
             context.inifilemasters.Add(new inifilemaster { file_name = "TTI.ini", appname = "ENVIRONMENT", keyname = key, returnstring = value, reserve1 = "", reserve2 = "", reserve3 = "", reserve4 = "", reserve5 = "" });
         }
 
-        // J-001-RM-01: month + chosen branches -> a row per driver of those branches (score per day, totals), padded to 30 a page;
-        // without setting rows the loss is averaged per trip and rounded to tenths, with them the chosen method and mode apply
+        // J-001-RM-01 rules (the plain list is in ReportMaintenanceTests): only drivers of the chosen branches; a trip running on
+        // marks the next day "○", two trips of a day are summed and flagged; without setting rows the loss is averaged per trip
+        // and rounded to tenths, with them the chosen method (per distance) and mode (hundredths, cut) apply
         [Fact]
-        public void ListsMonthlyScoresOfTheChosenBranches()
+        public void ScoresDaysAndTotalsOfTheChosenBranches()
         {
             SeedMonth();
             ScoreListBLL bll = ScoreListBLL.Instance();
@@ -72,8 +73,7 @@ namespace Tests.CyneRoTests
             Assert.Equal(30, rows.Count);
             Assert.Equal(new[] { "1", "2", "" }, rows.Take(3).Select(r => r.Index).ToArray());
             ScoreListReportPrintModel yamada = rows[0];
-            Assert.Equal(new[] { "山田", "（本社）", "3", "3", "15.34", "2:35" },
-                new[] { yamada.DriverName, yamada.BranchName, yamada.MovementDays, yamada.OperationDayDriver, yamada.TotalSoukouDistance, yamada.TotalUtilization });
+            Assert.Equal(new[] { "山田", "3", "15.34", "2:35" }, new[] { yamada.DriverName, yamada.OperationDayDriver, yamada.TotalSoukouDistance, yamada.TotalUtilization });
             // three trips lose 15 safety and 3 economy points: 5 and 1 a trip, so 45.0 + 49.0
             Assert.Equal("94.0", yamada.TotalAveragePoint);
             // 1 April: trip 1 (95), running on into 2 April; 3 April: trips 2 and 4 together
