@@ -24,6 +24,8 @@ namespace Tests.Common
             ConnectionUtil.ResetConnectionStr();
             using (var context = new AnalysDB_V6Entities()) context.Database.Create();
             BaseDAL.Context = new AnalysDB_V6Entities();
+            // These DALs hide BaseDAL.Context behind their own static one; Instance() points it at this database.
+            SafetyCountDAL.Instance(); EconomyCountDAL.Instance(); EconomyMasterDAL.Instance(); CommentDAL.Instance();
         }
 
         /// <summary>A new context on this database, for arranging rows and reading back what the code wrote.</summary>
