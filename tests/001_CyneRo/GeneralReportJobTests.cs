@@ -65,9 +65,9 @@ namespace Tests.CyneRoTests
             Assert.Equal(new[] { "山田/2/3:00/50.0/0.00", "佐藤/1/0:30/10.0/0.00" }, perDriver.Select(t => t.DriverName + "/" + t.Total_00 + "/" + t.Total_01 + "/" + t.Total_02 + "/" + t.Total_08).ToArray());
         }
 
-        // J-001-GR-02: driver statistics of the chosen branches: losses averaged per hour of work (3600 s over the trips'
-        // safety work time) and cut to tenths, ranked; print rows averaged per hour of operation, one total row;
-        // a minimum of two trips drops the driver with one
+        // J-001-GR-02 rules (the plain run is in GeneralReportTests): losses averaged per hour of work (3600 s over the trips'
+        // safety work time) and cut to tenths, ranked; print rows and the DRIVER_STAT column averaged per hour of operation;
+        // the total row counts operation days; a minimum of two trips drops the driver with one
         [Fact]
         public void MakesDriverStatisticsAveragedPerHour()
         {
