@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using CalmeVio;
 using CyneRo.Digitacho.Business;
@@ -72,6 +73,80 @@ namespace Tests.CyneRoTests
             Assert.Equal(new[] { "2024/04/01 01:00:00", "2024/04/01 01:04:00", "2024/04/01 01:08:00" }, business.CreateDigitachoReportData(param, ref pageIndex).Select(p => p.StartTimeChart).ToArray());
             param.ScopeType = 9;
             Assert.Empty(business.CreateDigitachoReportData(param, ref pageIndex));
+        }
+
+        private static ExpandDataReadInfo Record(DateTime at, double speedMin, double speedMax, double engineMin, double engineMax, double gearMax, double from, double to)
+        {
+            return new ExpandDataReadInfo { Rec_Date = at.ToString("yyyy/MM/dd HH:mm:ss"), Rec_Date2 = at, Spd_Min = speedMin, Spd_Max = speedMax, Eng_Min = engineMin, Eng_Max = engineMax, Gear_Min = 1, Gear_Max = gearMax, StartDistance = from, EndDistance = to };
+        }
+
+        // J-001-DG-03: tachograph records -> chart series: a 3-minute record gives a point at its start (minimum) and 2 minutes later
+        // (maximum), speeds shown capped at 140, engine at the ENG_OVER_TOP cap (5000 without the row, 3000 with it), gears at 5,
+        // distances folded into 0..5 km with one 5-second point a 5 km band; records out of the trip are zero points; the day's top
+        // speed is a max marker; stops that end before the trip does are markers when as long as C1DigiUserSoft.ini's StopTime
+        // (10 minutes without the file)
+        [Fact]
+        public void TurnsRecordsIntoChartSeries()
+        {
+            DateTime day = new DateTime(2024, 4, 1);
+            var merge = new DigitachoMergeData
+            {
+                BasicDigitachoData = new MovementBasicInfo { RecStartTime = day.AddHours(9), RecEndTime = day.AddHours(18) },
+                ExpandDataReadInfo03MinutesListInRange = new List<ExpandDataReadInfo> { Record(day.AddHours(9), 30, 150, 800, 3500, 6, 3.0, 7.0), Record(day.AddMinutes(543), 60, 80, 1000, 1200, 4, 7.0, 12.5) },
+                ExpandDataReadInfo03MinutesListOutRange = new List<ExpandDataReadInfo> { Record(day.AddMinutes(537), 0, 0, 0, 0, 0, 0, 0) },
+                ExpandDataReadInfo01MinutesListInRange = new List<ExpandDataReadInfo> { Record(day.AddHours(9), 30, 40, 800, 900, 2, 3.0, 3.5) },
+                ExpandDataReadInfo01MinutesListOutRange = new List<ExpandDataReadInfo>(),
+                ExpandDataReadInfo05SecondsListInRange = new List<ExpandDataReadInfo>
+                {
+                    Record(day.AddMinutes(541), 50, 50, 900, 900, 3, 5.5, 5.6), Record(day.AddMinutes(541).AddSeconds(5), 52, 52, 900, 900, 3, 6.0, 6.1), Record(day.AddMinutes(544), 70, 70, 1100, 1100, 4, 10.5, 10.6),
+                },
+                ExpandDataReadInfo05SecondsListOutRange = new List<ExpandDataReadInfo>(),
+                MaxSpeedAndRunTimeByDayList = new List<SpeedDistanceRunTimeByDay> { new SpeedDistanceRunTimeByDay { MaxSpeedValue = 152, MaxSpeedTime = day.AddHours(12).AddSeconds(5) }, new SpeedDistanceRunTimeByDay { MaxSpeedTime = day.AddDays(1) } },
+                StopTimeList = new List<StopTime>
+                {
+                    new StopTime { StartTime = day.AddHours(10), EndTime = day.AddMinutes(615), StopTimeBySeconds = 900 },
+                    new StopTime { StartTime = day.AddHours(11), EndTime = day.AddMinutes(667), StopTimeBySeconds = 420 },
+                    new StopTime { StartTime = day.AddMinutes(1070), EndTime = day.AddMinutes(1110), StopTimeBySeconds = 2400 },
+                },
+            };
+            var business = new DigitachoBusiness();
+            Assert.Equal(5000, business.GetMaxEngine());
+            using (var context = _db.Open())
+            {
+                context.inifilemasters.Add(new inifilemaster { file_name = "TTI.ini", appname = "ENVIRONMENT", keyname = "ENG_OVER_TOP", returnstring = "1", reserve1 = "", reserve2 = "", reserve3 = "", reserve4 = "", reserve5 = "" });
+                context.SaveChanges();
+            }
+            int maxEngine = business.GetMaxEngine();
+            Assert.Equal(3000, maxEngine);
+
+            string profile = Path.Combine(_db.Folder, "profile");
+            Environment.SetEnvironmentVariable("allusersprofile", profile);
+            try
+            {
+                DigitachoChartDataModel chart = business.GetChartData(merge, maxEngine, 0);
+
+                Assert.Equal(new[] { "30.0", "140.0", "60.0", "80.0", "0", "0" }, chart.SpeedList24H.Select(p => p.Speed).ToArray());
+                Assert.Equal(day.AddMinutes(542), chart.SpeedList24H[1].TimeDt);
+                Assert.Equal(150, chart.SpeedList24H[1].SpeedValue);
+                Assert.Equal(4, chart.SpeedList24HInRange.Count);
+                Assert.Equal(new[] { "3", "3", "3", "2.5", "0", "0", "4.5", "0.5" }, chart.DistanceList24H.Select(p => p.Distance).ToArray());
+                Assert.Equal(new[] { "0800", "3000" }, chart.EngineList24H.Take(2).Select(p => p.Engine).ToArray());
+                Assert.Equal("5", chart.GearList24H[1].Gear);
+                Assert.Equal(2, chart.SpeedList8H.Count);
+                Assert.Equal(new[] { "50.0", "52.0", "70.0" }, chart.SpeedList4M.Select(p => p.Speed).ToArray());
+
+                SpeedChartModel top = chart.MaxSpeedList.Single();
+                Assert.Equal(new[] { "140.0", "▼", "152km/h 12時00分05秒" }, new[] { top.MarkSpeed, top.Label, top.Comment });
+                Assert.Equal(new[] { day.AddMinutes(615) }, chart.StopSpeedList.Select(p => p.TimeDt).ToArray());
+
+                Directory.CreateDirectory(Path.Combine(profile, "DigiUserSoftData"));
+                File.WriteAllText(Path.Combine(profile, "DigiUserSoftData", "C1DigiUserSoft.ini"), "[Setting]\r\nStopTime=5\r\n");
+                Assert.Equal(new[] { day.AddMinutes(615), day.AddMinutes(667) }, business.GetChartData(merge, maxEngine, 1).StopSpeedList.Select(p => p.TimeDt).ToArray());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("allusersprofile", null);
+            }
         }
     }
 }
