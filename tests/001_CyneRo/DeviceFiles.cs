@@ -1,0 +1,53 @@
+using System;
+using System.IO;
+using MelsaTra.Constants;
+using RalnoRen;
+using RalnoRen.Common;
+using Paths = RalnoRen.Common.Constant.Paths;
+
+namespace Tests.CyneRoTests
+{
+    /// <summary>
+    /// Points the device user files that 003's EncodingUtil writes (local\GROUP0n\UserNN.dat, sd\GROUP0n\UserNN.dat, the old
+    /// User_00.mbc it appends to User00) at a folder of the test, and back on Dispose.
+    /// </summary>
+    internal sealed class DeviceFiles : IDisposable
+    {
+        private readonly string _folder;
+        private readonly string _format = BinaryHelperContants.FilePathFormat;
+        private readonly string _oldFormat = BinaryHelperContants.FilePathOldFormat;
+        private readonly string _root = Paths.RootBaseFolder;
+        private readonly string _config = Paths.LocalConfigFile;
+
+        public DeviceFiles(string folder)
+        {
+            _folder = Path.Combine(folder, "device-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(_folder);
+            Paths.RootBaseFolder = _folder;
+            Paths.LocalConfigFile = Path.Combine(_folder, "LocalConfig.xml");
+            LocalUtil.UpdateSDCardDriver(Path.Combine(_folder, "sd"), SettingMode.SDCardDriver);
+            BinaryHelperContants.FilePathFormat = Path.Combine(_folder, "local") + @"\{0}\{1}.dat";
+            BinaryHelperContants.FilePathOldFormat = Path.Combine(_folder, "{0}.mbc");
+            File.WriteAllBytes(Path.Combine(_folder, "User_00.mbc"), new byte[] { 1, 2, 3 });
+        }
+
+        /// <summary>The SD card copy of a user file in GROUP06 (the last one written); the local GROUP01 copy must hold the same bytes.</summary>
+        public byte[] Read(string name)
+        {
+            var bytes = File.ReadAllBytes(Path.Combine(_folder, "sd", "GROUP06", name + ".dat"));
+            if (!System.Linq.Enumerable.SequenceEqual(bytes, File.ReadAllBytes(Path.Combine(_folder, "local", "GROUP01", name + ".dat"))))
+                throw new InvalidDataException(name + ": local and SD card copies differ");
+            return bytes;
+        }
+
+        public bool Exists(string name) { return File.Exists(Path.Combine(_folder, "sd", "GROUP06", name + ".dat")); }
+
+        public void Dispose()
+        {
+            BinaryHelperContants.FilePathFormat = _format;
+            BinaryHelperContants.FilePathOldFormat = _oldFormat;
+            Paths.RootBaseFolder = _root;
+            Paths.LocalConfigFile = _config;
+        }
+    }
+}
