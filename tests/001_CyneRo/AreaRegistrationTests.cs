@@ -8,12 +8,13 @@ using static Tests.CyneRoTests.Rows;
 
 namespace Tests.CyneRoTests
 {
-    public class AreaRegistrationTests : IClassFixture<FreshDatabase>
+    // Each class has its own database: the device files are of office 1, and the maximums are settings rows.
+    public abstract class AreaRegistrationTestsBase : IClassFixture<FreshDatabase>
     {
-        private readonly FreshDatabase _db;
-        public AreaRegistrationTests(FreshDatabase db) { _db = db; }
+        protected readonly FreshDatabase _db;
+        protected AreaRegistrationTestsBase(FreshDatabase db) { _db = db; }
 
-        private void Seed(params object[] rows)
+        protected void Seed(params object[] rows)
         {
             using (var context = _db.Open())
             {
@@ -22,25 +23,31 @@ namespace Tests.CyneRoTests
             }
         }
 
-        private static inifilemaster Ini(string key, string value)
+        protected static inifilemaster Ini(string key, string value)
         {
             return new inifilemaster { file_name = "TTI.ini", appname = "MAP_ZONE_MAKE", keyname = key, returnstring = value };
         }
 
-        private static mst_DangerZone Danger(int id, string code, int office = 1, byte deleted = 0)
+        protected static mst_DangerZone Danger(int id, string code, int office = 1, byte deleted = 0)
         {
             return Row<mst_DangerZone>(r =>
             {
                 r.eigyousyo_id = office; r.danger_zone_id = id; r.danger_zone_code = code; r.danger_zone_name = "Zone " + code;
-                r.SW_lat = "035.40.123"; r.NE_lat = "035.41.000"; r.SW_long = "139.45.678"; r.NE_long = "139.46.000";
+                r.SW_lat = "035.40.123"; r.NE_lat = "035.41.000"; r.SW_long = "139.45.378"; r.NE_long = "139.46.000";
                 r.enter_voice1 = 5; r.exit_voice3 = 7; r.reserve1 = "1"; r.deletef = deleted;
             });
         }
 
-        private static string Hex(byte[] bytes, int offset, int count)
+        protected static string Hex(byte[] bytes, int offset, int count)
         {
             return EncodingUtil.ByteArrayToHexString(bytes.Skip(offset).Take(count).ToArray());
         }
+
+    }
+
+    public class MapAreaExportTests : AreaRegistrationTestsBase
+    {
+        public MapAreaExportTests(FreshDatabase db) : base(db) { }
 
         // J-001-AR-03: the map-area device files of office 1: danger zones (User24), zones (User25), AB pass areas (User26),
         // A pass areas (User27); sizes from the MAP_ZONE_MAKE maximums, User27 taking what is left of 26880 bytes
@@ -59,7 +66,7 @@ namespace Tests.CyneRoTests
 
                 var user24 = device.Read("User24");
                 Assert.Equal(36 * 3, user24.Length);
-                Assert.Equal("00000001" + "03540123" + "03541000" + "13945678" + "13946000" + "0005" + "0000" + "0000" + "0000" + "0000" + "0007" + "00" + "01" + "0000",
+                Assert.Equal("00000001" + "03540123" + "03541000" + "13945378" + "13946000" + "0005" + "0000" + "0000" + "0000" + "0000" + "0007" + "00" + "01" + "0000",
                     Hex(user24, 0, 36));
                 Assert.Equal("00000002", Hex(user24, 36, 4));
                 Assert.All(user24.Skip(72), b => Assert.Equal(0xFF, b));
@@ -80,6 +87,97 @@ namespace Tests.CyneRoTests
                 Assert.Equal(26880 - (36 * 3 + 24 * 202 + 44 * 201), user27.Length);
                 Assert.Equal("00000006" + "00000000" + "00000000" + "00000000" + "14000500" + "01" + "0000" + "04", Hex(user27, 0, 24));
             }
+        }
+
+    }
+
+    public class DangerAreaRegistrationTests : AreaRegistrationTestsBase
+    {
+        public DangerAreaRegistrationTests(FreshDatabase db) : base(db) { }
+
+        // J-001-AR-02: danger areas of an office are listed, one is edited, one deleted (soft) and one comes in from a CSV row;
+        // Save writes the rows, then (on a task it does not await) the device files through WriteBinaryMap3
+        [Fact]
+        public void DangerAreasEditedDeletedImportedAndSaved()
+        {
+            Seed(Ini("MAX_COUNT_DANGER_ENTRY", "3"), Danger(1, "D1"), Danger(2, "D2"), Danger(3, "X3", office: 2),
+                new mst_Voice { eigyousyo_id = 1, voice_no = 5, voice = "Caution" });
+
+            using (var device = new DeviceFiles(_db.Folder))
+            {
+                var bo = new DangerousAreaRegistrationBO(1);
+                Assert.Equal(new[] { "D1", "D2" }, bo.AreaCollection.Select(a => a.AreaCode));
+                Assert.Equal("Caution", bo.Dictionary[5]);
+
+                bo.CurrentRecord = bo.AreaCollection[0];
+                bo.FillData(bo.CurrentRecord);
+                Assert.Equal(1, bo.DisableCameraRadiobutton);
+                bo.PassName = "Renamed";
+                bo.Update();
+                bo.CurrentRecord = bo.AreaCollection.Single(a => a.AreaCode == "D2");
+                bo.DeleteCurrentRecord();
+
+                var csv = new AreaDangerousCsvModel
+                {
+                    AreaCode = "N1", AreaName = "New", SWLat = "036.00.000", NELat = "036.01.000", SWLon = "140.00.000", NELon = "140.01.000",
+                    EnterVoice1 = "5", EnterVoice2 = "", EnterVoice3 = "", ExitVoice1 = "", ExitVoice2 = "", ExitVoice3 = "", Reserve1 = "0",
+                    DataState = MelsaTra.Constants.Enum.DataStateEnum.Insert
+                };
+                Assert.False(bo.Check_OverLap(csv, bo.GenerateCsvSourceCollection()));
+                bo.UpdateDataSource(csv);
+                Assert.True(bo.ChangedData());
+                bo.Save();
+                Assert.False(bo.ChangedData());
+
+                using (var context = _db.Open())
+                {
+                    var rows = context.mst_DangerZone.Where(r => r.eigyousyo_id == 1).ToList();
+                    Assert.Equal("Renamed", rows.Single(r => r.danger_zone_code == "D1").danger_zone_name);
+                    Assert.Equal(1, rows.Single(r => r.danger_zone_code == "D2").deletef);
+                    var added = rows.Single(r => r.danger_zone_code == "N1");
+                    Assert.Equal(new object[] { "036.00.000", 5, 0, "0", (byte)0 }, new object[] { added.SW_lat, added.enter_voice1, added.enter_voice2, added.reserve1, added.deletef });
+                }
+                Assert.Equal(new[] { "N1", "D1" }, bo.AreaCollection.Select(a => a.AreaCode));
+
+                device.WaitForBackgroundWrite("User27");
+                var user24 = device.Read("User24");
+                Assert.Equal(36 * 4, user24.Length);
+                Assert.Equal("00000000" + "03600000", Hex(user24, 0, 8));
+                Assert.Equal("00000001", Hex(user24, 36, 4));
+                Assert.Equal(0xFF, user24[72]);
+            }
+        }
+
+    }
+
+    public class DangerAreaRuleTests : AreaRegistrationTestsBase
+    {
+        public DangerAreaRuleTests(FreshDatabase db) : base(db) { }
+
+        // The danger-area rules: a rectangle overlaps unless it lies wholly beside another (touching edges do not overlap);
+        // an updated row is not checked against its own code; a code already listed is refused; more rows than the maximum are refused
+        [Fact]
+        public void DangerAreaRules()
+        {
+            Seed(Ini("MAX_COUNT_DANGER_ENTRY", "2"), Danger(1, "R1", office: 7));
+            var bo = new DangerousAreaRegistrationBO(7);
+            var source = bo.GenerateCsvSourceCollection();
+            var inside = new AreaDangerousCsvModel { AreaCode = "R2", SWLat = "035.40.500", NELat = "035.40.590", SWLon = "139.45.400", NELon = "139.45.500" };
+            var touching = new AreaDangerousCsvModel { AreaCode = "R3", SWLat = "035.41.000", NELat = "035.42.000", SWLon = "139.45.400", NELon = "139.45.500" };
+            Assert.True(bo.Check_OverLap(inside, source));
+            Assert.False(bo.Check_OverLap(touching, source));
+            inside.AreaCode = "R1";
+            inside.DataState = MelsaTra.Constants.Enum.DataStateEnum.Update;
+            Assert.False(bo.Check_OverLap(inside, source));
+
+            bo.PassCode = "R1";
+            Assert.True(bo.IsExistCode());
+            bo.CurrentRecord = bo.AreaCollection[0];
+            Assert.False(bo.IsExistCode());
+
+            Assert.Equal(2, bo.MaxRecord);
+            Assert.False(bo.IsMaxrecord(2));
+            Assert.True(bo.IsMaxrecord(3));
         }
     }
 }

@@ -40,7 +40,22 @@ namespace Tests.CyneRoTests
             return bytes;
         }
 
-        public bool Exists(string name) { return File.Exists(Path.Combine(_folder, "sd", "GROUP06", name + ".dat")); }
+        /// <summary>
+        /// Waits for a write that the code starts on a task it does not await: until the SD card copy of <paramref name="lastFile"/>
+        /// is there and User31, which WriteBinaryFiles writes after each file, is as new.
+        /// </summary>
+        public void WaitForBackgroundWrite(string lastFile)
+        {
+            var last = new FileInfo(Path.Combine(_folder, "sd", "GROUP06", lastFile + ".dat"));
+            var user31 = new FileInfo(Path.Combine(_folder, "sd", "GROUP06", "User31.dat"));
+            if (!System.Threading.SpinWait.SpinUntil(() =>
+            {
+                last.Refresh();
+                user31.Refresh();
+                return last.Exists && user31.Exists && user31.LastWriteTimeUtc >= last.LastWriteTimeUtc;
+            }, 30000)) throw new TimeoutException(lastFile + " was not written");
+            System.Threading.Thread.Sleep(300);
+        }
 
         public void Dispose()
         {
