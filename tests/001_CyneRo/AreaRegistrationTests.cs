@@ -180,4 +180,56 @@ namespace Tests.CyneRoTests
             Assert.True(bo.IsMaxrecord(3));
         }
     }
+
+    public class AreaCapacityTests : AreaRegistrationTestsBase
+    {
+        public AreaCapacityTests(FreshDatabase db) : base(db) { }
+
+        // J-001-AR-01: counts of live rows and maximums from MAP_ZONE_MAKE (200 where blank) give the sizes against the 26880-byte
+        // budget; a changed maximum is saved to its settings row
+        [Fact]
+        public void AreaCapacityIsReckonedAndSaved()
+        {
+            Seed(Ini("MAX_COUNT_ZONE_ENTRY", "100"), Ini("MAX_COUNT_DANGER_ENTRY", ""), Ini("MAX_COUNT_PASS_ENTRY", "50"), Ini("MAX_COUNT_AB_PASS_ENTRY", "60"),
+                Danger(1, "D1"), Danger(1, "D1", office: 2), Danger(2, "D2", deleted: 1),
+                Row<mst_Area>(r => { r.area_id = 1; r.area_code = "A1"; }), Row<mst_Area>(r => { r.area_id = 2; r.area_code = "0"; }),
+                Row<mst_AreaPass>(r => { r.area_pass_id = 1; r.A_road_kind = 2; r.AB_road_kind = 1; }),
+                Row<mst_AreaPass>(r => { r.area_pass_id = 2; r.BA_road_kind = 1; }));
+
+            var bo = new AreaSettingBO();
+            bo.InitData();
+            var area = bo.AreaSetting;
+            Assert.Equal(new[] { "1", "100", "2448" }, new[] { area.AreaCount, area.AreaMaxCount, area.AreaSize });
+            Assert.Equal(new[] { "1", "200", "7236" }, new[] { area.DangerAreaCount, area.DangerAreaMaxCount, area.DangerAreaSize });
+            Assert.Equal(new[] { "1", "50", "2", "60" }, new[] { area.AAreaCount, area.AAreaMaxCount, area.ABAreaCount, area.ABAreaMaxCount });
+            Assert.Equal((61 * 44 + 51 * 24).ToString(), area.PassAreaSize);
+            Assert.Equal((102 * 24 + 201 * 36 + 61 * 44 + 51 * 24).ToString(), area.TotalAreaSize);
+
+            area.DangerAreaMaxCount = "150";
+            Assert.True(bo.SaveData());
+            using (var context = _db.Open())
+                Assert.Equal(new[] { "60", "150", "50", "100" },
+                    context.inifilemasters.Where(r => r.appname == "MAP_ZONE_MAKE").OrderBy(r => r.keyname).Select(r => r.returnstring).ToArray());
+        }
+    }
+
+    public class AreaCapacitySaveTests : AreaRegistrationTestsBase
+    {
+        public AreaCapacitySaveTests(FreshDatabase db) : base(db) { }
+
+        // Saving the maximums updates rows only: it stops with false at the first key that has no row, keeping what it wrote before
+        [Fact]
+        public void CapacitySaveStopsAtFirstMissingKey()
+        {
+            Seed(Ini("MAX_COUNT_ZONE_ENTRY", "10"), Ini("MAX_COUNT_DANGER_ENTRY", "10"), Ini("MAX_COUNT_AB_PASS_ENTRY", "10"));
+            var bo = new AreaSettingBO();
+            bo.InitData();
+            bo.AreaSetting.AreaMaxCount = "20";
+            bo.AreaSetting.ABAreaMaxCount = "30";
+
+            Assert.False(bo.SaveData());
+            using (var context = _db.Open())
+                Assert.Equal(new[] { "10", "10", "20" }, context.inifilemasters.OrderBy(r => r.keyname).Select(r => r.returnstring).ToArray());
+        }
+    }
 }
