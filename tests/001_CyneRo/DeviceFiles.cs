@@ -40,6 +40,19 @@ namespace Tests.CyneRoTests
             return bytes;
         }
 
+        /// <summary>The SD card copy of a user file that holds one record a vehicle group.</summary>
+        public byte[] Read(string name, int group)
+        {
+            return File.ReadAllBytes(Path.Combine(_folder, "sd", "GROUP0" + group, name + ".dat"));
+        }
+
+        /// <summary>A user file as the suite installs it in local\GROUP01, for code that reads the file there before it rewrites it.</summary>
+        public void Install(string name, byte[] bytes)
+        {
+            Directory.CreateDirectory(Path.Combine(_folder, "local", "GROUP01"));
+            File.WriteAllBytes(Path.Combine(_folder, "local", "GROUP01", name + ".dat"), bytes);
+        }
+
         /// <summary>
         /// Waits for a write that the code starts on a task it does not await: until the SD card copy of <paramref name="lastFile"/>
         /// is there and User31, which WriteBinaryFiles writes after each file, is as new.
