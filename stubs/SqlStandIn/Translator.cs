@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 
@@ -129,10 +130,55 @@ namespace SqlStandIn
                     else if (w == "CONVERT" && n > 0 && t[n].Is("(")) RewriteConvert(t, i, n);
                 }
             }
+            for (int i = 0; i < t.Count; i++) if (t[i].Kind == Kind.String && IsDateColumn(ColumnOf(t, i))) t[i].Text = CultureDate(t[i].Text);
             Concatenation(t);
             Statements(t);
+            Apply(t);
             Top(t);
             return t;
+        }
+
+        /// <summary>Names of the datetime columns of the database (filled when a connection opens).</summary>
+        internal static readonly ConcurrentDictionary<string, bool> DateColumns = new ConcurrentDictionary<string, bool>(StringComparer.OrdinalIgnoreCase);
+
+        private static bool IsDateColumn(string name) { return name != null && DateColumns.ContainsKey(name.Trim('[', ']')); }
+
+        /// <summary>The column a literal is compared with or assigned to ("col = 'x'", or its place in INSERT (cols) VALUES (...)), or null.</summary>
+        private static string ColumnOf(List<Token> t, int i)
+        {
+            int p = Prev(t, i);
+            if (p < 0) return null;
+            if (new[] { "=", "<", ">", "<=", ">=", "<>", "!=" }.Contains(t[p].Text)) return Prev(t, p) >= 0 ? t[Prev(t, p)].Text : null;
+            int depth = 0, place = 0, j = i;
+            for (j--; j >= 0; j--)
+            {
+                if (t[j].Is(")")) depth++;
+                else if (t[j].Is("(")) { if (depth-- == 0) break; }
+                else if (depth == 0 && t[j].Is(",")) place++;
+            }
+            int values = j > 0 ? Prev(t, j) : -1;
+            if (values < 0 || !t[values].Is("VALUES")) return null;
+            int close = Prev(t, values);
+            if (close < 0 || !t[close].Is(")")) return null;
+            int open = close;
+            while (open >= 0 && !t[open].Is("(")) open--;
+            var names = t.GetRange(open + 1, close - open - 1).Where(x => x.Kind == Kind.Word || x.Kind == Kind.Name).ToList();
+            return place < names.Count ? names[place].Text : null;
+        }
+
+        /// <summary>
+        /// A literal in the current culture's date format (project code pastes DateTime.ToString() into SQL) given to a
+        /// datetime column becomes the stand-in's date text, as SQL Server converts such a string there.
+        /// </summary>
+        private static string CultureDate(string literal)
+        {
+            var text = literal.Substring(1, literal.Length - 2);
+            if (text.Length < 6 || !char.IsDigit(text[0])) return literal;
+            var f = CultureInfo.CurrentCulture.DateTimeFormat;
+            var patterns = f.GetAllDateTimePatterns('G').Concat(f.GetAllDateTimePatterns('g')).Concat(f.GetAllDateTimePatterns('d')).ToArray();
+            DateTime date;
+            if (!DateTime.TryParseExact(text, patterns, CultureInfo.CurrentCulture, DateTimeStyles.None, out date)) return literal;
+            return "'" + date.ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture) + "'";
         }
 
         /// <summary>CAST(x AS date type) -> TSQL_CONVERT('type', x); CAST(x AS nvarchar(max)) -> CAST(x AS nvarchar).</summary>
@@ -213,6 +259,37 @@ namespace SqlStandIn
                     else if (w == "VALUES") values = true;
                     else if (current == null && w == "SELECT") current = w;
                 }
+            }
+        }
+
+        /// <summary>
+        /// OUTER APPLY (SELECT TOP (1) ...) AS [LimitN] (EF's FirstOrDefault inside a projection): the APPLY is dropped and each
+        /// [LimitN].[col] becomes the correlated subquery (SELECT [col] FROM (...) AS [LimitN]). SQLite has no LATERAL join.
+        /// </summary>
+        private static void Apply(List<Token> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (!(t[i].Is("OUTER") || t[i].Is("CROSS")) || Next(t, i) < 0 || !t[Next(t, i)].Is("APPLY")) continue;
+                int open = Next(t, Next(t, i)), close = Close(t, open), asAt = Next(t, close), alias = Next(t, asAt);
+                int select = Next(t, open), top = Next(t, select);
+                if (t[i].Is("CROSS") || !t[top].Is("TOP") || Render(t.GetRange(Next(t, top), Close(t, Next(t, top)) - Next(t, top) + 1)).Replace(" ", "") != "(1)")
+                    throw new NotSupportedException("SQL Server stand-in: only OUTER APPLY (SELECT TOP (1) ...) is supported");
+                var body = t.GetRange(open, close - open + 1);
+                var name = t[alias].Text;
+                t.RemoveRange(i, alias - i + 1);
+                for (int j = 0; j < t.Count; j++)
+                {
+                    if (t[j].Text != name || j + 2 >= t.Count || !t[j + 1].Is(".")) continue;
+                    var column = t[j + 2].Text;
+                    var sub = new List<Token> { new Token(Kind.Punct, "(SELECT " + column + " FROM ") };
+                    sub.AddRange(body.Select(b => new Token(b.Kind, b.Text)));
+                    sub.Add(new Token(Kind.Punct, " AS " + name + ")"));
+                    t.RemoveRange(j, 3);
+                    t.InsertRange(j, sub);
+                    j += sub.Count - 1;
+                }
+                i = -1;
             }
         }
 
