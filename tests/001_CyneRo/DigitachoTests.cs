@@ -1,6 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using CalmeVio;
 using CyneRo.Digitacho.Business;
+using CyneRo.Digitacho.Model.BinaryModel;
+using CyneRo.Digitacho.Model.Reference;
+using CyneRo.Digitacho.Model.ReportModel;
 using CyneRo.Setting.ReportSetting;
 using Tests.Common;
 using Xunit;
@@ -73,6 +78,36 @@ namespace Tests.CyneRoTests
             var cars = business.GetAllCarSetupInfo();
             Assert.Equal(3, business.GetDigitachoSettingByKey(settings, business.GetCarKind(cars, Code(21))).auto_print_degitacho_type);
             Assert.Equal(2, business.GetDigitachoSettingByKey(settings, business.GetCarKind(cars, Code(22))).auto_print_degitacho_type);
+        }
+
+        // J-001-DG-04: an 8 h scope splits a record from 06:30 to 09:10 the next day into 5 pages from 00:00; each page holds the points of its
+        // 8 hours (or one empty point); page numbers go on from the caller's count; the header names the car's tachograph setting
+        [Fact]
+        public void SplitsChartsIntoEightHourPages()
+        {
+            using (var context = _db.Open())
+            {
+                context.carsetupinfoexes.Add(Row<carsetupinfoex>(c => { c.code = Code(23); c.serial_number = 9; c.digitaco_channel = 2; c.digitaco_pulse = 250; }));
+                context.SaveChanges();
+            }
+            DateTime start = new DateTime(2024, 4, 1, 6, 30, 0);
+            var param = new DigiatachoInputReportParamModel
+            {
+                ScopeType = 2, TitleReport = "8H",
+                BasicDigitachoData = new MovementBasicInfo { RecStartTime = start, RecEndTime = new DateTime(2024, 4, 2, 9, 10, 0), DriverName = "山田", CarCode = "23" },
+                SpeedList = new List<SpeedChartModel> { new SpeedChartModel { TimeDt = new DateTime(2024, 4, 1, 9, 0, 0), SpeedValue = 60 }, new SpeedChartModel { TimeDt = new DateTime(2024, 4, 1, 9, 0, 5), SpeedValue = 62 } },
+                MaxSpeedList = new List<SpeedChartModel>(), StopSpeedList = new List<SpeedChartModel>(),
+                DistanceList = new List<DistanceChartModel>(), EngineList = new List<EngineChartModel>(), GearList = new List<GearChartModel>(),
+            };
+            int pageIndex = 10;
+            List<DigitachoReportPageModel> pages = new DigitachoBusiness().CreateDigitachoReportData(param, ref pageIndex);
+
+            Assert.Equal(new[] { "2024/04/01 00:00:00", "2024/04/01 08:00:00", "2024/04/01 16:00:00", "2024/04/02 00:00:00", "2024/04/02 08:00:00" }, pages.Select(p => p.StartTimeChart).ToArray());
+            Assert.Equal(new[] { 1, 2, 1, 1, 1 }, pages.Select(p => p.DigitachoReportModel.SpeedData.Count).ToArray());
+            Assert.Equal(62, pages[1].DigitachoReportModel.SpeedData[1].SpeedValue);
+            Assert.Equal(new[] { 10, 15 }, new[] { pages[0].PageIndex, pageIndex });
+            DigitachoReportHeaderModel header = pages[1].DigitachoReportModel.HeaderData.Single();
+            Assert.Equal(new[] { "2", "5", "山田", "2ch 2.5パルス" }, new[] { header.PageNo, header.PageTotal, header.DriverName, header.VeicleSetting });
         }
     }
 }
