@@ -109,5 +109,32 @@ namespace Tests.CyneRoTests
             DigitachoReportHeaderModel header = pages[1].DigitachoReportModel.HeaderData.Single();
             Assert.Equal(new[] { "2", "5", "山田", "2ch 2.5パルス" }, new[] { header.PageNo, header.PageTotal, header.DriverName, header.VeicleSetting });
         }
+
+        // J-001-DG-03: 3-minute records -> 24 h chart series: start and end point per record, speed capped at 140, engine at the maximum,
+        // distance drawn as a 0-5 km zigzag; records outside the trip give zero points
+        [Fact]
+        public void TurnsRecordsIntoChartSeries()
+        {
+            DateTime at = new DateTime(2024, 4, 1, 10, 0, 0);
+            var inTrip = new ExpandDataReadInfo { Rec_Date = at.ToString("yyyy/MM/dd HH:mm:ss"), Rec_Date2 = at, Spd_Min = 50, Spd_Max = 150, Eng_Min = 1200, Eng_Max = 6000, StartDistance = 7, EndDistance = 12 };
+            var outside = new ExpandDataReadInfo { Rec_Date = at.AddMinutes(-3).ToString("yyyy/MM/dd HH:mm:ss"), Rec_Date2 = at.AddMinutes(-3), Spd_Max = 80 };
+            var merge = new DigitachoMergeData
+            {
+                BasicDigitachoData = new MovementBasicInfo { RecStartTime = at, RecEndTime = at.AddMinutes(3) },
+                StopTimeList = new List<StopTime>(), MaxSpeedAndRunTimeByDayList = new List<SpeedDistanceRunTimeByDay>(),
+                ExpandDataReadInfo03MinutesListInRange = new List<ExpandDataReadInfo> { inTrip },
+                ExpandDataReadInfo03MinutesListOutRange = new List<ExpandDataReadInfo> { outside },
+                ExpandDataReadInfo05SecondsListInRange = new List<ExpandDataReadInfo>(),
+            };
+            DigitachoChartDataModel chart = new DigitachoBusiness().GetChartData(merge, 5000, 1);
+
+            Assert.Equal(new[] { "50.0", "140.0" }, chart.SpeedList24HInRange.Select(x => x.Speed).ToArray());
+            Assert.Equal(at.AddMinutes(2), chart.SpeedList24HInRange[1].TimeDt);
+            Assert.Equal(new[] { "3", "2" }, chart.DistanceList24HInRange.Select(x => x.Distance).ToArray());
+            Assert.Equal(new[] { "1200", "5000" }, chart.EngineList24HInRange.Select(x => x.Engine).ToArray());
+            Assert.Equal(4, chart.SpeedList24H.Count);
+            Assert.Equal(0, chart.SpeedList24H.Where(x => x.TimeDt < at).Max(x => x.SpeedValue));
+            Assert.Null(chart.SpeedList8H);
+        }
     }
 }
