@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using CalmeVio;
 using CyneRo.DailyReport;
+using CyneRo.DailyReport.DynamicReport;
 using Tests.Common;
 using Xunit;
 using static Tests.CyneRoTests.Rows;
@@ -224,6 +225,33 @@ namespace Tests.CyneRoTests
                 Assert.Equal(new[] { 30000, 4000, 34000, 5400, 4800, 5000, 11 }, new[] { row.jisya_distance, row.kusya_distance, row.soukou_distance, row.driving_time_total, row.jisya_time, row.utilization, (int)row.month });
                 Assert.Equal("本日は安全運転でした", context.tb_comment.Single(c => c.db_id == 95).reflect_comment);
             }
+        }
+
+        // J-001-DR-02: each trip's layout comes from the report id of its car's kind (NippouMode); a template's parts are placed,
+        // and a part two high hides the one below it; an id without a template gives the standard A-1 layout
+        [Fact]
+        public void ChoosesTheLayoutOfEachTripByCarKind()
+        {
+            int templateId;
+            using (var context = _db.Open())
+            {
+                var tall = Row<tb_subreporttemplate>(t => { t.Name = "二段"; t.Size = 2; });
+                context.tb_subreporttemplate.Add(tall);
+                context.SaveChanges();
+                var template = Row<tb_reporttemplate>(t => { t.Name = "B-2"; t.Pos1 = 2; t.Pos3 = tall.Id; t.Pos4 = 6; t.Pos6 = 15; });
+                context.tb_reporttemplate.Add(template);
+                context.carsetupinfoexes.Add(Row<carsetupinfoex>(c => { c.code = Code(31); c.serial_number = 31; c.car_kind = 2; }));
+                context.SaveChanges();
+                templateId = template.Id;
+            }
+            var trips = new List<MovementDataBusinessModel> { new MovementDataBusinessModel { db_id = 1, car_code = Code(31) }, new MovementDataBusinessModel { db_id = 2, car_code = Code(33) } };
+            var cars = DailyReportBLL.GetCarSetupInfoExList(new List<string> { Code(31), Code(33) });
+            List<DynamicReportTypeModel> pages = DailyReportBLL.CreateDynamicReportPageModels(trips, cars, new long[] { 1, 0, templateId, 0, 0, 0, 0 }, 0);
+
+            Assert.Equal(new[] { "B-2", "A-1" }, pages.Select(p => p.Type).ToArray());
+            Assert.Equal(new[] { 2, 15 }, new[] { pages[0].Header1DisplayPart, pages[0].WorkTableDisplayPart });
+            Assert.Equal(new[] { true, false }, new[] { pages[0].Header4Hidden, pages[0].Header5Hidden });
+            Assert.Equal(1, pages[1].ReportTypeId);
         }
     }
 }
