@@ -26,15 +26,15 @@ namespace CalmeVio
         public int movement_day { get; set; }
          [Required]
         public int monthly_data { get; set; }
-         [Required]
+         [Required(AllowEmptyStrings = true)]
         public string driver_name { get; set; }
          [Required]
         public int driver_s_code { get; set; }
-         [Required]
+         [Required(AllowEmptyStrings = true)]
         public string driver_s_name { get; set; }
-         [Required]
+         [Required(AllowEmptyStrings = true)]
         public string driver_section_code { get; set; }
-         [Required]
+         [Required(AllowEmptyStrings = true)]
         public string driver_group_code { get; set; }
          /// <summary>
          /// Stored as a byte, not a bool, so readers compare against numeric values.

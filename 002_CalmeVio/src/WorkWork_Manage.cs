@@ -35,11 +35,11 @@ namespace CalmeVio
         public int movement_hour { get; set;}
         [Required]
         public int movement_minut { get; set;}
-        [Required]
+        [Required(AllowEmptyStrings = true)]
         public string driver_name {get; set;}
         [Required]
         public int driver_s_code {get; set;}
-        [Required]
+        [Required(AllowEmptyStrings = true)]
         public string driver_s_name {get; set;}
         [Required]
         public DateTime start_time {get; set;}
@@ -51,11 +51,11 @@ namespace CalmeVio
         public DateTime closeing_time {get; set;}
         [Required]
         public int car_code {get; set;}
-        [Required]
+        [Required(AllowEmptyStrings = true)]
         public string car_name {get; set;}
         [Required]
         public int car_s_code {get; set;}
-        [Required]
+        [Required(AllowEmptyStrings = true)]
         public string car_s_name {get; set;}
         [Required]
         public int movement_type {get; set;}
