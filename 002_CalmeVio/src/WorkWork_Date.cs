@@ -32,9 +32,9 @@ namespace CalmeVio
         public int driver_s_code { get; set; }
          [Required]
         public string driver_s_name { get; set; }
-         [Required]
+         [Required(AllowEmptyStrings = true)]
         public string driver_section_code { get; set; }
-         [Required]
+         [Required(AllowEmptyStrings = true)]
         public string driver_group_code { get; set; }
          /// <summary>
          /// Stored as a byte, not a bool, so readers compare against numeric values.

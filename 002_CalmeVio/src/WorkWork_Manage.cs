@@ -51,11 +51,11 @@ namespace CalmeVio
         public DateTime closeing_time {get; set;}
         [Required]
         public int car_code {get; set;}
-        [Required]
+        [Required(AllowEmptyStrings = true)]
         public string car_name {get; set;}
         [Required]
         public int car_s_code {get; set;}
-        [Required]
+        [Required(AllowEmptyStrings = true)]
         public string car_s_name {get; set;}
         [Required]
         public int movement_type {get; set;}
