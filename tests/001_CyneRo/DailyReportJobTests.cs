@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using CalmeVio;
 using CyneRo.DailyReport;
+using CyneRo.DailyReport.ReportTypeE;
 using Tests.Common;
 using Xunit;
 using static Tests.CyneRoTests.Rows;
@@ -64,6 +65,40 @@ namespace Tests.CyneRoTests
                 Assert.Equal("03", date.rsv1);
                 Assert.Empty(context.sk_LaborDetail.ToList());
             }
+        }
+
+        // J-001-DR-07: Type E vehicle report of one day: a driver's trips of that day (two cars) form one vehicle group keyed
+        // db_id + driver; per group the trip rows (distance, car name, working time), road distances per kind and
+        // tolls by fee slot
+        [Fact]
+        public void BuildsTheTypeEVehicleReportOfADay()
+        {
+            var day = new DateTime(2024, 9, 2, 8, 0, 0);
+            Func<int, long, long, DateTime, int, movementdata> trip = (dbId, driver, car, start, hours) => Row<movementdata>(m => { m.db_id = dbId; m.movement_number = 1; m.driver_code = Code(driver); m.car_code = Code(car); m.movement_start_date = start; m.movement_end_date = start.AddHours(hours); });
+            Func<int, long, long, DateTime, int, worktotaldata> total = (dbId, driver, car, start, hours) => Row<worktotaldata>(w => { w.db_id = dbId; w.movement_number = 1; w.driver_code = Code(driver); w.car_code = Code(car); w.movement_start_date = start; w.movement_end_date = start.AddHours(hours); w.jisya_distance = 40; w.kusya_distance = dbId % 100; w.car_name = car == 5 ? "4t車" : ""; });
+            Seed(trip(720, 71, 5, day, 3), trip(730, 71, 6, day.AddHours(5), 4), trip(740, 72, 5, day.AddHours(1), 2), trip(750, 71, 5, day.AddDays(1), 2),
+                total(720, 71, 5, day, 3), total(730, 71, 6, day.AddHours(5), 4),
+                Row<carmaster>(c => { c.code = Code(6); c.name = " 冷凍車 "; }),
+                Row<roaddivisiondata>(r => { r.db_id = 720; r.record_id = 1; r.driver_code = Code(71); r.car_code = Code(5); r.road_kind = 1; r.work_distance = 30; r.start_time = day; r.end_time = day.AddHours(1); }),
+                Row<roaddivisiondata>(r => { r.db_id = 730; r.record_id = 1; r.driver_code = Code(71); r.car_code = Code(6); r.road_kind = 2; r.work_distance = 50; r.start_time = day; r.end_time = day.AddHours(1); }),
+                Row<feeTypeFile>(f => { f.kb_code = "B0001050"; f.s_code = 1; f.num1 = 1; f.disp1 = "高速料金"; }),
+                Row<tricostdata>(t => { t.record_id = 1; t.db_id = 720; t.car_code = Code(5); t.sub1_kb_code = "B0001050"; t.sub1_ss_code = "1"; t.data1 = 1200; }),
+                Row<tricostdata>(t => { t.record_id = 2; t.db_id = 730; t.car_code = Code(6); t.sub1_kb_code = "B0001050"; t.sub1_ss_code = "000001"; t.data1 = 800; }));
+
+            List<MovementDataBusinessModel> trips = DailyReportBLL.GetMovementDataListByDriverAndCarCodeTypeE(new List<string> { Code(71), Code(72) }, new List<string>(), day.Date, day.Date);
+            Assert.Equal(new[] { 720, 730, 740 }, trips.Select(t => t.db_id).ToArray());
+            Dictionary<int, List<VehicleReportManagementBusinessModel>> vehicles = DailyReportTypeEBLL.GetVehicleReportByMovementList(trips);
+            Assert.Equal(new[] { 720 + 71, 740 + 72 }, vehicles.Keys.OrderBy(k => k).ToArray());
+
+            List<VehicleReportManagementBusinessModel> vehicle = vehicles[791];
+            List<worktotaldata> totals = DailyReportTypeEBLL.GetAllWorkTotalData(vehicle);
+            List<DailyReportTypeECarInfoList> cars = DailyReportTypeEBLL.MakeCarInforList(totals, new List<RecWorkBusinessModel>(), DailyReportTypeEBLL.GetMovementDataListByDriverAndCarCode(vehicle));
+            Assert.Equal(new[] { "4t車:60:10800", "冷凍車:70:14400" }, cars.Select(c => c.CarName + ":" + c.DrivingDistance + ":" + c.UtilizationTime).ToArray());
+
+            TypeRoadBusinessModel roads = DailyReportTypeEBLL.MakeRoadInfo(vehicle);
+            Assert.Equal(new long[] { 0, 30, 50 }, roads.WorkDistance.Take(3).Select(d => (long)d).ToArray());
+            CostTypeEBusinessModel cost = DailyReportTypeEBLL.MakeCostInfo(vehicle);
+            Assert.Equal(new[] { "高速料金", "2,000", "2,000" }, new[] { cost.EtcName1, cost.EtcValue1, cost.EtcTotal });
         }
     }
 }
