@@ -100,5 +100,33 @@ namespace Tests.CyneRoTests
             CostTypeEBusinessModel cost = DailyReportTypeEBLL.MakeCostInfo(vehicle);
             Assert.Equal(new[] { "高速料金", "2,000", "2,000" }, new[] { cost.EtcName1, cost.EtcValue1, cost.EtcTotal });
         }
+
+        // J-001-DR-06: place names of a trip's safety and work records: an empty name near a client (SEARCH_RANGE) takes the
+        // client's name, a point far from every client stays empty (no map data here), a name already there stays
+        [Fact]
+        public void FillsPlaceNamesOfATripsRecords()
+        {
+            var day = new DateTime(2024, 10, 1, 8, 0, 0);
+            string near = "035.41.225", nearLong = "139.45.300", far = "036.10.000";
+            Seed(Row<inifilemaster>(i => { i.file_name = "TTI.ini"; i.appname = "ENVIRONMENT"; i.keyname = "SEARCH_RANGE"; i.returnstring = "100"; }),
+                Row<inifilemaster>(i => { i.file_name = "TTI.ini"; i.appname = "FIND_ADDRESS"; i.keyname = "NUM_SEARCH_MAX"; i.returnstring = "2"; }),
+                // the point above is (1284825, 5031300) in the client table's tenths of a second
+                Row<clientmaster>(c => { c.branch_code = "1"; c.code = "1"; c.name = "第一倉庫"; c.lat_value = 1284835; c.long_value = 5031310; c.range = 300; }),
+                Row<safetydata>(d => { d.db_id = 600; d.date_st = day; d.record_kind = "F2b0"; d.driver_code = Code(61); d.car_code = Code(9); d.start_latitude = near; d.start_longitude = nearLong; d.end_latitude = far; d.end_longitude = nearLong; }),
+                Row<workacacdata>(w => { w.db_id = 600; w.record_id = 1; w.driver_code = Code(61); w.car_code = Code(9); w.record_kind = "A300"; w.start_latitude = near; w.start_longitude = nearLong; w.end_latitude = near; w.end_longitude = nearLong; w.end_place_name = "自宅"; }),
+                Row<workacacdata>(w => { w.db_id = 600; w.record_id = 2; w.driver_code = Code(61); w.car_code = Code(9); w.record_kind = "A510"; w.start_latitude = far; w.start_longitude = nearLong; w.end_latitude = near; w.end_longitude = nearLong; }));
+            var trips = new List<movementdata> { Row<movementdata>(m => { m.db_id = 600; m.driver_code = Code(61); m.car_code = Code(9); }) };
+
+            var bll = new DailyReportBLL();
+            bll.FindAddressForSafetyData(trips);
+            bll.FindAddressForWorkAcacData(trips);
+
+            using (var context = _db.Open())
+            {
+                safetydata safety = context.safetydatas.Single(d => d.db_id == 600);
+                Assert.Equal(new[] { "第一倉庫", "" }, new[] { safety.start_place_name, safety.end_place_name });
+                Assert.Equal(new[] { "第一倉庫:自宅", ":第一倉庫" }, context.workacacdatas.Where(w => w.db_id == 600).OrderBy(w => w.record_id).ToList().Select(w => w.start_place_name + ":" + w.end_place_name).ToArray());
+            }
+        }
     }
 }
