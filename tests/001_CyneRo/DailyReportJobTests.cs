@@ -128,5 +128,51 @@ namespace Tests.CyneRoTests
                 Assert.Equal(new[] { "第一倉庫:自宅", ":第一倉庫" }, context.workacacdatas.Where(w => w.db_id == 600).OrderBy(w => w.record_id).ToList().Select(w => w.start_place_name + ":" + w.end_place_name).ToArray());
             }
         }
+
+        private static safetycount SafetyCount(int dbId, long driver, DateTime date, int score)
+        {
+            return Row<safetycount>(c => { c.db_id = dbId; c.movement_number = 1; c.driver_code = Code(driver); c.date_t = date; c.Point_Score = score; });
+        }
+
+        // J-001-DR-05 (stored scores): a trip whose safety and economy counts are already stored is scored from them, with no
+        // engine run and nothing written (0); the driver's points are listed newest first; deleting the trip's counts removes them
+        [Fact]
+        public void StoredTripScoreIsReadListedAndDeleted()
+        {
+            var day = new DateTime(2024, 11, 5, 8, 0, 0);
+            Seed(Row<st_GeneralSafetySetting>(g => { g.setting_history_id = 1; g.rank1 = "A"; g.point1 = 80; g.rank2 = "B"; g.point2 = 60; g.rank3 = "C"; g.point3 = 40; g.rank4 = "D"; g.point4 = 20; g.rank5 = "E"; }),
+                SafetyCount(500, 51, day, 30), SafetyCount(490, 51, day.AddDays(-1), 20), SafetyCount(480, 51, day.AddDays(-2), 10),
+                Row<economycount>(c => { c.db_id = 500; c.movement_number = 1; c.driver_code = Code(51); c.date_t = day; c.Point_Score = 40; }));
+
+            Assert.Equal(0, DailyReportBLL.SafeDtTo_Get_New(0, 500, 1, 51, day, 3600, 1000, 0, 12, 0, 0));
+            Assert.Equal(new long[] { 30, 20 }, DailyReportBLL.GetDriverPoint(500, 51, day, 2).Select(p => (long)p.Point_Score).ToArray());
+
+            DailyReportBLL.DeleteSafetyCount(500, 1, 51);
+            DailyReportBLL.DeleteEconomyCount(500, 1, 51);
+            Assert.Null(DailyReportBLL.GetSafetyCount(500, 1, 51));
+            Assert.Null(DailyReportBLL.GetEconomyCount(500, 1, 51));
+            Assert.Equal(new long[] { 20, 10 }, DailyReportBLL.GetDriverPoint(500, 51, day, 2).Select(p => (long)p.Point_Score).ToArray());
+        }
+
+        // the score rules: sudden turns above the car kind's base cost points per whole step (4 turns, base 1, step 2 -> 1 step
+        // of 5 points); the award ranks come from TTI_safe.ini, a repeated score within a rank type kept once
+        [Fact]
+        public void SuddenTurnsCostPointsAndRanksComeFromSettings()
+        {
+            var day = new DateTime(2024, 11, 6, 8, 0, 0);
+            var rows = new List<object> { Row<safetymaster>(m => { m.branch_code = Code(2); m.sudden_turn_count_bs = 1; m.sudden_turn_count_sz = 2; m.sudden_turn_count_pt = 5; }) };
+            for (int i = 0; i < 4; i++)
+                rows.Add(Row<safetydata>(d => { d.db_id = 510; d.movement_number = 1; d.driver_code = Code(52); d.record_kind = i % 2 == 0 ? "F191" : "f191"; d.date_st = day.AddMinutes(i); }));
+            rows.Add(Row<safetydata>(d => { d.db_id = 510; d.movement_number = 1; d.driver_code = Code(52); d.record_kind = "F190"; d.date_st = day.AddMinutes(9); }));
+            foreach (var key in new[] { "Disp_01_01=優良", "Scor_01_01=90", "Disp_01_02=良", "Scor_01_02=70", "Disp_01_03=良2", "Scor_01_03=70" })
+                rows.Add(Row<inifilemaster>(i => { i.file_name = "TTI_safe.ini"; i.appname = "SECURITY_FLEET_GUIDEPOST"; i.keyname = "Safe_Rank_" + key.Split('=')[0]; i.returnstring = key.Split('=')[1]; }));
+            Seed(rows.ToArray());
+
+            var score = new PointRankBusinessModel { Point_Score_Safe = 40, Point_Score = 85 };
+            DailyReportBLL.CalculateSuddenTurnPoint(new MovementDataBusinessModel { db_id = 510, movement_number = 1, driver_code = Code(52) }, score, 2);
+            Assert.Equal(new long[] { 4, 5, 35, 80 }, new[] { score.Sudden_Turn_Cnt, score.Sudden_Turn_Score, score.Point_Score_Safe, score.Point_Score });
+
+            Assert.Equal(new[] { "1:90:優良", "1:70:良" }, DailyReportBLL.GetRankList(true).Select(r => r.Type + ":" + r.Score + ":" + r.Rank).ToArray());
+        }
     }
 }
