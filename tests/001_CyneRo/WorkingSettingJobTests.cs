@@ -4,6 +4,8 @@ using System.Linq;
 using CalmeVio;
 using CyneRo.Setting.Working;
 using MelsaTra.Common;
+using MelsaTra.Constants;
+using MelsaTra.Resouces;
 using Tests.Common;
 using Xunit;
 using static Tests.CyneRoTests.Rows;
@@ -73,6 +75,63 @@ namespace Tests.CyneRoTests
                 Assert.Equal(Text("Exp", 6), Hex(device.Read("User21"), 0, 6));
                 Assert.Equal("00000001" + Text("Empty", 20), Hex(device.Read("User22"), 0, 24));
             }
+        }
+    }
+
+    public class WorkingSettingCsvTests : IClassFixture<FreshDatabase>
+    {
+        private readonly FreshDatabase _db;
+        public WorkingSettingCsvTests(FreshDatabase db) { _db = db; }
+
+        // J-001-ST-05: the work settings of an office, loaded into their nine tabs, are written as CSV: a header from STANDARD /
+        // ENVIRONMENT, then one section a tab; the folder comes from CSVSavePath, else SAVE, and the chosen folder is kept
+        [Fact]
+        public void WorkSettingsAreExportedToCsv()
+        {
+            var save = Path.Combine(_db.Folder, "save");
+            using (var context = _db.Open())
+            {
+                foreach (var ini in new[] { new[] { "STANDARD", "MAKER", "K" }, new[] { "STANDARD", "EDITION", "3" }, new[] { "ENVIRONMENT", "COMPANYNAME", "Acme" },
+                    new[] { "ENVIRONMENT", "STORE", "North" }, new[] { "ENVIRONMENT", "REFULE_TYPE_TOTAL", "4" }, new[] { "ENVIRONMENT", "CSVSavePath", "" }, new[] { "ENVIRONMENT", "SAVE", save } })
+                    context.inifilemasters.Add(new inifilemaster { file_name = "TTI.ini", appname = ini[0], keyname = ini[1], returnstring = ini[2] });
+                context.st_NameSetting.Add(Row<st_NameSetting>(r => { r.eigyousyo_id = 1; r.unit_name1 = "kg"; r.work_name11 = "Load"; }));
+                context.feeTypeFiles.Add(new feeTypeFile { kb_code = "B0001050", s_code = 1, disp1 = "Toll" });
+                context.SaveChanges();
+            }
+
+            // The work labels come from the installed FACT_SHIPMENT.ini, [OPERATION] Name01..Name15
+            var factShipment = FileConsts.DataFiles.TTI.Cfms.Cmain.FactShipment;
+            FileConsts.DataFiles.TTI.Cfms.Cmain.FactShipment = Path.Combine(_db.Folder, "FACT_SHIPMENT.ini");
+            File.WriteAllLines(FileConsts.DataFiles.TTI.Cfms.Cmain.FactShipment,
+                new[] { "[OPERATION]" }.Concat(Enumerable.Range(1, 15).Select(i => string.Format("Name{0:00}=Work{0:00}", i))));
+            var bo = new WorkingSettingBO(1);
+            TabChangeBO change;
+            try { change = bo.InitialTabChange(); }
+            finally { FileConsts.DataFiles.TTI.Cfms.Cmain.FactShipment = factShipment; }
+            var tabs = new Dictionary<int, object>
+            {
+                { 1, bo.InitialTabFee() }, { 2, change }, { 3, bo.InitialTabOther() }, { 4, bo.InitialTabWorkAssistance() },
+                { 5, bo.InitialTabRoadKind() }, { 6, bo.InitialTabName() }, { 7, bo.InitialTabName2() }, { 8, bo.InitialTabCheckItem() },
+                { 9, bo.InitialTabDisableCamera() }
+            };
+            var path = string.Empty;
+            Assert.True(bo.GetCSVFilePath(ref path));
+            Assert.Equal(save, path);
+            Assert.True(Directory.Exists(save));
+
+            var file = Path.Combine(path, "work.csv");
+            using (var writer = new StreamWriter(file, false, EncodingUtil.EncodingJIS)) bo.WriteCsv(writer, tabs);
+            var lines = File.ReadAllLines(file, EncodingUtil.EncodingJIS);
+            Assert.Equal("\"KV02L05E3,Acme,North\"", lines[0]);
+            Assert.Equal(9, lines.Count(l => l.StartsWith("\"[")));
+            var toll = System.Array.IndexOf(lines, string.Format("\"    {0}\"", ResourceItems.TT050500S00_LBL_TOLL_KIND_GROUP));
+            Assert.Equal(string.Format("\"        {0}\",\"Toll\"", ResourceItems.CM_NUM_1), lines[toll + 1]);
+            Assert.Contains(lines, l => l.StartsWith("\"        Load\","));
+            Assert.Contains(string.Format("\"        {0}\",\"kg\"", ResourceItems.TT050500S00_LBL_UNIT_NAME1), lines);
+
+            bo.UpdateCsvSavePath(_db.Folder);
+            Assert.True(bo.GetCSVFilePath(ref path));
+            Assert.Equal(_db.Folder, path);
         }
     }
 }
