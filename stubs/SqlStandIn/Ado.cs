@@ -25,7 +25,15 @@ namespace SqlStandIn
     {
         private string _connectionString = "";
         private SQLiteConnection _inner;
+        private bool _shared;
         private ConnectionState _state = ConnectionState.Closed;
+
+        /// <summary>
+        /// SQL Server hands connections opened one after another inside a TransactionScope the same pooled connection, so they
+        /// share one transaction; SQLite would give each its own, and a second writer would wait on the first one's lock.
+        /// Inside an ambient transaction, connections to one file therefore share one enlisted SQLite connection until it ends.
+        /// </summary>
+        private static readonly Dictionary<string, SQLiteConnection> Enlisted = new Dictionary<string, SQLiteConnection>();
 
         public StandInConnection() { }
         public StandInConnection(string connectionString) { _connectionString = connectionString; }
@@ -65,7 +73,9 @@ namespace SqlStandIn
         {
             if (_state == ConnectionState.Open) return;
             if (!File.Exists(FilePath)) throw new InvalidOperationException("SQL Server stand-in: no database file " + FilePath);
-            _inner = OpenFile(FilePath);
+            var ambient = System.Transactions.Transaction.Current;
+            _shared = ambient != null;
+            _inner = _shared ? OpenEnlisted(FilePath, ambient) : OpenFile(FilePath);
             if (Translator.DateColumns.IsEmpty)
                 using (var cmd = new SQLiteCommand("SELECT c.name FROM sqlite_master t, pragma_table_info(t.name) c WHERE t.type = 'table' AND c.type LIKE 'datetime%'", _inner))
                 using (var reader = cmd.ExecuteReader())
@@ -82,10 +92,28 @@ namespace SqlStandIn
             return c;
         }
 
+        private static SQLiteConnection OpenEnlisted(string path, System.Transactions.Transaction ambient)
+        {
+            var key = ambient.TransactionInformation.LocalIdentifier + "|" + path;
+            lock (Enlisted)
+            {
+                SQLiteConnection c;
+                if (Enlisted.TryGetValue(key, out c)) return c;
+                c = OpenFile(path); // enlists itself in the ambient transaction
+                Enlisted[key] = c;
+                ambient.TransactionCompleted += (sender, e) =>
+                {
+                    lock (Enlisted) Enlisted.Remove(key);
+                    c.Dispose();
+                };
+                return c;
+            }
+        }
+
         public override void Close()
         {
             if (_state == ConnectionState.Closed) return;
-            _inner.Dispose();
+            if (!_shared) _inner.Dispose();
             _inner = null;
             CurrentTransaction = null;
             _state = ConnectionState.Closed;
