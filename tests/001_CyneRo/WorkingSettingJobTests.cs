@@ -99,15 +99,8 @@ namespace Tests.CyneRoTests
                 context.SaveChanges();
             }
 
-            // The work labels come from the installed FACT_SHIPMENT.ini, [OPERATION] Name01..Name15
-            var factShipment = FileConsts.DataFiles.TTI.Cfms.Cmain.FactShipment;
-            FileConsts.DataFiles.TTI.Cfms.Cmain.FactShipment = Path.Combine(_db.Folder, "FACT_SHIPMENT.ini");
-            File.WriteAllLines(FileConsts.DataFiles.TTI.Cfms.Cmain.FactShipment,
-                new[] { "[OPERATION]" }.Concat(Enumerable.Range(1, 15).Select(i => string.Format("Name{0:00}=Work{0:00}", i))));
             var bo = new WorkingSettingBO(1);
-            TabChangeBO change;
-            try { change = bo.InitialTabChange(); }
-            finally { FileConsts.DataFiles.TTI.Cfms.Cmain.FactShipment = factShipment; }
+            var change = WorkTabs.LoadChangeTab(bo, _db.Folder);
             var tabs = new Dictionary<int, object>
             {
                 { 1, bo.InitialTabFee() }, { 2, change }, { 3, bo.InitialTabOther() }, { 4, bo.InitialTabWorkAssistance() },
@@ -132,6 +125,99 @@ namespace Tests.CyneRoTests
             bo.UpdateCsvSavePath(_db.Folder);
             Assert.True(bo.GetCSVFilePath(ref path));
             Assert.Equal(_db.Folder, path);
+        }
+    }
+
+    internal static class WorkTabs
+    {
+        /// <summary>The work-change tab, whose labels come from the installed FACT_SHIPMENT.ini ([OPERATION] Name01..Name15), written here.</summary>
+        public static TabChangeBO LoadChangeTab(WorkingSettingBO bo, string folder)
+        {
+            var factShipment = FileConsts.DataFiles.TTI.Cfms.Cmain.FactShipment;
+            FileConsts.DataFiles.TTI.Cfms.Cmain.FactShipment = Path.Combine(folder, "FACT_SHIPMENT.ini");
+            File.WriteAllLines(FileConsts.DataFiles.TTI.Cfms.Cmain.FactShipment,
+                new[] { "[OPERATION]" }.Concat(Enumerable.Range(1, 15).Select(i => string.Format("Name{0:00}=Work{0:00}", i))));
+            try { return bo.InitialTabChange(); }
+            finally { FileConsts.DataFiles.TTI.Cfms.Cmain.FactShipment = factShipment; }
+        }
+    }
+
+    public class WorkingSettingSaveTests : IClassFixture<FreshDatabase>
+    {
+        private readonly FreshDatabase _db;
+        public WorkingSettingSaveTests(FreshDatabase db) { _db = db; }
+
+        // J-001-ST-04: edits on three tabs are saved in one transaction: fee names to feeTypeFile, unit and work names to
+        // st_NameSetting, work names also to the WORKNAMEn settings (LOAD_WAITTING_STATUS not "1"); untouched tabs send nothing
+        [Fact]
+        public void WorkSettingsAreSaved()
+        {
+            using (var context = _db.Open())
+            {
+                foreach (var ini in new[] { new[] { "REFULE_TYPE_TOTAL", "4" }, new[] { "LOAD_WAITTING_STATUS", "0" }, new[] { "WORKNAME11", "Load" }, new[] { "WORKNAME11_ENABLE", "Load" } })
+                    context.inifilemasters.Add(new inifilemaster { file_name = "TTI.ini", appname = "ENVIRONMENT", keyname = ini[0], returnstring = ini[1] });
+                context.st_NameSetting.Add(Row<st_NameSetting>(r => { r.eigyousyo_id = 1; r.unit_name1 = "kg"; r.work_name11 = "Load"; }));
+                context.feeTypeFiles.Add(new feeTypeFile { kb_code = "B0001050", s_code = 10, disp1 = "Toll" });
+                context.SaveChanges();
+            }
+
+            var bo = new WorkingSettingBO(1);
+            var fee = bo.InitialTabFee();
+            fee.CreateBackupData(); // the screen takes the fee tab's snapshot after loading
+            var name = bo.InitialTabName();
+            var change = WorkTabs.LoadChangeTab(bo, _db.Folder);
+            var other = bo.InitialTabOther();
+            Assert.Equal(new object[] { "Toll", "kg", "Load" }, new object[] { fee.TollKindName1, name.UnitName1, change.TextBox11 });
+
+            fee.TollKindName1 = "Highway";
+            name.UnitName1 = "t";
+            change.TextBox11 = "Unload";
+            var tabs = new List<ITabWorkingModelBase> { fee.SendData(), name.SendData(), change.SendData(), other.SendData() };
+            Assert.Null(tabs[3]);
+            Assert.True(bo.SaveSettingData(tabs.Where(t => t != null).ToList(), 1));
+            Assert.False(fee.ChangedData() || name.ChangedData() || change.ChangedData());
+
+            using (var context = _db.Open())
+            {
+                var setting = context.st_NameSetting.Single();
+                Assert.Equal(new[] { "t", "Unload" }, new[] { setting.unit_name1, setting.work_name11 });
+                Assert.Equal("Highway", context.feeTypeFiles.Single(f => f.kb_code == "B0001050" && f.s_code == 10).disp1);
+                Assert.Equal("Unload", context.inifilemasters.Single(r => r.keyname == "WORKNAME11").returnstring);
+                Assert.Equal("Load", context.inifilemasters.Single(r => r.keyname == "WORKNAME11_ENABLE").returnstring);
+            }
+        }
+    }
+
+    public class WorkingSettingRollbackTests : IClassFixture<FreshDatabase>
+    {
+        private readonly FreshDatabase _db;
+        public WorkingSettingRollbackTests(FreshDatabase db) { _db = db; }
+
+        // The save is one transaction: when a later write fails (the road-name count has no judgement row for group 0),
+        // the name settings and WORKNAMEn rows written before it are rolled back
+        [Fact]
+        public void FailedSaveWritesNothing()
+        {
+            using (var context = _db.Open())
+            {
+                context.inifilemasters.Add(new inifilemaster { file_name = "TTI.ini", appname = "ENVIRONMENT", keyname = "WORKNAME11", returnstring = "Load" });
+                context.st_NameSetting.Add(Row<st_NameSetting>(r => { r.eigyousyo_id = 1; r.unit_name1 = "kg"; r.work_name11 = "Load"; r.road_name1 = "Exp"; }));
+                context.SaveChanges();
+            }
+
+            var bo = new WorkingSettingBO(1);
+            var name = bo.InitialTabName();
+            var road = bo.InitialTabRoadKind();
+            name.UnitName1 = "t";
+            road.RoadName1 = "Local";
+            Assert.Throws<System.Data.Entity.Infrastructure.DbUpdateConcurrencyException>(() => bo.SaveSettingData(new List<ITabWorkingModelBase> { name.SendData(), road.SendData() }, 1));
+
+            using (var context = _db.Open())
+            {
+                var setting = context.st_NameSetting.Single();
+                Assert.Equal(new[] { "kg", "Exp" }, new[] { setting.unit_name1, setting.road_name1 });
+                Assert.Equal("Load", context.inifilemasters.Single().returnstring);
+            }
         }
     }
 }
