@@ -16,10 +16,11 @@ namespace Tests.CyneRoTests
 
         private static string Code(long n) { return n.ToString("D16"); }
 
-        // J-001-GR-04: car statistics split by driver: rows grouped by driver in the order chosen, cars numbered per driver,
-        // one total row per driver; without the engine's data the fuel stays 0
+        // J-001-GR-04 rules (the plain run is in GeneralReportTests): drivers' trips as the screen loads them, rows grouped by driver
+        // in the order chosen, cars numbered per driver, waiting time and the DRIVER_CAR_STAT column, one total row per driver;
+        // without the engine's data the fuel stays 0
         [Fact]
-        public void SplitsCarStatisticsByDriver()
+        public void GroupsCarRowsByChosenDriver()
         {
             using (var context = _db.Open())
             {
