@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using CalmeVio;
+using CyneRo.Digitacho.BinaryUtil;
 using CyneRo.Digitacho.Business;
 using CyneRo.Digitacho.Model.BinaryModel;
 using CyneRo.Digitacho.Model.Reference;
@@ -147,6 +149,46 @@ namespace Tests.CyneRoTests
             {
                 Environment.SetEnvironmentVariable("allusersprofile", null);
             }
+        }
+
+        // J-001-DG-02: the trip's binary files (their header read before) are opened through the E1 reader: a file that cannot be read
+        // is skipped, the others add their distance and give the span, the top speed and the days; the reader stand-in decodes no
+        // records, so the series, stops and daily maxima stay empty
+        [Fact]
+        public void ReadsTheTripsBinaryFiles()
+        {
+            DateTime day = new DateTime(2024, 4, 1);
+            Func<string, double, double, double, double, BinaryModel> file = (name, from, to, km, kmh) =>
+            {
+                string path = Path.Combine(_db.Folder, name);
+                if (name != "missing.bin") File.WriteAllBytes(path, new byte[] { 1, 2, 3 });
+                var info = new MovementBasicInfo { DriverName = "山田", RecStartTime = day.AddHours(from), RecEndTime = day.AddHours(to), Distance = km, MaxSpeed = kmh };
+                return new BinaryModel { RecStartDate = info.RecStartTime, BinaryFileFullPath = new StringBuilder(path), BasicInfo = info };
+            };
+            var input = new DigitachoInputModel
+            {
+                Movement_Start_Date = day.AddHours(7), Movement_End_Date = day.AddHours(36),
+                BinaryTargetList = new List<BinaryModel> { file("b.bin", 30, 33.5, 30.25, 95), file("a.bin", 8, 20, 120.5, 88), file("missing.bin", 21, 22, 999, 120) },
+            };
+            var business = new DigitachoBusiness();
+            BinaryFile.OpenDLL(0, "E1");
+            DigitachoMergeData merge;
+            try
+            {
+                merge = business.GetAllDigitachoData("E1", input, 0);
+            }
+            finally
+            {
+                BinaryFile.CloseDLL(0, "E1");
+            }
+
+            MovementBasicInfo basic = merge.BasicDigitachoData;
+            Assert.Equal(new object[] { 150.75, 95.0, day.AddHours(8), day.AddHours(33.5), "25:30:00", 2, "山田" },
+                new object[] { basic.Distance, basic.MaxSpeed, basic.RecStartTime, basic.RecEndTime, basic.RecRangeTime, basic.TotalDays, basic.DriverName });
+            Assert.Empty(merge.ExpandDataReadInfo03MinutesListInRange);
+            Assert.Empty(merge.ExpandDataReadInfo05SecondsListOutRange);
+            Assert.Empty(merge.StopTimeList);
+            Assert.Empty(merge.MaxSpeedAndRunTimeByDayList);
         }
     }
 }
