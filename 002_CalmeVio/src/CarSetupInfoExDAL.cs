@@ -89,7 +89,6 @@ namespace CalmeVio
 
         public carsetupinfoex GetNewestCarInfo(string carCode)
         {
-            // Throws when no undeleted row has the code, because index 0 of an empty list is read.
             return (from db in Context.carsetupinfoexes
                     where db.deletef == 0 && db.code == carCode
                     select new
@@ -106,7 +105,7 @@ namespace CalmeVio
                         registration_date = x.registration_date,
                         digitaco_channel = x.digitaco_channel,
                         digitaco_pulse = x.digitaco_pulse
-                    }).OrderByDescending(x => x.registration_date).ToList()[0];
+                    }).OrderByDescending(x => x.registration_date).FirstOrDefault();
         }
 
         /// <summary>

@@ -32,6 +32,8 @@ namespace Tests.CyneRoTests
             Assert.Equal(100012345, serial);
             Assert.Equal("E1", business.GetE1D1Type(serial));
             Assert.Equal("D1", business.GetE1D1Type(123456789));
+            Assert.Equal(0, business.GetSerialCarNo("13")); // a car with no setup row
+            Assert.Equal("ch パルス", business.GetVehicleSetting("13"));
             Assert.Equal(new[] { "20240401", "20240402" }, business.GetTargetMovementDate(5, "3", new DateTime(2024, 4, 1, 7, 0, 0)).ToArray());
         }
 
