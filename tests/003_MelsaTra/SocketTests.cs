@@ -1,3 +1,5 @@
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using MelsaTra.Common;
 using Xunit;
@@ -10,7 +12,11 @@ namespace Tests.MelsaTraTests
         [Fact]
         public void MessageWithEofTagReachesTheListener()
         {
-            const int port = 47311;
+            // a port free on this machine now (a fixed one may be taken by another run)
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
             string received = null;
             var done = new ManualResetEventSlim();
             var listener = new AsynchronousSocketListener();
