@@ -10,7 +10,7 @@ using static Tests.CyneRoTests.Rows;
 
 namespace Tests.CyneRoTests
 {
-    /// <summary>The daily-report jobs J-001-DR-04..08 and DR-11 through 001's own classes on a fresh database.</summary>
+    /// <summary>The daily-report jobs J-001-DR-05, 06, 07 and 11 through 001's own classes on a fresh database.</summary>
     public class DailyReportJobTests : IClassFixture<FreshDatabase>
     {
         private readonly FreshDatabase _db;
@@ -107,11 +107,12 @@ namespace Tests.CyneRoTests
         public void FillsPlaceNamesOfATripsRecords()
         {
             var day = new DateTime(2024, 10, 1, 8, 0, 0);
-            string near = "035.41.225", nearLong = "139.45.300", far = "036.10.000";
+            string near = "034.00.000", nearLong = "135.00.000", far = "036.10.000";
             Seed(Row<inifilemaster>(i => { i.file_name = "TTI.ini"; i.appname = "ENVIRONMENT"; i.keyname = "SEARCH_RANGE"; i.returnstring = "100"; }),
                 Row<inifilemaster>(i => { i.file_name = "TTI.ini"; i.appname = "FIND_ADDRESS"; i.keyname = "NUM_SEARCH_MAX"; i.returnstring = "2"; }),
-                // the point above is (1284825, 5031300) in the client table's tenths of a second
-                Row<clientmaster>(c => { c.branch_code = "1"; c.code = "1"; c.name = "第一倉庫"; c.lat_value = 1284835; c.long_value = 5031310; c.range = 300; }),
+                // the point above is (1224000, 4860000) in the client table's tenths of a second (FindAddressBLL keeps the last place
+                // found in a static, so this point is far from the other tests' points)
+                Row<clientmaster>(c => { c.branch_code = "1"; c.code = "1"; c.name = "第一倉庫"; c.lat_value = 1224010; c.long_value = 4860010; c.range = 300; }),
                 Row<safetydata>(d => { d.db_id = 600; d.date_st = day; d.record_kind = "F2b0"; d.driver_code = Code(61); d.car_code = Code(9); d.start_latitude = near; d.start_longitude = nearLong; d.end_latitude = far; d.end_longitude = nearLong; }),
                 Row<workacacdata>(w => { w.db_id = 600; w.record_id = 1; w.driver_code = Code(61); w.car_code = Code(9); w.record_kind = "A300"; w.start_latitude = near; w.start_longitude = nearLong; w.end_latitude = near; w.end_longitude = nearLong; w.end_place_name = "自宅"; }),
                 Row<workacacdata>(w => { w.db_id = 600; w.record_id = 2; w.driver_code = Code(61); w.car_code = Code(9); w.record_kind = "A510"; w.start_latitude = far; w.start_longitude = nearLong; w.end_latitude = near; w.end_longitude = nearLong; }));
