@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using CalmeVio;
 using CyneRo.DailyReport;
 using CyneRo.DailyReport.ReportTypeE;
+using CyneRo.FindAddress;
 using Tests.Common;
 using Xunit;
 using static Tests.CyneRoTests.Rows;
@@ -117,6 +119,8 @@ namespace Tests.CyneRoTests
                 Row<workacacdata>(w => { w.db_id = 600; w.record_id = 2; w.driver_code = Code(61); w.car_code = Code(9); w.record_kind = "A510"; w.start_latitude = far; w.start_longitude = nearLong; w.end_latitude = near; w.end_longitude = nearLong; }));
             var trips = new List<movementdata> { Row<movementdata>(m => { m.db_id = 600; m.driver_code = Code(61); m.car_code = Code(9); }) };
 
+            // the last resolved point is kept in a static for every instance: start from none, whatever ran before
+            typeof(FindAddressBLL).GetField("_sourcePoint", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             var bll = new DailyReportBLL();
             bll.FindAddressForSafetyData(trips);
             bll.FindAddressForWorkAcacData(trips);

@@ -1,3 +1,4 @@
+using System.Reflection;
 using CalmeVio;
 using CyneRo.FindAddress;
 using Tests.Common;
@@ -13,6 +14,8 @@ namespace Tests.CyneRoTests
         public FindAddressTests(FreshDatabase db)
         {
             _db = db;
+            // the last resolved point is kept in a static for every instance: start from none, whatever ran before
+            typeof(FindAddressBLL).GetField("_sourcePoint", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             using (var context = _db.Open())
             {
                 if (context.inifilemasters.Find("TTI.ini", "ENVIRONMENT", "SEARCH_RANGE") != null) return;
