@@ -5,6 +5,7 @@ using CalmeVio;
 using CyneRo.Setting.LaborHoliday;
 using CyneRo.Setting.ReportSetting;
 using CyneRo.Setting.SystemEnvironment;
+using CyneRo.Setting.Vehicle;
 using Tests.Common;
 using Xunit;
 
@@ -105,6 +106,28 @@ namespace Tests.CyneRoTests
             Assert.True(SystemEnvironmentBLL.GetJournalDeleteValue());
             SystemEnvironmentBLL.SetJournalDeleteValue(false);
             Assert.False(SystemEnvironmentBLL.GetJournalDeleteValue());
+        }
+            // J-001-ST-02: device file User12 from the vehicle judgement settings: a record a vehicle group, on the PC and the SD card
+        [Fact]
+        public void VehicleSettingsToUser12()
+        {
+            using (var context = _db.Open())
+            {
+                context.st_JudgementConditionSetting.Add(new st_JudgementConditionSetting { eigyousyo_id = 1, vehicle_group_id = 2, speed_over_value1_r1 = 80, speed_over_value2_r1 = 0x1234 });
+                context.SaveChanges();
+            }
+
+            using (var device = new DeviceFolder())
+            {
+                VehicleSettingBO.ExportUser12();
+
+                var group2 = device.Read(2, "User12");
+                Assert.Equal(2048, group2.Length);
+                Assert.Equal(new byte[] { 0x00, 0x50, 0x12, 0x34 }, group2.Take(4).ToArray());
+                Assert.Equal(group2, device.ReadCard(2, "User12"));
+                // group 1 has no settings row: padding only
+                Assert.All(device.Read(1, "User12"), b => Assert.Equal(0xFF, b));
+            }
         }
     }
 }
