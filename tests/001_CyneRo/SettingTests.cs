@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using CalmeVio;
 using CyneRo.Setting.LaborHoliday;
 using CyneRo.Setting.ReportSetting;
 using CyneRo.Setting.SystemEnvironment;
 using CyneRo.Setting.Vehicle;
+using CyneRo.Setting.Working;
 using Tests.Common;
 using Xunit;
 
@@ -127,6 +129,31 @@ namespace Tests.CyneRoTests
                 Assert.Equal(group2, device.ReadCard(2, "User12"));
                 // group 1 has no settings row: padding only
                 Assert.All(device.Read(1, "User12"), b => Assert.Equal(0xFF, b));
+            }
+        }
+            // J-001-ST-06: work-setting device files: the fee types of a kind become User05 records (number + 16-byte name)
+        [Fact]
+        public void WorkSettingsToDeviceFiles()
+        {
+            using (var context = _db.Open())
+            {
+                context.st_NameSetting.Add(new st_NameSetting { eigyousyo_id = 1 });
+                context.feeTypeFiles.Add(new feeTypeFile { kb_code = "B0001030", s_code = 1, disp1 = "高速" });
+                context.SaveChanges();
+            }
+
+            using (var device = new DeviceFolder())
+            {
+                // User17 takes its block titles from the User17 already on the PC
+                Directory.CreateDirectory(Path.Combine(device.Root, "UserFile", "GROUP01"));
+                File.WriteAllBytes(Path.Combine(device.Root, "UserFile", "GROUP01", "User17.dat"), Enumerable.Repeat((byte)0x20, 4096).ToArray());
+
+                WorkingSettingBO.WriteBinary();
+
+                var user05 = device.Read(3, "User05");
+                Assert.Equal(512, user05.Length);
+                Assert.Equal("00000001" + "8D8291AC" + "202020202020202020202020", MelsaTra.Common.EncodingUtil.ByteArrayToHexString(user05.Take(20).ToArray()));
+                Assert.Equal(0xFF, user05[20]);
             }
         }
     }
