@@ -4,6 +4,7 @@ using CyneRo.MachinesManagement;
 using Newtonsoft.Json.Linq;
 using Tests.Common;
 using Xunit;
+using static Tests.CyneRoTests.Rows;
 
 namespace Tests.CyneRoTests
 {
@@ -12,25 +13,33 @@ namespace Tests.CyneRoTests
         private readonly FreshDatabase _db;
         public MachinesManagementTests(FreshDatabase db) { _db = db; }
 
-        // J-001-MM-01: device summary JSON: rows registered after the last update, one record a car, the newest row wins
+        // J-001-MM-01: units registered after the last update, one record a car (the newer row wins), with the company name
         [Fact]
-        public void OneRecordACarFromTheNewestRow()
+        public void SummaryHoldsOneRecordPerCarFromRowsAfterTheLastUpdate()
         {
-            IniFileMasterDAL.Instance().Create("COMPANYNAME", "ENVIRONMENT", "TTI.ini", "ACME");
             using (var context = _db.Open())
             {
-                context.carsetupinfoexes.Add(new carsetupinfoex { serial_number = 100, code = "0000000000000001", registration_date = new DateTime(2022, 1, 1, 9, 0, 0) });
-                context.carsetupinfoexes.Add(new carsetupinfoex { serial_number = 200, code = "0000000000000001", registration_date = new DateTime(2022, 1, 2, 9, 0, 0) });
-                context.carsetupinfoexes.Add(new carsetupinfoex { serial_number = 300, code = "0000000000000002", registration_date = new DateTime(2021, 1, 1) });
+                context.inifilemasters.Add(Row<inifilemaster>(i => { i.file_name = "TTI.ini"; i.appname = "ENVIRONMENT"; i.keyname = "COMPANYNAME"; i.returnstring = "Kita Unyu"; }));
+                context.carsetupinfoexes.Add(Row<carsetupinfoex>(c => { c.serial_number = 100; c.code = "0000000000000007"; c.registration_date = new DateTime(2024, 1, 1); c.firm_version = "old"; }));
+                context.carsetupinfoexes.Add(Row<carsetupinfoex>(c => { c.serial_number = 200; c.code = "0000000000000007"; c.registration_date = new DateTime(2024, 3, 1, 9, 30, 0); c.firm_version = "2.1"; }));
+                context.carsetupinfoexes.Add(Row<carsetupinfoex>(c => { c.serial_number = 300; c.code = "0000000000000008"; c.registration_date = new DateTime(2024, 2, 1); c.firm_version = "1.0"; }));
+                context.carsetupinfoexes.Add(Row<carsetupinfoex>(c => { c.serial_number = 400; c.code = "0000000000000009"; c.registration_date = new DateTime(2023, 6, 1); }));
                 context.SaveChanges();
             }
 
-            var json = JArray.Parse(MachinesManagementBLL.GetOperationSummaryData(new DateTime(2021, 6, 1), "1.0"));
+            var json = JArray.Parse(MachinesManagementBLL.GetOperationSummaryData(new DateTime(2023, 12, 31), "5.0.1"));
 
-            var record = (JObject)Assert.Single(json);
-            Assert.Equal("ACME", (string)record["CompanyName"]);
-            Assert.Equal("200", (string)record["SerialNumber"]);
-            Assert.Equal("20220102 090000", (string)record["LastReadTime"]);
+            Assert.Equal(2, json.Count);
+            var car7 = json[0];
+            Assert.Equal("Kita Unyu", (string)car7["CompanyName"]);
+            Assert.Equal("0000000000000007", (string)car7["CarNumber"]);
+            Assert.Equal("200", (string)car7["SerialNumber"]);
+            Assert.Equal("20240301 093000", (string)car7["LastReadTime"]);
+            Assert.Equal("2.1", (string)car7["firm_version"]);
+            Assert.Equal("5.0.1", (string)car7["app_version"]);
+            Assert.Equal("300", (string)json[1]["SerialNumber"]);
+
+            Assert.Equal("[]", MachinesManagementBLL.GetOperationSummaryData(new DateTime(2024, 3, 1, 9, 30, 0), "5.0.1"));
         }
     }
 }
