@@ -579,7 +579,7 @@ namespace CyneRo.Setting.Vehicle
             listPropertiesDriverRecorder.Add("emergency_switch");
             // The collision column is listed even though it has no field of its own in the
             // per-group string; it is filled from the forward-arrival value.
-            listPropertiesJudgementGroup.Add("warning_vehicle_outoflane_shoot");
+            listPropertiesJudgementGroup.Add("warning_vehicle_outframe_shoot");
             listPropertiesJudgementGroup.Add("warning_vehicle_forward_arrival_shoot");
             listPropertiesJudgementGroup.Add("collision_warning_shoot");
         }
