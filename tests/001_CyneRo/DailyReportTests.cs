@@ -6,6 +6,7 @@ using System.Text;
 using CalmeVio;
 using CyneRo.DailyReport;
 using CyneRo.DailyReport.DynamicReport;
+using CyneRo.DailyReport.ReportTypeE;
 using Tests.Common;
 using Xunit;
 using static Tests.CyneRoTests.Rows;
@@ -280,6 +281,33 @@ namespace Tests.CyneRoTests
                 Assert.Equal(new[] { start, start.AddSeconds(12600) }, new[] { day.start_time, day.end_time });
                 Assert.Equal("労務", day.driver_name);
             }
+        }
+
+        // J-001-DR-07: type E report: a driver's trips of one day form one vehicle report (key db_id + driver); its load records are summed per loading state
+        [Fact]
+        public void GroupsTypeETripsByDriverAndDay()
+        {
+            DateTime day = new DateTime(2025, 1, 6, 7, 0, 0);
+            var trips = new List<MovementDataBusinessModel>
+            {
+                new MovementDataBusinessModel { db_id = 72, driver_code = Code(7), car_code = Code(30), movement_start_date = day.AddHours(5) },
+                new MovementDataBusinessModel { db_id = 71, driver_code = Code(7), car_code = Code(30), movement_start_date = day },
+                new MovementDataBusinessModel { db_id = 73, driver_code = Code(8), car_code = Code(30), movement_start_date = day },
+            };
+            using (var context = _db.Open())
+            {
+                var loads = new[] { new { db = 71, id = 1, info = 2, secs = 600 }, new { db = 71, id = 2, info = 1, secs = 200 }, new { db = 72, id = 1, info = 2, secs = 300 } };
+                foreach (var l in loads)
+                    context.loadingdivisiondatas.Add(Row<loadingdivisiondata>(d => { d.db_id = l.db; d.record_id = l.id; d.driver_code = Code(7); d.car_code = Code(30); d.loading_info = (byte)l.info; d.work_time = l.secs;
+                        d.start_time = day; d.end_time = day.AddSeconds(l.secs); }));
+                context.SaveChanges();
+            }
+            var vehicles = DailyReportTypeEBLL.GetVehicleReportByMovementList(trips);
+            Assert.Equal(new[] { 78, 81 }, vehicles.Keys.OrderBy(k => k).ToArray());
+            Assert.Equal(new[] { 71, 72 }, vehicles[78].Select(v => v.db_id).ToArray());
+            TypeLoadBusinessModel load = DailyReportTypeEBLL.MakeLoadInfo(vehicles[78]);
+            Assert.Equal(new long[] { 0, 200, 900 }, load.WorkTime.Take(3).Select(t => (long)t).ToArray());
+            Assert.Equal(3, load.Load.Count);
         }
     }
 }
