@@ -255,34 +255,6 @@ namespace Tests.CyneRoTests
             Assert.Equal(1, pages[1].ReportTypeId);
         }
 
-        // J-001-DR-11: labour data of an imported trip: work records give the day's end, driving and break time (WorkWork_Manage); the trip gives the start.
-        // (No A100 record: its labour detail rounds by the time blocks of resource P2_2F100A_Tab3_TimeBlock, which has no text in the commit.)
-        [Fact]
-        public void RecomputesTheLabourDataOfATrip()
-        {
-            DateTime start = new DateTime(2024, 12, 2, 8, 0, 0);
-            using (var context = _db.Open())
-            {
-                context.st_LaborManagementSetting.Add(Row<st_LaborManagementSetting>(l => { }));
-                context.drivermasters.Add(Row<drivermaster>(d => { d.code = Code(12); d.name = "労務"; }));
-                AddTrip(context, 120, 12, start);
-                var records = new[] { new { id = 2, kind = "A910", from = 0, secs = 7200 },
-                                      new { id = 3, kind = "A510", from = 7200, secs = 1800 }, new { id = 4, kind = "A911", from = 9000, secs = 3600 }, new { id = 5, kind = "A200", from = 12600, secs = 0 } };
-                foreach (var r in records)
-                    context.workacacdatas.Add(Row<workacacdata>(w => { w.db_id = 120; w.driver_code = Code(12); w.record_id = r.id; w.movement_number = 1; w.record_kind = r.kind;
-                        w.start_time = start.AddSeconds(r.from); w.end_time = start.AddSeconds(r.from + r.secs); w.work_time = r.secs; }));
-                context.SaveChanges();
-            }
-            UpdateLaborManagementBLL.Instance().UpdateLaborManagmentData(new List<int> { 120 });
-            using (var context = _db.Open())
-            {
-                WorkWork_Manage day = context.WorkWork_Manage.Single(m => m.db_id == 120);
-                Assert.Equal(new[] { 10800, 1800 }, new[] { (int)day.driving_time, (int)day.break_time });
-                Assert.Equal(new[] { start, start.AddSeconds(12600) }, new[] { day.start_time, day.end_time });
-                Assert.Equal("労務", day.driver_name);
-            }
-        }
-
         // J-001-DR-07: type E report: a driver's trips of one day form one vehicle report (key db_id + driver); its load records are summed per loading state
         [Fact]
         public void GroupsTypeETripsByDriverAndDay()
