@@ -134,10 +134,14 @@ namespace Tests.CyneRoTests
         }
 
         // J-001-DR-14: a vehicle maintenance plan (every 3 months, notice 7 days before) and its result are stored, read back and deleted.
-        // (The plan lists by date or car use OUTER APPLY, which the SQLite stand-in cannot run.)
         [Fact]
         public void KeepsVehicleMaintenancePlansAndResults()
         {
+            using (var context = _db.Open())
+            {
+                context.carmasters.Add(Row<carmaster>(c => { c.code = Code(80); c.name = "2t車"; }));
+                context.SaveChanges();
+            }
             var f26 = F26_VehicleDriverMangementBLL.Instance();
             Assert.True(f26.InsertVehicleMangement(Row<F26_VehicleMangementModel>(v => { v.car_code = "80"; v.vehcile_mangement_name = "車検"; v.check_type = 0;
                 v.schedule_date = "2024/05/10"; v.interval = "3月毎"; v.notify_flag = 1; v.notification_num = "7日前"; }), "tester"));
@@ -152,6 +156,8 @@ namespace Tests.CyneRoTests
             }
             F26_MaintenanceManagementResultModel result = f26.GetListMaintenanceManagementResultModel(new List<int> { id }).Single();
             Assert.Equal("12000", result.cost.Replace(",", "").Replace("円", ""));
+            F26_VehicleMangementModel plan = f26.GetListVehicleMangementByDate(new List<string> { Code(80) }, new DateTime(2024, 5, 1), new DateTime(2024, 5, 31), null).Single();
+            Assert.Equal(new[] { "車検", "2024/05/09" }, new[] { plan.vehcile_mangement_name, plan.actual_date });
             Assert.True(f26.DeleteDataMangement(id, "tester"));
             using (var context = _db.Open())
                 Assert.Equal(1, context.mst_MaintenanceManagement.Single().deletef);
