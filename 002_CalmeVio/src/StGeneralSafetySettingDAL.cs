@@ -8,18 +8,6 @@ namespace CalmeVio
     /// </summary>
     public class StGeneralSafetySettingDAL : BaseDAL
     {
-        private static StGeneralSafetySettingDAL _instance;
-
-        /// <summary>
-        /// One instance is kept; every call replaces the shared Context with a new one.
-        /// </summary>
-        public static StGeneralSafetySettingDAL Instance()
-        {
-            _instance = _instance ?? (_instance = new StGeneralSafetySettingDAL());
-            Context = new AnalysDB_V6Entities();
-            return _instance;
-        }
-
         /// <summary>
         /// The live row with the highest setting_history_id, or null when there is none.
         /// </summary>

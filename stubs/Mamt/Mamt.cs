@@ -38,13 +38,6 @@ namespace Mamt
     /// <summary>Map engine opened on a map data folder.</summary>
     public class Mamt
     {
-        public Mamt(string smdPath)
-        {
-            SmdPath = smdPath;
-        }
-
-        public string SmdPath { get; }
-
         public event EventHandler<FindAddressCoordFinishEventArgs> FindAddressCoordFinish;
 
         /// <summary>Reverse address search at a point; no map database here, so the result is empty.</summary>
@@ -56,9 +49,10 @@ namespace Mamt
 
     public static class MamtFactory
     {
+        /// <summary>The map data folder is not read here (there is no map database).</summary>
         public static object GetInstance(string smdPath)
         {
-            return new Mamt(smdPath);
+            return new Mamt();
         }
     }
 }

@@ -36,17 +36,14 @@ namespace MpgTransform
         private const double ShiftZ = 680.507;
         private const double MsPerRadian = 180 * 3600000 / Math.PI;
 
-        private Tky2Jgd(string version)
+        private Tky2Jgd()
         {
-            Version = version;
         }
 
-        /// <summary>Parameter version asked for; there is one set of parameters here.</summary>
-        public string Version { get; }
-
+        /// <summary>There is one set of parameters here, whatever version is asked for.</summary>
         public static Tky2Jgd GetInstance(string version)
         {
-            return new Tky2Jgd(version);
+            return new Tky2Jgd();
         }
 
         /// <summary>Tokyo datum to JGD2000.</summary>
