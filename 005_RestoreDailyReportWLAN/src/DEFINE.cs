@@ -6,11 +6,11 @@ namespace RestoreDailyReportWLAN
     public static class DEFINE
     {
         /// <summary>
-        /// Save folders in the order of the first five [SDRw] entries of sdc_rw.ini.
+        /// Indexes of the save folders among the first five [SDRw] entries of sdc_rw.ini; the
+        /// first, Rec, is not read by name.
         /// </summary>
         public enum SDCardDir
         {
-            DIR_REC = 0,
             DIR_AMZ = 1,
             DIR_DATA = 2,
             DIR_LOG = 3,

@@ -74,7 +74,6 @@ namespace CyneRo.DailyReport.ReportTypeE
     /// </summary>
     public enum GraphFlg
     {
-        off = 0,
         on = 1
     }
 

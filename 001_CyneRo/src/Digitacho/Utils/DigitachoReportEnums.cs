@@ -5,7 +5,6 @@ namespace CyneRo.Digitacho.Utils
     /// </summary>
     public enum DigitachoReportFlag
     {
-        NO = 0,
         YES = 1
     }
 
@@ -14,8 +13,6 @@ namespace CyneRo.Digitacho.Utils
     /// </summary>
     public enum DigitachoReportType
     {
-        HOUR_24 = 1,
-        HOUR_8 = 2,
-        MINUTE_4 = 3
+        HOUR_24 = 1
     }
 }
