@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -6,28 +8,30 @@ using Xunit;
 
 namespace Tests.MelsaTraTests
 {
-    // J-003-14: a message sent by AsynchronousClient reaches AsynchronousSocketListener's event.
+    // J-003-14: messages sent by AsynchronousClient reach AsynchronousSocketListener's event, the second one too
+    // (the client's wait handles are static and shared by every call).
     public class SocketTests
     {
         [Fact]
-        public void MessageWithEofTagReachesTheListener()
+        public void MessagesWithEofTagReachTheListener()
         {
             // a port free on this machine now (a fixed one may be taken by another run)
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            string received = null;
-            var done = new ManualResetEventSlim();
+            var received = new List<string>();
+            var done = new CountdownEvent(2);
             var listener = new AsynchronousSocketListener();
-            listener.OnReceivedMessage = content => { received = content; done.Set(); };
+            listener.OnReceivedMessage = content => { lock (received) received.Add(content); done.Signal(); };
             new Thread(() => listener.StartListening(port)) { IsBackground = true }.Start();
             Thread.Sleep(500);
 
             AsynchronousClient.StartClient(port, "backup done<EOF>");
+            AsynchronousClient.StartClient(port, "restore done<EOF>");
 
             Assert.True(done.Wait(5000));
-            Assert.Equal("backup done<EOF>", received);
+            Assert.Equal(new[] { "backup done<EOF>", "restore done<EOF>" }, received.OrderBy(m => m).ToArray());
         }
     }
 }

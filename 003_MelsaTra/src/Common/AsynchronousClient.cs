@@ -23,6 +23,9 @@ namespace MelsaTra.Common
 
         public static void StartClient(int port, string content)
         {
+            // The events are shared by every call: clear what an earlier call set.
+            connectDone.Reset();
+            sendDone.Reset();
             try
             {
                 // Uses the same host-name lookup as AsynchronousSocketListener.StartListening, so
