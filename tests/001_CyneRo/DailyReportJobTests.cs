@@ -36,18 +36,17 @@ namespace Tests.CyneRoTests
         }
 
         // J-001-DR-11: labour data of an imported trip (08:00-18:00, 10 min opening / closing adjustment, 8 h working day):
-        // driving A9xx, break A510, refresh A300, ferry A560 summed into the trip row and the day row.
-        // The labour segments (sk_LaborDetail) start at an A100 record and round through ProjectUtil.RoundMinute, which parses
-        // a resource text this commit does not hold: this trip has no A100, so no segment is made.
+        // driving A9xx, break A510, refresh A300, ferry A560 summed into the trip row and the day row; the A100 record opens one
+        // labour segment (sk_LaborDetail) whose adjusted start and end round to the setting's 15-minute unit (start down, end up).
         [Fact]
         public void RecomputesLabourDataOfAnImportedTrip()
         {
             var day = new DateTime(2024, 6, 3, 8, 0, 0);
-            Seed(Row<st_LaborManagementSetting>(s => { s.eigyousyo_id = 1; s.opening_time_adjust_duration = 10; s.closing_time_adjust_duration = 10; s.daily_labor_duration = 480; s.ferry_over_convert_flag = 2; s.update_time = day; }),
+            Seed(Row<st_LaborManagementSetting>(s => { s.eigyousyo_id = 1; s.opening_time_adjust_duration = 10; s.closing_time_adjust_duration = 10; s.daily_labor_duration = 480; s.ferry_over_convert_flag = 2; s.management_time_unit = 15; s.opening_time_flag = 0; s.closing_time_flag = 1; s.update_time = day; }),
                 Row<drivermaster>(d => { d.code = Code(11); d.name = "佐藤"; }),
-                Row<movementdata>(m => { m.db_id = 110; m.movement_number = 1; m.driver_code = Code(11); m.branch_code = Code(1); m.branch_name1 = "本社"; m.movement_start_date = day; m.movement_end_date = day.AddHours(10); }),
+                Row<movementdata>(m => { m.db_id = 110; m.movement_number = 1; m.driver_code = Code(11); m.car_code = Code(5); m.branch_code = Code(1); m.branch_name1 = "本社"; m.movement_start_date = day; m.movement_end_date = day.AddHours(10); }),
                 Row<safetydata>(s => { s.db_id = 110; s.driver_code = Code(11); s.record_kind = "F7FF"; s.reserve2 = 120; }),
-                Work(110, 11, 1, "A900", day.AddMinutes(10), 10800), Work(110, 11, 2, "A510", day.AddHours(3), 2700), Work(110, 11, 3, "A910", day.AddHours(4), 3600),
+                Work(110, 11, 0, "A100", day, 0), Work(110, 11, 1, "A900", day.AddMinutes(10), 10800), Work(110, 11, 2, "A510", day.AddHours(3), 2700), Work(110, 11, 3, "A910", day.AddHours(4), 3600),
                 Work(110, 11, 4, "A300", day.AddHours(5), 3600), Work(110, 11, 5, "A560", day.AddHours(7), 1800), Work(110, 11, 6, "A200", day.AddHours(9).AddMinutes(50), 0));
 
             UpdateLaborManagementBLL.Instance().UpdateLaborManagmentData(new List<int> { 110, 110 });
@@ -65,7 +64,11 @@ namespace Tests.CyneRoTests
                 // the day row takes the raw movement times: binding 08:00-18:00 less refresh = 32400
                 Assert.Equal(new[] { 110, 0, 32400, 900, 14400 }, new[] { date.work1, date.work2, date.binding_time, date.over_time, date.driving_time });
                 Assert.Equal("03", date.rsv1);
-                Assert.Empty(context.sk_LaborDetail.ToList());
+                sk_LaborDetail segment = context.sk_LaborDetail.Single();
+                Assert.Equal(new object[] { 110, 11, 5, 1, day, day.AddMinutes(-15), day.AddHours(10), day.AddHours(10).AddMinutes(15), day.AddHours(7.5) },
+                    new object[] { segment.db_id, segment.driver_id, segment.vehicle_id, segment.distributed_id, segment.start_time, segment.recovered_start_time, segment.end_time, segment.recovered_end_time, segment.ferry_end_time });
+                // 07:45-18:15 = 37800 less ferry 1800 (binding) or less break and refresh 6300 (labour)
+                Assert.Equal(new[] { 36000, 1800, 6300, 31500, 0 }, new[] { segment.binding_duration, segment.ferry_refresh_duration, segment.break_duration, segment.labor_duration, (int)segment.refresh_work_flag });
             }
         }
 
