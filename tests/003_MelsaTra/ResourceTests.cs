@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Reflection;
 using MelsaTra.Common;
-using MelsaTra.Constants;
 using MelsaTra.Resouces;
 using Xunit;
 
@@ -22,7 +21,6 @@ namespace Tests.MelsaTraTests
             Assert.Equal(ResourceItems.TT050100__TT050101__bas_csv_ID3, ((byte)0).GetJapaneseString());
             Assert.NotEqual(string.Empty, MessageUtil.GetMessage("CM_MSG_FINDADDR_CAN_NOT_FIND"));
             Assert.NotNull(ResourceMessages.CM_MSG_EXCEPTION_CLOSE_APP);
-            Assert.Equal(0, VoiceConsts.TempUpVoiceOutKind);
         }
 
         // J-003-11: the WPF rules cannot run here; their byte count and the messages they

@@ -141,7 +141,7 @@ namespace Tests.RalnoRenTests
             Assert.Equal(29, DateUtil.GetLastDayOfMonth(2024, 2));
             Assert.Equal("abc", StringUtilClient.RemoveQuoteBound("\"abc\""));
             Assert.Equal("\"", StringUtilClient.RemoveQuoteBound("\""));
-            Assert.Equal("ab", "\u3000 ab\u3000".Trim());
+            Assert.Equal("ab", StringUtilClient.Trim("\u3000 ab\u3000"));
         }
     }
 }
