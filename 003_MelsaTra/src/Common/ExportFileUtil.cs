@@ -20,8 +20,20 @@ namespace MelsaTra.Common
                 return false;
             }
 
-            // The file is the fileName argument (no dialog is shown; filter is not used).
-            var writer = new StreamWriter(fileName, isAppend, EncodingUtil.EncodingJIS);
+            var fDlg = new SaveFileDialog();
+            // The file path comes from fDlg.FileName, and the dialog is never shown, so only the
+            // fileName argument decides the target.
+            fDlg.InitialDirectory = Application.ExecutablePath.ToString();
+            fDlg.Filter = filter;
+            fDlg.FilterIndex = 1;
+            fDlg.RestoreDirectory = true;
+
+            if (!string.IsNullOrEmpty(fileName))
+            {
+                fDlg.FileName = fileName;
+            }
+
+            var writer = new StreamWriter(fDlg.FileName.ToString(), isAppend, EncodingUtil.EncodingJIS);
             try
             {
 
