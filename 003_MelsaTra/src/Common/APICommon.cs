@@ -1,5 +1,9 @@
+using System;
 using System.Text;
 using System.Runtime.InteropServices;
+using MelsaTra.Constants;
+using log4net;
+using System.Windows.Forms;
 
 
 namespace MelsaTra.Common

@@ -1,6 +1,7 @@
 namespace MelsaTra.Common
 {
     using System.Collections.Generic;
+    using System.Linq;
 
     public static class DictionaryHelper
     {

@@ -1,6 +1,7 @@
 namespace MelsaTra.Common
 {
     using System;
+    using System.Linq;
 
     /// <summary>
     /// Great-circle distance on a spherical earth using the spherical law of cosines.

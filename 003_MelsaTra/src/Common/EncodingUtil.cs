@@ -2,10 +2,13 @@ namespace MelsaTra.Common
 {
     using System;
     using System.Collections.Generic;
+    using System.Data;
     using System.Globalization;
     using System.IO;
     using System.Linq;
+    using System.Reflection;
     using System.Text;
+    using System.Windows;
     using global::RalnoRen;
     using global::RalnoRen.Common;
     using Constants;

@@ -1,4 +1,6 @@
 using System;
+using MelsaTra.Common;
+using Mamt;
 using MpgCommon;
 using MpgTransform;
 using ParamCoord = Mamt.ParamCoord;

@@ -1,3 +1,4 @@
+using log4net.Core;
 using System;
 using System.Collections.Generic;
 using System.Configuration;

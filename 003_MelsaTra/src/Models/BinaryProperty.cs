@@ -1,4 +1,5 @@
 using MelsaTra.Constants;
+using System;
 
 namespace MelsaTra.Models
 {

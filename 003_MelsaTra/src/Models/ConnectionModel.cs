@@ -1,4 +1,5 @@
 using MelsaTra.Common;
+using System;
 using System.Collections.Generic;
 
 namespace MelsaTra.Models

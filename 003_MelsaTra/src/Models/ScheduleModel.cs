@@ -1,6 +1,8 @@
 using MelsaTra.Common;
+using MelsaTra.Constants;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace MelsaTra.Models
 {

@@ -1,4 +1,5 @@
 namespace MelsaTra.Resouces {
+    using System;
     
     
     /// <summary>

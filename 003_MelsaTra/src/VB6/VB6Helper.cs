@@ -5,6 +5,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using MelsaTra.Common;
 using static MelsaTra.Constants.FileConsts.DataFiles.TTI.Cfms;
 using MelsaTra.Resouces;
 

@@ -1,4 +1,6 @@
+using System;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Controls;
 using MelsaTra.Resouces;
 

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Windows.Controls;
 using MelsaTra.Resouces;
 using System.Text.RegularExpressions;

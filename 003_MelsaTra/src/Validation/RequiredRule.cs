@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using System.Windows.Controls;
 using MelsaTra.Resouces;
 

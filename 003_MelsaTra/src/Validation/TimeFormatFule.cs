@@ -1,6 +1,7 @@
 using System.Globalization;
 using System.Windows.Controls;
 using MelsaTra.Resouces;
+using System.Windows;
 namespace MelsaTra.Validation
 {
     /// <summary>

@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
+using MelsaTra.Resouces;
 
 namespace MelsaTra.Validation.Extensions
 {
