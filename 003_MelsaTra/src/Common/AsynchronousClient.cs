@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -23,6 +24,9 @@ namespace MelsaTra.Common
 
         public static void StartClient(int port, string content)
         {
+            // The events are shared by every call: clear what an earlier call set.
+            connectDone.Reset();
+            sendDone.Reset();
             try
             {
                 // Uses the same host-name lookup as AsynchronousSocketListener.StartListening, so
