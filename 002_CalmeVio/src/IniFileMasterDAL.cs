@@ -65,8 +65,7 @@ namespace CalmeVio
 
         /// <summary>
         /// Looks up one row by file, section and key. When it is missing and a non-empty default is
-        /// given, the default is stored as a new row, but this call still returns an empty string;
-        /// later calls return the stored value.
+        /// given, the default is stored as a new row and returned.
         /// </summary>
         public string GetStringReturn(string keyName, string appName, string fileName, string returnString)
         {
@@ -79,7 +78,7 @@ namespace CalmeVio
             if (!string.IsNullOrEmpty(returnString))
             {
                 Create(keyName, appName, fileName, returnString);
-                return string.Empty;
+                return returnString;
             }
 
             return string.Empty;
@@ -267,8 +266,7 @@ namespace CalmeVio
 
         public string GetSettingTabSuddenlySpeed()
         {
-            // When the key is missing, this stores "12000" but returns an empty string on this
-            // first call.
+            // When the key is missing, this stores and returns "12000".
             return GetStringReturn("FUNCTION_SET", "STANDARD", "TTI.ini", "12000");
         }
 

@@ -18,8 +18,8 @@ namespace Tests.CalmeVioTests
             Assert.True(IniFileMasterDAL.Instance().Update("REFRESH_INTERVAL", "ENVIRONMENT", "TTI.ini", "7"));
             Assert.Equal("7", IniFileMasterDAL.Instance().GetStringReturn("REFRESH_INTERVAL"));
 
-            // a default inserts the missing row; an update of a missing row writes nothing
-            Assert.Equal("", IniFileMasterDAL.Instance().GetStringReturn("FUNCTION_SET", "STANDARD", "TTI.ini", "12000"));
+            // a default inserts the missing row and is returned; an update of a missing row writes nothing
+            Assert.Equal("12000", IniFileMasterDAL.Instance().GetStringReturn("FUNCTION_SET", "STANDARD", "TTI.ini", "12000"));
             Assert.False(IniFileMasterDAL.Instance().Update("NONE", "STANDARD", "TTI.ini", "1"));
             using (var context = _db.Open())
                 Assert.Equal(new[] { "12000", "7" }, context.inifilemasters.OrderBy(x => x.returnstring).Select(x => x.returnstring).ToArray());
