@@ -22,6 +22,7 @@ namespace Tests.CyneRoTests
             {
                 if (context.branchmasters.Any()) return;
                 context.inifilemasters.Add(Row<inifilemaster>(i => { i.file_name = "TTI.ini"; i.appname = "ENVIRONMENT"; i.keyname = "DATA_OUTPUT_PATH"; i.returnstring = "old"; }));
+                context.inifilemasters.Add(Row<inifilemaster>(i => { i.file_name = "TTI.ini"; i.appname = "ENVIRONMENT"; i.keyname = "USER_PATH"; i.returnstring = "old"; }));
                 context.branchmasters.Add(Row<branchmaster>(b => { b.code = Osaka; b.name = "Osaka"; b.tel = "06-1234"; }));
                 context.branchmasters.Add(Row<branchmaster>(b => { b.code = "0000000000000002"; b.name = "Kobe"; }));
                 context.drivermasters.Add(Row<drivermaster>(d => { d.code = "0000000000000021"; d.name = "Sato"; d.branch_code = Osaka; d.user33 = "2024/01/02 03:04:05"; }));
@@ -70,11 +71,18 @@ namespace Tests.CyneRoTests
             Assert.Equal(bo.Directory, IniFileMasterDAL.Instance().GetStringReturn("DATA_OUTPUT_PATH"));
         }
 
-        // J-001-SP-02: aggregate data of the trips of the ticked branches started in the period; which kinds exist;
-        // a period with no trips has none
+        // J-001-SP-02: aggregate data of the trips of the ticked branches started in the period, more than 2,000 rows
+        // (written out every 1,000); which kinds exist; a period with no trips has none; the folder is remembered
         [Fact]
         public void TollsOfTheChosenBranchAndPeriodAreExported()
         {
+            using (var context = _db.Open())
+            {
+                context.Configuration.AutoDetectChangesEnabled = false;
+                for (var r = 0; r < 2100; r++)
+                    context.tricostdatas.Add(Row<tricostdata>(t => { t.db_id = 2; t.movement_number = 1; t.car_code = "0000000000000008"; t.data1 = 5; t.start_time = new DateTime(2024, 4, 21, 10, 0, 0); }));
+                context.SaveChanges();
+            }
             var bo = Open("aggregates");
             DateTime from = new DateTime(2024, 4, 1), to = new DateTime(2024, 4, 30);
             bo.MakeDbId(from, to);
@@ -82,10 +90,15 @@ namespace Tests.CyneRoTests
             Assert.False(bo.CheckExistedAggregateData(1));
 
             bo.ChkAggregate2 = true;
-            Assert.True(bo.ExportCsv(from, to, false, true));
+            // off a UI thread (no synchronization context), as a background export runs
+            Assert.True(System.Threading.Tasks.Task.Run(() => bo.ExportCsv(from, to, false, true)).Result);
             var tolls = Lines(bo, 10);
-            Assert.Equal(new[] { "1000", "2000" }, tolls.Skip(1).Select(l => l.Split(',')[19].Trim('"')).ToArray());
+            Assert.Equal(Enumerable.Range(1, 2102).Select(n => n.ToString()), tolls.Skip(1).Select(l => l.Split(',')[0].Trim('"')));
+            Assert.Equal(1000 + 2000 + 2100 * 5, tolls.Skip(1).Sum(l => int.Parse(l.Split(',')[19].Trim('"'))));
             Assert.StartsWith("\"1\",\"00000001\",\"1\",\"1\",\"00000007\",", tolls[1]);
+            Assert.StartsWith("\"2102\",\"00000002\",\"1\",\"2104\",\"00000008\",", tolls[2102]);
+            Assert.Equal(bo.Directory, IniFileMasterDAL.Instance().GetStringReturn("DATA_OUTPUT_PATH"));
+            Assert.Equal(bo.Directory, IniFileMasterDAL.Instance().GetStringReturn("USER_PATH"));
 
             bo.MakeDbId(new DateTime(2024, 6, 1), new DateTime(2024, 6, 30));
             Assert.False(bo.CheckExistedAggregateData(2));

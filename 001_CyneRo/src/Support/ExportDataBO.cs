@@ -2315,7 +2315,7 @@ namespace CyneRo.Support
                 }
                 else
                 {
-                    _taskWrite.ContinueWith(antecedent => Write(streamWriter), TaskScheduler.FromCurrentSynchronizationContext()).Wait();
+                    _taskWrite.ContinueWith(antecedent => Write(streamWriter), TaskScheduler.Default).Wait();
                 }
             }
         }
