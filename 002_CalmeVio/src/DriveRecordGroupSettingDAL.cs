@@ -1,3 +1,4 @@
+using CalmeVio.Models.Setting.Vehicle;
 using System.Collections.Generic;
 using System.Data.Entity.Validation;
 using System.Linq;
@@ -26,7 +27,7 @@ namespace CalmeVio
         /// </summary>
         /// <param name="eigyousyoId"></param>
         /// <returns></returns>
-        public List<st_DriveRecordGroupSetting> GetTabDriverRecorderAllGroupData(int eigyousyoId)
+        public List<TabDriverRecorderEntity> GetTabDriverRecorderAllGroupData(int eigyousyoId)
         {
             //情報取得
             return
@@ -35,7 +36,32 @@ namespace CalmeVio
                         db.eigyousyo_id == eigyousyoId && (db.vehicle_group_id == 1 || db.vehicle_group_id == 2 ||
                         db.vehicle_group_id == 3 || db.vehicle_group_id == 4 || db.vehicle_group_id == 5 ||
                         db.vehicle_group_id == 6))
-                    .ToList();
+                    .Select(
+                        db =>
+                            new TabDriverRecorderEntity()
+                            {
+                                vehicle_group_id = db.vehicle_group_id,
+                                speed_up_load = db.speed_up_load,
+                                speed_up_empty = db.speed_up_empty,
+                                speed_down_load = db.speed_down_load,
+                                speed_down_empty = db.speed_down_empty,
+                                gsensor_r1_around = db.gsensor_r1_around,
+                                gsensor_r1_vertical = db.gsensor_r1_vertical,
+                                gsensor_r1_horizontal = db.gsensor_r1_horizontal,
+                                gsensor_r2_around = db.gsensor_r2_around,
+                                gsensor_r2_vertical = db.gsensor_r2_vertical,
+                                gsensor_r2_horizontal = db.gsensor_r2_horizontal,
+                                gsensor_r3_around = db.gsensor_r3_around,
+                                gsensor_r3_vertical = db.gsensor_r3_vertical,
+                                gsensor_r3_horizontal = db.gsensor_r3_horizontal,
+                                gsensor_r4_around = db.gsensor_r4_around,
+                                gsensor_r4_vertical = db.gsensor_r4_vertical,
+                                gsensor_r4_horizontal = db.gsensor_r4_horizontal,
+                                movement_record_on = db.movement_record_on,
+                                switch1 = db.switch1,
+                                switch2 = db.switch2,
+                                snapshot_sound_used = db.snapshot_sound_used
+                            }).ToList();
         }
 
         /// <summary>
@@ -86,7 +112,8 @@ namespace CalmeVio
         /// <returns></returns>
         public List<st_DriveRecordGroupSetting> GetAllGroupData(int eigyousyoId)
         {
-            // This returns the tracked entities themselves, as the tab query does.
+            // This returns the tracked entities themselves, unlike the tab query, which projects
+            // into new objects that the context does not track.
             return
                 Context.st_DriveRecordGroupSetting.Where(
                     db =>

@@ -745,7 +745,7 @@ namespace CyneRo.Setting.Vehicle
 
         public List<st_DriveRecordGroupSetting> GetTabDriverRecorderData()
         {
-            var entity = _settingDal.GetTabDriverRecorderAllGroupData(EigyousyoId);
+            var entity = _settingDal.GetAllGroupData(EigyousyoId);
             // Groups 1 to 6 must all exist. A missing group row is created through the DAL and
             // added before sorting, so later index lookups by group id hold for this list.
             for (int i = 1; i < 7; i++)
