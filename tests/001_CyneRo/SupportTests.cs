@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using CalmeVio;
 using CyneRo.Support;
 using MelsaTra.Common;
@@ -74,7 +75,7 @@ namespace Tests.CyneRoTests
         // J-001-SP-02: aggregate data of the trips of the ticked branches started in the period, more than 2,000 rows
         // (written out every 1,000); which kinds exist; a period with no trips has none; the folder is remembered
         [Fact]
-        public void TollsOfTheChosenBranchAndPeriodAreExported()
+        public async Task TollsOfTheChosenBranchAndPeriodAreExported()
         {
             using (var context = _db.Open())
             {
@@ -91,7 +92,7 @@ namespace Tests.CyneRoTests
 
             bo.ChkAggregate2 = true;
             // off a UI thread (no synchronization context), as a background export runs
-            Assert.True(System.Threading.Tasks.Task.Run(() => bo.ExportCsv(from, to, false, true)).Result);
+            Assert.True(await Task.Run(() => bo.ExportCsv(from, to, false, true)));
             var tolls = Lines(bo, 10);
             Assert.Equal(Enumerable.Range(1, 2102).Select(n => n.ToString()), tolls.Skip(1).Select(l => l.Split(',')[0].Trim('"')));
             Assert.Equal(1000 + 2000 + 2100 * 5, tolls.Skip(1).Sum(l => int.Parse(l.Split(',')[19].Trim('"'))));
