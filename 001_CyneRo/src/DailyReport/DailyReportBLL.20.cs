@@ -6,6 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Windows;
 using CalmeVio;
 using MelsaTra.Common;
+using Mamt;
 
 namespace CyneRo.DailyReport
 {

@@ -1,4 +1,5 @@
 using CyneRo.FindAddress;
+using CyneRo.DailyReport.DataSet;
 using CalmeVio;
 using MelsaTra.Common;
 using System;

@@ -1,3 +1,4 @@
+using ValderiaBackupFramework;
 using CyneRo.DailyReport.DynamicReport;
 using CalmeVio;
 using MelsaTra.Common;

@@ -1,5 +1,6 @@
 using CalmeVio;
 using MelsaTra;
+using MpgCommon;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using CalmeVio;
+using MpgCommon;
 using MelsaTra.Common;
 
 namespace CyneRo.DailyReport

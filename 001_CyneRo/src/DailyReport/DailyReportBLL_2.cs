@@ -8,7 +8,9 @@ using System.Data.SqlClient;
 
 using CalmeVio;
 using CyneRo;
+using MpgCommon;
 using CyneRo.DailyReport;
+using ValderiaBackupFramework;
 using MelsaTra.Common;
 using System.Transactions;
 

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using CalmeVio;
+using Mamt;
 
 namespace CyneRo.DailyReport
 {

@@ -1,6 +1,7 @@
 using System;
 using Mamt;
 using Mamt.Args;
+using MpgCommon;
 using MelsaTra.Common;
 
 namespace CyneRo.FindAddress

@@ -3,6 +3,8 @@ using CalmeVio.Models.Support.ExportData;
 using MelsaTra.Common;
 using MelsaTra.Resouces;
 using MelsaTra.VB6;
+using Mamt;
+using MpgCommon;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

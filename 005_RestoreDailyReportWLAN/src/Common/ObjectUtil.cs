@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media;
+using System.Data;
 using System.Windows.Input;
 using System.Windows;
 using System.Reflection;

@@ -1,4 +1,5 @@
 using System;
+using MelsaTra.Common;
 
 namespace RestoreDailyReportWLAN.Constants
 {

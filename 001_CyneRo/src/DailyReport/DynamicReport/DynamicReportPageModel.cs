@@ -1,6 +1,7 @@
 using CyneRo.DailyReport;
 using CyneRo.DailyReport.DataSet;
 using MelsaTra.Common;
+using Mamt;
 using System.Collections.Generic;
 using System.Data;
 namespace CyneRo.DailyReport.DynamicReport

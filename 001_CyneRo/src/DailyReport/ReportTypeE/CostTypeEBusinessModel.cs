@@ -1,8 +1,10 @@
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 using CalmeVio;
+using MpgCommon;
 using CyneRo;
 using System.Transactions;
+using Mamt;
 
 
 

@@ -1,3 +1,6 @@
+using Mamt;
+using MpgCommon;
+using ValderiaBackupFramework;
 using System.Net.NetworkInformation;
 using System;
 using System.Collections.Generic;

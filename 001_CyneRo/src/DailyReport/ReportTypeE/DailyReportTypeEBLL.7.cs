@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using CalmeVio;
+using Mamt;
 using MelsaTra.Common;
 using CyneRo;
 using Newtonsoft.Json.Linq;

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using CyneRo.DailyReport;
+using CyneRo.DailyReport.DataSet;
 using MelsaTra.Common;
 using CalmeVio;
 using System.Data;

@@ -1,5 +1,6 @@
 using CalmeVio;
 using MelsaTra.Common;
+using MpgCommon;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,5 @@
 using System;
+using Mamt;
 using CalmeVio;
 using MelsaTra.Resouces;
 using System.Data.SqlClient;

@@ -1,6 +1,7 @@
 using CalmeVio;
 using MelsaTra.Common;
 using MelsaTra.Resouces;
+using MpgCommon;
 using System;
 using System.Collections.Generic;
 using System.Data;
