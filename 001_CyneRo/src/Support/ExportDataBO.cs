@@ -3,6 +3,8 @@ using CalmeVio.Models.Support.ExportData;
 using MelsaTra.Common;
 using MelsaTra.Resouces;
 using MelsaTra.VB6;
+using Mamt;
+using MpgCommon;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -2315,7 +2317,7 @@ namespace CyneRo.Support
                 }
                 else
                 {
-                    _taskWrite.ContinueWith(antecedent => Write(streamWriter), TaskScheduler.FromCurrentSynchronizationContext()).Wait();
+                    _taskWrite.ContinueWith(antecedent => Write(streamWriter), TaskScheduler.Default).Wait();
                 }
             }
         }
