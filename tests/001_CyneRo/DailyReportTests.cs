@@ -133,7 +133,8 @@ namespace Tests.CyneRoTests
             Assert.Null(TourismContentViewBLL.GetMoveIndicationManageByRsr5("R-999"));
         }
 
-        // J-001-DR-14: a vehicle maintenance plan (every 3 months, notice 7 days before) and its result are stored, read back and deleted.
+        // J-001-DR-14: vehicle maintenance plans (every 3 months, notice 7 days before) and their results are stored (the database
+        // numbers them; the screen reads the new plan's id back), read back, listed with the latest result and deleted.
         [Fact]
         public void KeepsVehicleMaintenancePlansAndResults()
         {
@@ -143,24 +144,31 @@ namespace Tests.CyneRoTests
                 context.SaveChanges();
             }
             var f26 = F26_VehicleDriverMangementBLL.Instance();
-            Assert.True(f26.InsertVehicleMangement(Row<F26_VehicleMangementModel>(v => { v.car_code = "80"; v.vehcile_mangement_name = "車検"; v.check_type = 0;
-                v.schedule_date = "2024/05/10"; v.interval = "3月毎"; v.notify_flag = 1; v.notification_num = "7日前"; }), "tester"));
-            int id = f26.GetLastestManegementId();
-            Assert.True(f26.InsertResultData(Row<F26_MaintenanceManagementResultModel>(r => { r.manegement_id = id; r.check_type = 0; r.check_date = "2024/05/10";
-                r.interval = "3月毎"; r.check_date_result = "2024/05/09"; r.cost = "12,000円"; }), "tester"));
+            var ids = new List<int>();
+            foreach (var plan in new[] { new[] { "車検", "2024/05/10" }, new[] { "点検", "2024/05/20" } })
+            {
+                Assert.True(f26.InsertVehicleMangement(Row<F26_VehicleMangementModel>(v => { v.car_code = "80"; v.vehcile_mangement_name = plan[0]; v.check_type = 0;
+                    v.schedule_date = plan[1]; v.interval = "3月毎"; v.notify_flag = 1; v.notification_num = "7日前"; }), "tester"));
+                ids.Add(f26.GetLastestManegementId());
+            }
+            int id = ids[0];
+            foreach (var done in new[] { new[] { "2024/05/08", "9,000円" }, new[] { "2024/05/09", "12,000円" } })
+                Assert.True(f26.InsertResultData(Row<F26_MaintenanceManagementResultModel>(r => { r.manegement_id = id; r.check_type = 0; r.check_date = "2024/05/10";
+                    r.interval = "3月毎"; r.check_date_result = done[0]; r.cost = done[1]; }), "tester"));
+            Assert.Equal(new[] { 1, 2 }, ids);
             using (var context = _db.Open())
             {
-                mst_MaintenanceManagement row = context.mst_MaintenanceManagement.Single();
+                mst_MaintenanceManagement row = context.mst_MaintenanceManagement.Single(m => m.manegement_id == id);
                 Assert.Equal(new[] { 3, 7, -100 }, new[] { row.date_interval, row.notify_day, (int)row.check_distance });
                 Assert.Equal(Code(80), row.code);
             }
-            F26_MaintenanceManagementResultModel result = f26.GetListMaintenanceManagementResultModel(new List<int> { id }).Single();
-            Assert.Equal("12000", result.cost.Replace(",", "").Replace("円", ""));
-            F26_VehicleMangementModel plan = f26.GetListVehicleMangementByDate(new List<string> { Code(80) }, new DateTime(2024, 5, 1), new DateTime(2024, 5, 31), null).Single();
-            Assert.Equal(new[] { "車検", "2024/05/09" }, new[] { plan.vehcile_mangement_name, plan.actual_date });
+            var results = f26.GetListMaintenanceManagementResultModel(new List<int> { id });
+            Assert.Equal(new[] { "9000", "12000" }, results.Select(r => r.cost.Replace(",", "").Replace("円", "")).ToArray());
+            var plans = f26.GetListVehicleMangementByDate(new List<string> { Code(80) }, new DateTime(2024, 5, 1), new DateTime(2024, 5, 31), null);
+            Assert.Equal(new[] { "車検 2024/05/09", "点検 " }, plans.Select(p => p.vehcile_mangement_name + " " + p.actual_date).ToArray());
             Assert.True(f26.DeleteDataMangement(id, "tester"));
             using (var context = _db.Open())
-                Assert.Equal(1, context.mst_MaintenanceManagement.Single().deletef);
+                Assert.Equal(new[] { 1, 0 }, context.mst_MaintenanceManagement.OrderBy(m => m.manegement_id).Select(m => (int)m.deletef).ToArray());
         }
 
         // J-001-DR-03 (score part of a trip's page): stored safety and economy totals give the score and its rank of the safety setting;

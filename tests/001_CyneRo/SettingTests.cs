@@ -75,25 +75,27 @@ namespace Tests.CyneRoTests
             Assert.Equal(0, fallback.auto_print_degitacho_flag);
         }
 
-        // J-001-ST-11: a driver's rest days: added, soft-deleted through update, listed by delete flag
+        // J-001-ST-11: a driver's rest days: added one at a time and as a list (the database numbers them), soft-deleted
+        // through update, listed by delete flag
         [Fact]
         public void DriverRestDays()
         {
-            // tb_RestDay.RestNumber is not an identity column in the model: the seeded row takes another number
-            using (var context = _db.Open())
-            {
-                context.tb_RestDay.Add(new tb_RestDay { RestNumber = 5, driver_code = "0000000000000001", RestDay = new DateTime(2022, 3, 2), DeleteFlag = 0 });
-                context.SaveChanges();
-            }
-
+            const string driver = "0000000000000001";
             var bll = new LaborHolidayBLL();
-            Assert.True(bll.AddRestDayList(new List<LaborHolidayModel> { new LaborHolidayModel { Driver_Code = "0000000000000001", RestDay = new DateTime(2022, 3, 1) } }));
-            var day2 = bll.GetHolidayByDriverCode("0000000000000001", new DateTime(2022, 3, 2));
+            Assert.True(bll.AddLaborHoliday(new LaborHolidayModel { Driver_Code = driver, RestDay = new DateTime(2022, 3, 1) }));
+            Assert.True(bll.AddLaborHoliday(new LaborHolidayModel { Driver_Code = driver, RestDay = new DateTime(2022, 3, 2) }));
+            Assert.True(bll.AddRestDayList(new List<LaborHolidayModel>
+            {
+                new LaborHolidayModel { Driver_Code = driver, RestDay = new DateTime(2022, 3, 5) },
+                new LaborHolidayModel { Driver_Code = driver, RestDay = new DateTime(2022, 3, 6) }
+            }));
+            var day2 = bll.GetHolidayByDriverCode(driver, new DateTime(2022, 3, 2));
             day2.DeleteFlag = 1;
             Assert.True(bll.UpdateRestDay(day2));
 
-            Assert.Equal(new[] { new DateTime(2022, 3, 1) }, bll.GetRestDay("0000000000000001", 0).ToArray());
-            Assert.Single(bll.GetAllByDriverCode("0000000000000001", 1));
+            Assert.Equal(new[] { 1, 5, 6 }, bll.GetRestDay(driver, 0).Select(d => d.Day).OrderBy(d => d).ToArray());
+            Assert.Equal(new[] { 1, 3, 4 }, bll.GetAllByDriverCode(driver, 0).Select(d => d.RestNumber).ToArray());
+            Assert.Equal(2, bll.GetAllByDriverCode(driver, 1).Single().RestNumber);
         }
 
         // J-001-ST-12: journal auto-delete switch in MBCDB.ini / JOURNAL_DELETE / USED
