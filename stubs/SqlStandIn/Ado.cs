@@ -113,9 +113,9 @@ namespace SqlStandIn
         public override void Close()
         {
             if (_state == ConnectionState.Closed) return;
+            if (CurrentTransaction != null) CurrentTransaction.Dispose(); // closing rolls back the open transaction, as on SQL Server
             if (!_shared) _inner.Dispose();
             _inner = null;
-            CurrentTransaction = null;
             _state = ConnectionState.Closed;
             OnStateChange(new StateChangeEventArgs(ConnectionState.Open, ConnectionState.Closed));
         }
@@ -152,7 +152,8 @@ namespace SqlStandIn
         public override void Commit() { Inner.Commit(); Done(); }
         public override void Rollback() { Inner.Rollback(); Done(); }
         private void Done() { if (_connection.CurrentTransaction == this) _connection.CurrentTransaction = null; }
-        protected override void Dispose(bool disposing) { if (disposing) { Inner.Dispose(); Done(); } base.Dispose(disposing); }
+        /// <summary>Ends the transaction if still open; once committed, rolled back or ended by Close (whose SQLite connection is gone), nothing is left to do.</summary>
+        protected override void Dispose(bool disposing) { if (disposing && _connection.CurrentTransaction == this) { Inner.Dispose(); Done(); } base.Dispose(disposing); }
     }
 
     public sealed class StandInCommand : DbCommand, ICloneable

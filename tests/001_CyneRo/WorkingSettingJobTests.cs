@@ -188,10 +188,10 @@ namespace Tests.CyneRoTests
         }
     }
 
-    public class WorkingSettingRollbackTests : IClassFixture<FreshDatabase>
+    public class FailedSaveTests : IClassFixture<FreshDatabase>
     {
         private readonly FreshDatabase _db;
-        public WorkingSettingRollbackTests(FreshDatabase db) { _db = db; }
+        public FailedSaveTests(FreshDatabase db) { _db = db; }
 
         // The save is one transaction: when a later write fails (the road-name count has no judgement row for group 0),
         // the name settings and WORKNAMEn rows written before it are rolled back
@@ -218,6 +218,19 @@ namespace Tests.CyneRoTests
                 Assert.Equal(new[] { "kg", "Exp" }, new[] { setting.unit_name1, setting.road_name1 });
                 Assert.Equal("Load", context.inifilemasters.Single().returnstring);
             }
+        }
+
+        // A save that breaks a key fails with SQL Server's error: a second comment of one trip and driver is a duplicate key;
+        // SaveChanges closes its connection while its own transaction is open, and the DbUpdateException still comes out
+        [Fact]
+        public void DuplicateKeyFailsWithTheUpdateError()
+        {
+            string driver = 8L.ToString("D16");
+            CyneRo.DailyReport.TbCommentBLL.Insert(11, driver, new List<string> { "a", "b", "c", "d", "e", "f" });
+            Assert.Throws<System.Data.Entity.Infrastructure.DbUpdateException>(
+                () => CyneRo.DailyReport.TbCommentBLL.Insert(11, driver, new List<string> { "x", "b", "c", "d", "e", "f" }));
+            using (var context = _db.Open())
+                Assert.StartsWith("a", context.tb_comment.Single().reflect_comment);
         }
     }
 }
