@@ -323,6 +323,7 @@ namespace CyneRo.AreaRegistration
             // Nothing is reset when there are no pending edits. Otherwise the list is rebuilt from
             // copies of the backup, so later edits do not touch the backup rows.
             if (!ChangedData()) return;
+            AreaCollectionDeleted = new List<AreaDangerousModel>();
             AreaCollection.Clear();
             foreach (var area in AreaCollectionBackup)
             {
@@ -369,9 +370,9 @@ namespace CyneRo.AreaRegistration
                         DataState = DataStateEnum.NoUpdate,
                         Reserve1 = x.reserve1
                     }).ToList();
-            // The collection is built on the same instances as the backup, so until DoClear or
-            // Save replaces one of them, an edit to a row also changes its backup entry.
-            AreaCollection = new ObservableCollection<AreaDangerousModel>(AreaCollectionBackup);
+            // The collection is built on copies of the backup rows, so an edit to a row does not
+            // change its backup entry.
+            AreaCollection = new ObservableCollection<AreaDangerousModel>(AreaCollectionBackup.Select(CopyArea));
         }
 
         /// <summary>
@@ -885,7 +886,7 @@ namespace CyneRo.AreaRegistration
                     updateRecord.ExitVoice1 = areaDangerModel.ExitVoice1.ToObject<int>();
                     updateRecord.ExitVoice2 = areaDangerModel.ExitVoice2.ToObject<int>();
                     updateRecord.ExitVoice3 = areaDangerModel.ExitVoice3.ToObject<int>();
-                    updateRecord.DataState = DataStateEnum.Update;
+                    updateRecord.DataState = updateRecord.DataState == DataStateEnum.Insert ? DataStateEnum.Insert : DataStateEnum.Update;
                     updateRecord.Reserve1 = areaDangerModel.Reserve1;
                     AreaCollection.Add(updateRecord);
                 }
