@@ -92,15 +92,18 @@ namespace CyneRo.DailyReport
                     // treated as the letter format.
                     alphaFlg = firstData.Length > 1 && firstData.ToCharArray(0, 1)[0] < '@' ? 0 : 1;
 
-                    if (giNDispMode == 1)
+                    if (record.start_time.HasValue)
                     {
-                        dayIndex = (record.start_time.Value - workTotal.StartTime.Date).Days;
-                    }
-                    else
-                    {
-                        // In modes other than 1, days are counted from StartTime00 rather than
-                        // from the date of StartTime.
-                        dayIndex = (record.start_time.Value - workTotal.StartTime00).Days;
+                        if (giNDispMode == 1)
+                        {
+                            dayIndex = (record.start_time.Value - workTotal.StartTime.Date).Days;
+                        }
+                        else
+                        {
+                            // In modes other than 1, days are counted from StartTime00 rather than
+                            // from the date of StartTime.
+                            dayIndex = (record.start_time.Value - workTotal.StartTime00).Days;
+                        }
                     }
 
                     // The per-day check lists are filled only when iADflg is 1 and in mode 1. The
@@ -312,7 +315,7 @@ namespace CyneRo.DailyReport
 
                     // With no start time, dayIndex keeps the previous record's value, so the end
                     // flags fall on that day (day 0 if none came before). The A520 branch above
-                    // reads start_time.Value without this check.
+                    // applies the same rule.
                     if (record.start_time.HasValue)
                     {
                         if (giNDispMode == 1)
