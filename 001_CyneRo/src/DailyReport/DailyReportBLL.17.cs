@@ -183,14 +183,12 @@ namespace CyneRo.DailyReport
 				tblSafeDtTo.Work_Day = global::MelsaTra.Common.StringUtil.ConvertFromString<int>(dataTable.Rows[i]["Work_Day"].ToString(), new int[] { 0 });
 				tblSafeDtTo.work_time = global::MelsaTra.Common.StringUtil.ConvertFromString<int>(dataTable.Rows[i]["work_time"].ToString(), new int[] { 0 });
 				tblSafeDtTo.Work_Kmm = global::MelsaTra.Common.StringUtil.ConvertFromString<int>(dataTable.Rows[i]["Work_Kmm"].ToString(), new int[] { 0 });
-				// The four max-speed columns use byte.Parse instead of the converter used
-				// elsewhere. An empty cell, a non-numeric cell or a value above 255 throws here.
-				// This loop is outside the try block, so the exception reaches the caller, the
-				// list is left partly filled, and the temp file is already deleted.
-				tblSafeDtTo.Lst1_Max_Speed = byte.Parse(dataTable.Rows[i]["Lst1_Max_Speed"].ToString());
-				tblSafeDtTo.Lst2_Max_Speed = byte.Parse(dataTable.Rows[i]["Lst2_Max_Speed"].ToString());
-				tblSafeDtTo.Hway_Max_Speed = byte.Parse(dataTable.Rows[i]["Hway_Max_Speed"].ToString());
-				tblSafeDtTo.Mhway_Max_Speed = byte.Parse(dataTable.Rows[i]["Mhway_Max_Speed"].ToString());
+				// The four max-speed columns are parsed as byte instead of with the converter used
+				// elsewhere. An empty cell, a non-numeric cell or a value above 255 gives 0.
+				tblSafeDtTo.Lst1_Max_Speed = ParseMaxSpeed(dataTable.Rows[i]["Lst1_Max_Speed"].ToString());
+				tblSafeDtTo.Lst2_Max_Speed = ParseMaxSpeed(dataTable.Rows[i]["Lst2_Max_Speed"].ToString());
+				tblSafeDtTo.Hway_Max_Speed = ParseMaxSpeed(dataTable.Rows[i]["Hway_Max_Speed"].ToString());
+				tblSafeDtTo.Mhway_Max_Speed = ParseMaxSpeed(dataTable.Rows[i]["Mhway_Max_Speed"].ToString());
 				tblSafeDtTo.Lst1_Speed_Over_Count = global::MelsaTra.Common.StringUtil.ConvertFromString<int>(dataTable.Rows[i]["Lst1_Speed_Over_Count"].ToString(), new int[] { 0 });
 				tblSafeDtTo.Lst2_Speed_Over_Count = global::MelsaTra.Common.StringUtil.ConvertFromString<int>(dataTable.Rows[i]["Lst2_Speed_Over_Count"].ToString(), new int[] { 0 });
 				tblSafeDtTo.Hway_Speed_Over_Count = global::MelsaTra.Common.StringUtil.ConvertFromString<int>(dataTable.Rows[i]["Hway_Speed_Over_Count"].ToString(), new int[] { 0 });
@@ -294,6 +292,12 @@ namespace CyneRo.DailyReport
 				gTbl_EconDtTo_Tbl2.Add(tblSafeDtTo);
 			}
 			return num;
+		}
+
+		private static byte ParseMaxSpeed(string value)
+		{
+			byte result;
+			return byte.TryParse(value, out result) ? result : (byte)0;
 		}
 	}
 }
