@@ -403,14 +403,14 @@ namespace CyneRo.DailyReport
                 //'チョット変更
                 currentModel.sudden_turn_count_acac_pt = CalcDemerit(currentModel.sudden_turn_count_acac, currentModel.sudden_turn_count_bs, currentModel.sudden_turn_count_sz, currentModel.sudden_turn_count_pt);
 
-                if (gTbl_SafeCount.sudden_turn_count_acac_pt > 0)
+                if (currentModel.sudden_turn_count_acac_pt > 0)
                 {
-                    gTbl_SafeCount.Point_Score = gTbl_SafeCount.Point_Score - gTbl_SafeCount.sudden_turn_count_acac_pt;
+                    currentModel.Point_Score = currentModel.Point_Score - currentModel.sudden_turn_count_acac_pt;
                 }
             }
             else
             {
-                gTbl_SafeCount.sudden_turn_count_acac_pt = 0;
+                currentModel.sudden_turn_count_acac_pt = 0;
             }
         }
         /// <summary>
