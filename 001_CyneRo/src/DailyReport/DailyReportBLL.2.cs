@@ -52,14 +52,14 @@ namespace CyneRo.DailyReport
                 deliveryNumbers.ToList(),
                 driverCodes.ToList());
 
-            // Declared outside the loop, so each iteration starts with whatever the previous
-            // iteration assigned here.
+            // Declared outside the loop and cleared at the start of each iteration.
             var eco = (economycount)null;
             // The result array is sized to the lookup result, and index i of the result
             // corresponds to economyList[i]; slots that fail the date check stay null.
             var arrEconomy = new EconomyCountBusinessModel[economyList.Count];
             for (int i = 0; i < economyList.Count; i++)
             {
+                eco = null;
                 // Finds the movement that owns this economy row by the same three-part key. When
                 // none matches, the match below is skipped for this row.
                 var tempEconomy =
@@ -742,10 +742,10 @@ namespace CyneRo.DailyReport
                 return false;
             }
 
-            // This is the default before the lookups. First throws InvalidOperationException when
-            // no movement in a non-empty list has a start date.
+            // This is the default before the lookups. When no movement has a start date, it stays
+            // DateTime.MinValue.
             startDate =
-                movementDataList.First(e => (e.movement_start_date != null)).movement_start_date.Value;
+                movementDataList.Select(e => e.movement_start_date).FirstOrDefault(d => d != null) ?? new DateTime();
 
             worktotaldata wt = null;
             List<worktotaldata> wtList = new List<worktotaldata>();
@@ -791,10 +791,9 @@ namespace CyneRo.DailyReport
                 return false;
             }
 
-            // First throws InvalidOperationException when no movement in a non-empty list has an
-            // end date.
+            // When no movement has an end date, the default stays DateTime.MinValue.
             endDate =
-                movementDataList.First(e => (e.movement_end_date != null)).movement_end_date.Value;
+                movementDataList.Select(e => e.movement_end_date).FirstOrDefault(d => d != null) ?? new DateTime();
 
             worktotaldata wt = null;
             List<worktotaldata> wtList = new List<worktotaldata>();
