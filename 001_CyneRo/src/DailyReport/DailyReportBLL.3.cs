@@ -44,9 +44,8 @@ namespace CyneRo.DailyReport
             long lBacTailMode = 0;
             long lAnnyMode = 0, lAnnyMode1 = 0, lAnnyMode2 = 0, lAnnyMode3 = 0, lAnnyMode5 = 0;
             long lCarKind = 0;
-            // These locals are declared outside the loop and are never reset for each vehicle.
-            // Once lAnnyMode2 or type has been set, that value carries into later vehicles that do
-            // not assign it again.
+            // These locals are declared outside the loop and are reset at the start of each
+            // vehicle.
             string type="";
 
             DailyReportPrintTypeBusinessModel[] printTypeList = new DailyReportPrintTypeBusinessModel[movementDataList.Count];
@@ -57,6 +56,9 @@ namespace CyneRo.DailyReport
                 printTypeList[i].DbId = movementDataList[i].db_id;
                 printTypeList[i].DriverCode = movementDataList[i].driver_code;
                 printTypeList[i].CarCode = movementDataList[i].car_code;
+                lAnnyMode = 0;
+                lAnnyMode2 = 0;
+                type = "";
 
                 // Find returns null when no setup row matches the car code, so every car in
                 // movementDataList must be present in carSetupInfoExList.
@@ -548,8 +550,8 @@ namespace CyneRo.DailyReport
                 }
             }
 
-            // If no start record (A100 or A701) was found, a closing record is generated. ToList()
-            // returns a new list, so the Add does not change recWorkModelList.
+            // If no start record (A100 or A701) was found, a closing record is generated and
+            // appended to recWorkModelList.
             if (a401_iA415 == 0 && recWorkModelList.Length > 1)
             {
                 if (glFuncMode == 10500 || glFuncMode == 10800)
@@ -567,7 +569,7 @@ namespace CyneRo.DailyReport
                     tmpKubunMasterBusinessModel = kubunMasterList.Where(element => element.Code == kind1).FirstOrDefault();
                     var rec = new RecWorkBusinessModel();
                     GenerateLastRecWorkModel(movementData, tmpKubunMasterBusinessModel, gRangeClient, ref rec);
-                    recWorkModelList.ToList().Add(rec);
+                    recWorkModelList = recWorkModelList.Concat(new[] { rec }).ToArray();
                 }
             }
             // The list is sorted before MakeWorkSetting1A runs, so the settings pass sees the
@@ -590,11 +592,11 @@ namespace CyneRo.DailyReport
                         return new List<RecWorkBusinessModel>();
                     }
                     tmpKubunMasterBusinessModel = kubunMasterList.Where(element => element.Code == kind2).FirstOrDefault();
-                    // rec is taken from the array here and passed by ref. Changes made through it
-                    // affect the existing last record, and the Add again targets a temporary list.
-                    var rec = recWorkModelList[recWorkModelList.Length - 1];
+                    // rec is a copy of the last record and is passed by ref, so the existing last
+                    // record is not changed; the generated record is appended to the array.
+                    var rec = recWorkModelList[recWorkModelList.Length - 1].CopyProperties();
                     GenerateLastRecWorkModel(movementData, tmpKubunMasterBusinessModel, gRangeClient, ref rec);
-                    recWorkModelList.ToList().Add(rec);
+                    recWorkModelList = recWorkModelList.Concat(new[] { rec }).ToArray();
                 }
             }
             return recWorkModelList.ToList();
@@ -662,7 +664,7 @@ namespace CyneRo.DailyReport
                                 recWorkModel.WorkKm = recWorkModel.DistanceED - recWorkModel.DistanceST;
                             }
                             recWorkModel.IdoST = j > 0 ? recWorkModelList[j - 1].IdoED : string.Empty;
-                            recWorkModel.KdoST = j > 0 ? recWorkModelList[j - 1].KdoST : string.Empty;
+                            recWorkModel.KdoST = j > 0 ? recWorkModelList[j - 1].KdoED : string.Empty;
                             recWorkModel.PlaceNameST = j > 0 ? recWorkModelList[j - 1].PlaceNameST : string.Empty;
                             recWorkModel.IdoED = recWorkModelList[j].IdoST;
                             recWorkModel.KdoED = recWorkModelList[j].KdoST;
