@@ -520,7 +520,7 @@ namespace CyneRo.DailyReport
                     }
                     else
                     {
-                        triTmp.data1 = (decimal)charDistTmp.charge.Value;
+                        triTmp.data1 = (decimal)(charDistTmp.charge.HasValue ? charDistTmp.charge.Value : 0);
                         triTmp.work1 = charDistTmp.reserve1;
                     }
                     triTmp.data2 = 0;
