@@ -374,7 +374,7 @@ namespace CyneRo.DailyReport
 
                 // Items are indexed from 1 to 42, so index 0 is never used. Items above
                 // dailyTBusMax show "--". Any other item shows "×" when a nonzero slot equals its
-                // index plus one, otherwise "○". For example, a slot value of 3 marks item 2 with
+                // index, otherwise "○". For example, a slot value of 3 marks item 3 with
                 // "×".
                 string[] wBufTBus = new string[43];
                 for (int i = 1; i <= 42; i++)
@@ -384,7 +384,7 @@ namespace CyneRo.DailyReport
                     {
                         for (int j = 0; j < 10; j++)
                         {
-                            if (iBufTBus[j] != 0 && iBufTBus[j] == i + 1)
+                            if (iBufTBus[j] != 0 && iBufTBus[j] == i)
                             {
                                 wBufTBus[i] = "×";
                                 bCheckFlag = true;
