@@ -487,8 +487,13 @@ namespace CyneRo.DailyReport
                         .TotalDays * 24.0 * 60 * 60;
                     iField1 = ((int)db0
                         / (3600 * giTimeScale));
-                    // Counts road/IC records in each slot by start time. These records have no
-                    // window filter here.
+                    // Counts road/IC records in each slot by start time. Records whose slot lies
+                    // outside the slot list are skipped.
+                    if (iField1 < 0 || iField1 >= iField)
+                    {
+                        continue;
+                    }
+
                     recPageCost[iField1].Count++;
                 }
             }
@@ -654,6 +659,11 @@ namespace CyneRo.DailyReport
                     iField1 = ((int)db0
                         / (3600 * giTimeScale));
                     // Road/IC rows fill 15 per page, starting at the slot's road/IC start page.
+                    if (iField1 < 0 || iField1 >= iField)
+                    {
+                        continue;
+                    }
+
                     recooo.Page[iLp1 - 1]
                         = (int)((lSuu1[iField1] / 15)) + lMod[iField1];
 
