@@ -728,6 +728,7 @@ namespace CyneRo.DailyReport
             safetycount safetyEntity = null;
             for (int index = 0; index < safetyList.Count; index++)
             {
+                safetyEntity = null;
                 // This maps each safety row back to the movement that has the same db_id,
                 // delivery_number and driver_code. Rows without such a movement skip the lookup
                 // below.
@@ -744,8 +745,8 @@ namespace CyneRo.DailyReport
 
                 }
 
-                // safetyEntity is declared outside the loop and is not reset on each pass, so when
-                // no movement matches, the entity from the previous pass is tested again. The date
+                // safetyEntity is reset on each pass, so when no movement matches, no entity is
+                // tested for that row. The date
                 // filter keeps only rows whose date_t lies inside [startDate, endDate], with both
                 // ends included.
                 if ((safetyEntity != null) && safetyEntity.date_t != null && safetyEntity.date_t >= startDate && safetyEntity.date_t <= endDate)
