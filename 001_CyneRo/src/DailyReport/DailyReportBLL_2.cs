@@ -328,6 +328,10 @@ namespace CyneRo.DailyReport
             {
                 //ランクの中身を取得
                 var maxRankPos = (int)_iniFileMasterDAL.GetMaxRank(rankCat + "_Rank_Disp_" + String.Format("{0:D2}", rankType));
+                if (maxRankPos <= 0)
+                {
+                    break;
+                }
                 for (int i = 1; i <= maxRankPos; i++)
                 {
                     // Keys take the form <Safe|Econ>_Rank_<Disp|Scor|Com>_TT_NN with two-digit
