@@ -339,11 +339,11 @@ namespace CyneRo.DailyReport
                 Safe_Engine_Over = StringUtil.ConvertFromString<int>(gMast_Safety_Tbl22.user1.Substring(6, 1), 0);
 
                 // Rev.3.3
-                if (!string.IsNullOrEmpty(gMast_Safety_Tbl22.user1.Substring(7, 1))) Safe_Engine_Hind = StringUtil.ConvertFromString<int>(gMast_Safety_Tbl22.user1.Substring(7, 1), 0);
+                if (gMast_Safety_Tbl22.user1.Length > 7 && !string.IsNullOrEmpty(gMast_Safety_Tbl22.user1.Substring(7, 1))) Safe_Engine_Hind = StringUtil.ConvertFromString<int>(gMast_Safety_Tbl22.user1.Substring(7, 1), 0);
                 else Safe_Engine_Hind = 0;
-                // Substring(8, 1) throws ArgumentOutOfRangeException when user1 is shorter than 9
-                // characters. Any non-empty user1 must therefore carry all nine positions.
-                if (!string.IsNullOrEmpty(gMast_Safety_Tbl22.user1.Substring(8, 1))) Safe_Gear_Hind = StringUtil.ConvertFromString<int>(gMast_Safety_Tbl22.user1.Substring(8, 1), 0);
+                // When user1 is shorter than 9 characters, the engine and gear flags missing from
+                // it are set to 0.
+                if (gMast_Safety_Tbl22.user1.Length > 8 && !string.IsNullOrEmpty(gMast_Safety_Tbl22.user1.Substring(8, 1))) Safe_Gear_Hind = StringUtil.ConvertFromString<int>(gMast_Safety_Tbl22.user1.Substring(8, 1), 0);
                 else Safe_Gear_Hind = 0;
 
             }
@@ -380,11 +380,10 @@ namespace CyneRo.DailyReport
                 Econ_Engine_Over = StringUtil.ConvertFromString<int>(gMast_Economy_Tbl22.user1.Substring(6, 1), 0);
 
                 // Rev.3.3
-                if (!string.IsNullOrEmpty(gMast_Economy_Tbl22.user1.Substring(7, 1))) Econ_Engine_Hind = StringUtil.ConvertFromString<int>(gMast_Economy_Tbl22.user1.Substring(7, 1), 0);
+                if (gMast_Economy_Tbl22.user1.Length > 7 && !string.IsNullOrEmpty(gMast_Economy_Tbl22.user1.Substring(7, 1))) Econ_Engine_Hind = StringUtil.ConvertFromString<int>(gMast_Economy_Tbl22.user1.Substring(7, 1), 0);
                 else Econ_Engine_Hind = 0;
-                // As on the safety side, user1 must be at least 9 characters long, or Substring
-                // throws.
-                if (!string.IsNullOrEmpty(gMast_Economy_Tbl22.user1.Substring(8, 1))) Econ_Gear_Hind = StringUtil.ConvertFromString<int>(gMast_Economy_Tbl22.user1.Substring(8, 1), 0);
+                // As on the safety side, a flag missing from a shorter user1 is set to 0.
+                if (gMast_Economy_Tbl22.user1.Length > 8 && !string.IsNullOrEmpty(gMast_Economy_Tbl22.user1.Substring(8, 1))) Econ_Gear_Hind = StringUtil.ConvertFromString<int>(gMast_Economy_Tbl22.user1.Substring(8, 1), 0);
                 else Econ_Gear_Hind = 0;
             }
         }
