@@ -281,6 +281,7 @@ namespace CyneRo.DailyReport
             }
 
             result.check_type = entity.check_type;
+            result.interval_type = entity.interval_type;
 
             if (entity.check_type.Equals(CheckTypeDate))
             {
