@@ -805,7 +805,7 @@ namespace CyneRo.DailyReport
                 // as "2", and any other type as "1".
                 maintenance_type = "3";
                 var date = DateUtil.Parse(entity.schedule_date);
-                date = date.AddDays(-StringUtil.ToObject<int>(entity.interval));
+                date = date.AddDays(-StringUtil.ToObject<int>(new System.Text.RegularExpressions.Regex("年毎|月毎|日毎").Replace(entity.interval, string.Empty)));
                 // The date text uses the current culture, so its form depends on the machine
                 // settings.
                 dayofmaintenance = date.ToString(System.Globalization.CultureInfo.CurrentCulture);
@@ -815,7 +815,7 @@ namespace CyneRo.DailyReport
             {
                 maintenance_type = "2";
                 var date = DateUtil.Parse(entity.schedule_date);
-                date = date.AddDays(-StringUtil.ToObject<int>(entity.interval));
+                date = date.AddDays(-StringUtil.ToObject<int>(new System.Text.RegularExpressions.Regex("年毎|月毎|日毎").Replace(entity.interval, string.Empty)));
                 dayofmaintenance = date.ToString(System.Globalization.CultureInfo.CurrentCulture);
                 total_running_distance = string.Empty;
             }
@@ -825,7 +825,7 @@ namespace CyneRo.DailyReport
                 dayofmaintenance = string.Empty;
                 // The distance column is interval minus schedule_km, written in invariant culture.
                 // For example, an interval of 5000 and schedule_km of 1200 give "3800".
-                total_running_distance = (StringUtil.ToObject<decimal>(entity.interval) - StringUtil.ToObject<decimal>(entity.schedule_km)).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                total_running_distance = (StringUtil.ToObject<decimal>(entity.interval.Replace("km毎", string.Empty)) - StringUtil.ToObject<decimal>(entity.schedule_km.Replace("km", string.Empty))).ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             maintenance_interval = entity.interval;
             advance_notice = entity.notification_num;
