@@ -31,8 +31,8 @@ namespace CyneRo.DailyReport.ReportTypeE
             int recordNum = 0;     // レコード番号
             int goodsFrame = 0; // 品枠
             int k = 0;          // 配置退避位置
-            // Declared outside the vehicle loop, so its value carries over from one vehicle's
-            // records to the next.
+            // Declared outside the vehicle loop, and reset at the start of each vehicle's
+            // records.
             int haitiBackupFlag = 0;    // 配置退避Flag
             string unit = "";   // 単位
             string kind = "";   // レコード種別
@@ -67,6 +67,8 @@ namespace CyneRo.DailyReport.ReportTypeE
                         if (workAcacDataList.Count != 0)
                         {
                             var recWorkObjList = new RecWorkBusinessModel[workAcacDataList.Count];
+                            haitiBackupFlag = 0;
+                            k = 0;
                             for (int i = 0; i < workAcacDataList.Count; i++)
                             {
                                 //作業データの取得
