@@ -399,6 +399,11 @@ namespace CyneRo.DailyReport.ReportTypeE
                 } 
             }
 
+            if (pointRank == null)
+            {
+                pointRank = new PointRankBusinessModel();
+            }
+
             VaioBusinessModel vaioModel = new VaioBusinessModel();
             vaioModel.RecVaioList = MakeRecVaioInfoList(listSafeData);
 
@@ -515,8 +520,9 @@ namespace CyneRo.DailyReport.ReportTypeE
             PointRankBusinessModel pointRankModel = new PointRankBusinessModel();
 
             SafetyCountBusinessModel SafetyCountModel = GetSafetyCount(dbId, driverCode);
-            // Safety and economy scoring happen only when a safety-count record exists for this
-            // group and driver. Without one, only the top-speed dates are filled.
+            // Safety and economy scoring happen only when a safety-count and an economy-count
+            // record exist for this group and driver, as in the daily report's GetTokuten. Without
+            // them, only the top-speed dates are filled.
             int Safe_Data = SafetyCountModel == null ? 0 : 1;
 
             EconomyCountBusinessModel EconomyCountModel = GetEconomyCount(dbId, driverCode);
@@ -542,7 +548,7 @@ namespace CyneRo.DailyReport.ReportTypeE
             // becomes 0.
             LNG_CSV = (LNG_CSV / 60) * 60;
 
-            if (Safe_Data != 0)
+            if (Safe_Data != 0 && EconomyCountModel != null)
             {
                
                 //安全得点と告知(安全)ランクおよび得点をGetVioSafeで取得
