@@ -74,15 +74,15 @@ namespace CyneRo.DailyReport.ReportTypeE
                 DateTime currentDate = data.StartMovementDate.Date;
                 // A new page starts when the date changes or when four vehicles are already
                 // placed. count is reset to 1 so the current entry goes in slot 1 of the new page.
-                // The expected date advances by one day per break, so this assumes entries are
-                // sorted by start date.
+                // The expected date moves to the current entry's date on each break, so this
+                // assumes entries are sorted by start date.
                 if (currentDate.CompareTo(date.Date) != 0 || (count >= 4))
                 {
                     count = 1;
                     pageNo++;
                     listCarInfo.Add(carInfo);
                     carInfo = new DailyReportTypeECarInfoDisplay();
-                    date = date.AddDays(1);
+                    date = currentDate;
                 }
                 else
                 {
