@@ -308,9 +308,16 @@ namespace CyneRo.DailyReport.ReportTypeE
                     // happens once the list is empty, because each element at least matches its
                     // own date and driver.
                     i = movementDataList.Count; // reset index
-                    // Dictionary.Add throws when a second group has the same vehicle_db_id, for
-                    // example the same vehicle on another day or with another driver.
-                    dictVehicleMovement.Add(vehicleReportList[0].vehicle_db_id, vehicleReportList);
+                    // A second group with the same vehicle_db_id, for example the same vehicle on
+                    // another day or with another driver, is appended to the existing entry.
+                    if (dictVehicleMovement.ContainsKey(vehicleReportList[0].vehicle_db_id))
+                    {
+                        dictVehicleMovement[vehicleReportList[0].vehicle_db_id].AddRange(vehicleReportList);
+                    }
+                    else
+                    {
+                        dictVehicleMovement.Add(vehicleReportList[0].vehicle_db_id, vehicleReportList);
+                    }
                 }
             }
 
