@@ -953,8 +953,9 @@ namespace CyneRo.DailyReport
                     }
                 }
             }
-            // Driver 1's list needs an A701 record; with none, both lists are empty and indexing
-            // the last element throws.
+            // Driver 1's list needs an A701 record; with none, both lists are empty and nothing
+            // is saved for this db id.
+            if (!listLaborDrv1.Any() || !listLaborDrv2.Any()) return;
             listLaborDrv1[listLaborDrv1.Count - 1].recovered_end_time = ProjectUtil.RoundMinute(Convert.ToDateTime(moveDataDriver1.movement_end_date).AddMinutes(lLbSetting[0].closing_time_adjust_duration), lLbSetting[0].management_time_unit, lLbSetting[0].closing_time_flag);
             listLaborDrv1[listLaborDrv1.Count - 1].refresh_work_flag = 0;
             listLaborDrv2[listLaborDrv2.Count - 1].recovered_end_time = ProjectUtil.RoundMinute(Convert.ToDateTime(moveDataDriver2.movement_end_date).AddMinutes(lLbSetting[0].closing_time_adjust_duration), lLbSetting[0].management_time_unit, lLbSetting[0].closing_time_flag);
@@ -1203,7 +1204,7 @@ namespace CyneRo.DailyReport
                 }
                 if (workcacAcac[i].record_kind.ToUpper().Equals("A560"))
                 {
-                    if (funcReturn.ferry_end_time > workcacAcac[i].end_time)
+                    if (funcReturn.ferry_end_time == null || funcReturn.ferry_end_time > workcacAcac[i].end_time)
                     {
                         funcReturn.ferry_end_time = workcacAcac[i].end_time;
                     }
@@ -1332,7 +1333,7 @@ namespace CyneRo.DailyReport
                                                 LaborDetail_OT.labor_night_end_time_hour,
                                                 LaborDetail_OT.labor_night_start_time_min,
                                                 LaborDetail_OT.labor_night_end_time_min,
-                                                ferryJudgeDuration);
+                                                ferryJudgeDuration * 60);
             }
             _logger.Debug("\t\t\t\t\t{0}", "END - Calculate ferryDurationOT");
             return ferryDurationOT;
