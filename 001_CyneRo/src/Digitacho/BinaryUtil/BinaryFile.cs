@@ -2553,7 +2553,7 @@ namespace CyneRo.Digitacho.BinaryUtil
                         newItem.Eng_Max = rootDataList[rootDataList.Count - 1].Eng_Max;
                         newItem.Gear_Min = rootDataList[rootDataList.Count - 1].Gear_Min;
                         newItem.Gear_Max = rootDataList[rootDataList.Count - 1].Gear_Max;
-                        newItem.Rec_Date2 = newItem.Rec_Date2.AddMinutes(3);
+                        newItem.Rec_Date2 = rootDataList[rootDataList.Count - 1].Rec_Date2.AddMinutes(3);
                         newItem.Rec_Date = newItem.Rec_Date2.ToString(DateTimeFormatConstant.FORMAT_YYYY_MM_DD_HH_MM_SS_SLASH);
 
                         resultList.Add(newItem);
@@ -2575,7 +2575,7 @@ namespace CyneRo.Digitacho.BinaryUtil
                         newItem.Eng_Max = rootDataList[rootDataList.Count - 1].Eng_Max;
                         newItem.Gear_Min = rootDataList[rootDataList.Count - 1].Gear_Min;
                         newItem.Gear_Max = rootDataList[rootDataList.Count - 1].Gear_Max;
-                        newItem.Rec_Date2 = newItem.Rec_Date2.AddMinutes(1);
+                        newItem.Rec_Date2 = rootDataList[rootDataList.Count - 1].Rec_Date2.AddMinutes(1);
                         newItem.Rec_Date = newItem.Rec_Date2.ToString(DateTimeFormatConstant.FORMAT_YYYY_MM_DD_HH_MM_SS_SLASH);
 
                         resultList.Add(newItem);
