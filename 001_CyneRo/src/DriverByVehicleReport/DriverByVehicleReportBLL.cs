@@ -390,11 +390,11 @@ namespace CyneRo.DriverByVehicleReport
                         if (sp_score_cnt > 0 && ep_score_cnt > 0)
                         {
                             // Each safety row contributes 50 minus its Point_Score, so sp_point is
-                            // the total shortfall from 50 per row. The economy shortfall is also
-                            // based on the safety row count. Example: 3 safety rows scoring 120 in
+                            // the total shortfall from 50 per row. The economy shortfall is
+                            // based on the economy row count. Example: 3 safety rows scoring 120 in
                             // total give 3*50 - 120 = 30.
                             sp_point = sp_score_cnt * 50 - sp_score_total;
-                            ep_point = sp_score_cnt * 50 - ep_score_total;
+                            ep_point = ep_score_cnt * 50 - ep_score_total;
 
                             // The averaging base is chosen by Average_Distribution. A value of 1
                             // means per safety row, 2 means per Average_Time of safety work_time,
