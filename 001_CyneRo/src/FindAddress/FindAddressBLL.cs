@@ -45,6 +45,11 @@ namespace CyneRo.FindAddress
             var result = _listAddressFinding.FirstOrDefault(x => x.GeoditicJapan.Equals(geoditicJapan) && x.LatValue.Equals(latValue) && x.LongValue.Equals(longValue));
             if (result != null)
             {
+                while (!result.IsFindFinish)
+                {
+                    Delay(TimeDelay);
+                }
+
                 LoggerUtil.Instance.Debug("\t\t\t\t\t\t\t{0}", $"FindPlaceName: From the finally list\tlat:\t{latValue}\tlong:\t{longValue}\tAddress:\t{result.PlaceName}");
                 return result.PlaceName;
             }
