@@ -299,9 +299,8 @@ namespace CyneRo.GeneralReport
             this.Data100 = string.Empty;
             this.Data101 = string.Empty;
             this.Data110 = string.Empty;
-            // Data112 is not in this list, so a model built with the default constructor has a
-            // null Data112.
             this.Data111 = string.Empty;
+            this.Data112 = string.Empty;
         }
 
         /// <summary>
@@ -309,9 +308,10 @@ namespace CyneRo.GeneralReport
         /// </summary>
         /// <param name="movementData">運行データ情報</param>
         public DriverSafeMovementDataModel(CyneRo.DailyReport.MovementDataBusinessModel movementData)
+            : this()
         {
             // Each value is converted with ToString, so number and date text follow the current
-            // culture; a null movementData throws before any property is set.
+            // culture; a null movementData throws before any value from it is set.
             this.Data001 = movementData.db_id.ToString();
             this.Data002 = movementData.delivery_number.ToString();
             this.Data003 = movementData.movement_number.ToString();
@@ -339,9 +339,9 @@ namespace CyneRo.GeneralReport
             this.Data092 = movementData.running_total_time.ToString();
             this.Data084 = movementData.engine_revolutions_over_count.ToString();
             this.Data086 = movementData.engine_revolutions_over_total_time.ToString();
-            // Data112 receives the speeding distance, although its summary names late-night
-            // driving distance. Data100, Data101, Data110 and Data111 are never assigned here, so
-            // they stay null on a model built this way.
+            // Data112 receives the speeding distance, which GeneralReportBLL sums into the
+            // summary's Data022. Data100, Data101, Data110 and Data111 are not assigned here, so
+            // they keep the empty value from the default constructor.
             this.Data112 = movementData.speed_over_distance.ToString();
         }
         #endregion コンストラクタ
