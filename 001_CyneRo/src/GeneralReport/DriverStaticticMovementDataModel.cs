@@ -328,11 +328,12 @@ namespace CyneRo.GeneralReport
         /// <param name="movementData">運行データ情報</param>
         public DriverStaticticMovementDataModel(CyneRo.DailyReport.MovementDataBusinessModel movementData)
         {
-            // Data000_SPoint, Data000_EPoint and Data004 are not set here, so they stay null on a
+            // Data000_SPoint and Data000_EPoint are not set here, so they stay null on a
             // model built from movement data.
             this.Data001 = movementData.db_id.ToString();
             this.Data002 = movementData.delivery_number.ToString();
             this.Data003 = movementData.movement_number.ToString();
+            this.Data004 = string.Empty;
             this.Data005 = movementData.year.ToString();
             this.Data006 = movementData.month.ToString();
             this.Data007 = movementData.day.ToString();
