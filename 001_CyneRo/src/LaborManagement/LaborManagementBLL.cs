@@ -1625,7 +1625,7 @@ namespace CyneRo.LaborManagement
             {
                 // This loop ends only through the break below, when the next month window would
                 // pass the range or the last data row.
-                if (CountDayOfMonth + i <= countDays || CountDayOfMonth + i >= indexMonth)
+                if (CountDayOfMonth + i > countDays || CountDayOfMonth + i >= indexMonth)
                 {
                     var dbIdCurrent = returnDataSelected.Last().ListStartTimes.Last().ListTime24hs.Last().TotalRestraintTimeInt;
                     totalRestraintTimeSelected = dbIdCurrent - preTotalRestraintTime;
