@@ -327,7 +327,7 @@ namespace CyneRo.LaborManagement
             TimeSpan subtract = new TimeSpan();
             foreach (var item in workAcacWithConditionsMeet)
             {
-                if (item.end_time < split)
+                if (item.end_time < split && item.end_time > item.start_time.Value.AddMinutes(ferry_judge_duration))
                 {
                     // Only the part of the ferry entry after its first ferry_judge_duration
                     // minutes is removed.
