@@ -86,7 +86,7 @@ namespace CyneRo.LaborManagement
                             // first day of the next month, so records crossing either boundary are
                             // included.
                             List<sk_LaborDetail> templabor = labors.Where(x => x.recovered_end_time >= DateUtil.ConvertStrToDate(listmonth[i], "yyyy/MM/dd") && x.recovered_start_time <= DateUtil.ConvertStrToDate(listmonth[i], "yyyy/MM/dd").AddMonths(1)).ToList();
-                            TimeSpan dictionaryValueFor = CalculateListRecords(templabor, laborManagementSetting.ferry_over_convert_flag, driver.code, DateUtil.ConvertStrToDate(listmonth[i], "yyyy/MM/dd"), DateUtil.ConvertStrToDate(listmonth[i], "yyyy/MM/dd").AddMonths(1).AddDays(-1));
+                            TimeSpan dictionaryValueFor = CalculateListRecords(templabor, laborManagementSetting.ferry_over_convert_flag, driver.code, DateUtil.ConvertStrToDate(listmonth[i], "yyyy/MM/dd"), DateUtil.ConvertStrToDate(listmonth[i], "yyyy/MM/dd").AddMonths(1));
                             dictionaryTmp.Add(listmonth[i], dictionaryValueFor);
                             // With labor_contract_flag 1, hours over 293 but within
                             // max_binding_duration get the warning colour, and hours over both get
