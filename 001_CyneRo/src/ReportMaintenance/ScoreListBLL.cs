@@ -826,9 +826,9 @@ namespace CyneRo.ReportMaintenance
                 {
                     foreach (var dbId in lstDbIdByOpDay)
                     {
-                        // This takes the end date of the first movement with this db_id. It throws
-                        // when that movement has no end date.
-                        endDateByDbId = allMovementdataByDriver.FirstOrDefault(x => x.db_id == dbId).movement_end_date.Value;
+                        // This takes the end date of the first movement with this db_id. When
+                        // that movement has no end date, the journey is taken to end on this day.
+                        endDateByDbId = allMovementdataByDriver.FirstOrDefault(x => x.db_id == dbId).movement_end_date ?? opDay;
                         // The number of whole days the journey extends past this day becomes the
                         // count of following slots marked as continuation days.
                         resultLength = (int)endDateByDbId.Subtract(opDay).TotalDays;
