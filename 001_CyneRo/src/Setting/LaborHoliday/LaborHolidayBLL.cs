@@ -36,12 +36,12 @@ namespace CyneRo.Setting.LaborHoliday
         }
         /// <summary>
         /// Reads the holiday highlight colour from the labour-management setting. If no setting row
-        /// exists, ret stays null and the return dereferences it.
+        /// exists, the model's default colour is returned.
         /// </summary>
         public int GetColor()
         {
             st_LaborManagementSetting result = tb_RestDayDAL.Instance().GetColor();
-            LaborHolidayModel ret = null;
+            LaborHolidayModel ret = new LaborHolidayModel();
             if (result != null)
             {
                 ret = new LaborHolidayModel() { Color=result.holiday_color};
