@@ -255,9 +255,10 @@ namespace CyneRo.Setting.ReportSetting
         /// <returns></returns>
         private string GetCSVFomat(string value)
         {
-            // The value is only wrapped in double quotes. A null value gives an empty quoted field
-            // "", because string.Format writes null as an empty string.
-            return string.Format("\"{0}\"", value);
+            // The value is wrapped in double quotes and any double quote inside it is doubled. A
+            // null value gives an empty quoted field "", because string.Format writes null as an
+            // empty string.
+            return string.Format("\"{0}\"", value?.Replace("\"", "\"\""));
         }
 
         /// <summary>
