@@ -716,9 +716,9 @@ namespace CyneRo.Setting.Vehicle
             this.EngineEmptyLoadFlag = GetEngineEmptyLoadFlag(detail);
             this.EngineRoadFlag = GetEngineRoadFlag(detail);
 
-            // The per-group lists are filled on a worker thread, so until it finishes
-            // DontLoadDataYet stays true and SaveSuccessful, ClearData, ChangedData,
-            // GroupIdChanged and TransferData all return early without acting.
+            // The per-group lists are filled on a worker thread and GetData waits for it, so
+            // once GetData returns DontLoadDataYet is false and SaveSuccessful, ClearData,
+            // ChangedData, GroupIdChanged and TransferData all act on complete lists.
             Task.Run(() =>
             {
                 this._storeList = new List<String>();
@@ -735,7 +735,7 @@ namespace CyneRo.Setting.Vehicle
                 this._storeList.Add(this.CreateBackupData(listData[6]));
 
                 this._backupList = ObjectCopier.Clone<List<String>>(this._storeList);
-            });
+            }).Wait();
         }
 
         /// <summary>
