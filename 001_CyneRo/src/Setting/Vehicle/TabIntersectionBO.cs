@@ -521,33 +521,15 @@ namespace CyneRo.Setting.Vehicle
             this.LeftVehicleSpeedEmptySelected = StringUtil.ConvertToString(entity.left_sharp_turn_vehicle_speed_empty);
             this.LeftVehicleSpeedLoadSelected = StringUtil.ConvertToString(entity.left_sharp_turn_vehicle_speed_loaded);
 
-            // Any value other than CharmPoint or OverSpeed selects the no-voice option. Only the
-            // matching flag is set to true here; the other two flags are not assigned.
-            if (entity.left_sharp_turn_audio_kind == (int)TurnAudioKindEnum.CharmPoint)
-            {
-                LeftCharmVoice = true;
-            }
-            else if (entity.left_sharp_turn_audio_kind == (int)TurnAudioKindEnum.OverSpeed)
-            {
-                LeftOverVoice = true;
-            }
-            else
-            {
-                LeftOverNoVoice = true;
-            }
+            // Any value other than CharmPoint or OverSpeed selects the no-voice option. The
+            // matching flag is set to true and the other two flags are set to false.
+            LeftCharmVoice = entity.left_sharp_turn_audio_kind == (int)TurnAudioKindEnum.CharmPoint;
+            LeftOverVoice = entity.left_sharp_turn_audio_kind == (int)TurnAudioKindEnum.OverSpeed;
+            LeftOverNoVoice = !LeftCharmVoice && !LeftOverVoice;
 
-            if (entity.right_sharp_turn_audio_kind == (int)TurnAudioKindEnum.CharmPoint)
-            {
-                RightCharmVoice = true;
-            }
-            else if (entity.right_sharp_turn_audio_kind == (int)TurnAudioKindEnum.OverSpeed)
-            {
-                RightOverVoice = true;
-            }
-            else
-            {
-                RightOverNoVoice = true;
-            }
+            RightCharmVoice = entity.right_sharp_turn_audio_kind == (int)TurnAudioKindEnum.CharmPoint;
+            RightOverVoice = entity.right_sharp_turn_audio_kind == (int)TurnAudioKindEnum.OverSpeed;
+            RightOverNoVoice = !RightCharmVoice && !RightOverVoice;
         }
 
         private void BindingDataFromString(String data)
