@@ -372,8 +372,8 @@ namespace CyneRo.Setting.Vehicle
                 IsSpeedUpLadMsg = ConvertDataToRadioButton(data.speed_up_voiceout_kind);
 
             }
-            // The snapshots are built on a worker thread, so _storeList and _backupList can still
-            // be null or partly filled just after InitialData returns. The null checks in
+            // The snapshots are built on a worker thread and waited for, so _storeList and
+            // _backupList are filled before InitialData returns. The null checks in
             // ClearData, ChangedData and GroupIdChanged cover only the empty case.
             System.Threading.Tasks.Task.Run(() =>
             {
@@ -387,7 +387,7 @@ namespace CyneRo.Setting.Vehicle
                 _storeList.Add(CreateBackupData(listData[5]));
                 _storeList.Add(CreateBackupData(listData[6]));
                 _backupList = ObjectCopier.Clone(_storeList);
-            });
+            }).Wait();
          
         }
 
