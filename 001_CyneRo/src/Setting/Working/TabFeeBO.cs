@@ -401,11 +401,12 @@ namespace CyneRo.Setting.Working
 
             //get REFULE_TYPE_TOTAL from INI file => represent for number of RefuelKind
             int refuelKindTotal = Int32.Parse(new IniFileMasterDAL().GetStringEnvironmentReturn("REFULE_TYPE_TOTAL"));
-            ListVisibilityRefuelKind = new List<bool>();
+            List<bool> visibilityList = new List<bool>();
             for (int k = 0; k < refuelKindTotal; k++)
             {
-                ListVisibilityRefuelKind.Add(true);
+                visibilityList.Add(true);
             }
+            ListVisibilityRefuelKind = visibilityList;
 
             // A fuel slot is filled only while its position is below both the configured total and
             // the number of stored rows. Example: a total of 3 with 5 stored rows fills slots 1 to
