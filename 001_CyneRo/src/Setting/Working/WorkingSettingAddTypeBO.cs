@@ -231,8 +231,8 @@ namespace CyneRo.Setting.Working
         public void AddComboBoxItem()
         {
             // The new key is one past the current maximum, so keys of deleted items are not reused
-            // in between. Max throws on an empty dictionary.
-            var lastIndex = ListCheckKind.Max(x => x.Key) + 1;
+            // in between. An empty dictionary starts from key 1.
+            var lastIndex = ListCheckKind.Select(x => x.Key).DefaultIfEmpty(0).Max() + 1;
             ListCheckKind.Add(lastIndex, KindValue);
             UpdateListKindByDictionary();
             KindKey = ListCheckKind[lastIndex];
