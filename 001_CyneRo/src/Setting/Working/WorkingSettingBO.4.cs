@@ -55,7 +55,7 @@ namespace CyneRo.Setting.Working
             builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight1));
 
             //　作業コード１右側背景色
-            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight1));
+            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxBottomRight1));
 
             //　作業コード１音声
             builder.AppendFormat(CSVEndFormat, ObjectUtil.GetValue(comboItemBO, tabChangeModel.WorkVoice1));
@@ -78,7 +78,7 @@ namespace CyneRo.Setting.Working
             builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight2));
 
             //　作業コード２右側背景色
-            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight2));
+            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxBottomRight2));
 
             //　作業コード２音声
             builder.AppendFormat(CSVEndFormat, ObjectUtil.GetValue(comboItemBO, tabChangeModel.WorkVoice2));
@@ -101,7 +101,7 @@ namespace CyneRo.Setting.Working
             builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight3));
 
             //　作業コード３右側背景色
-            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight3));
+            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxBottomRight3));
 
             //　作業コード３音声
             builder.AppendFormat(CSVEndFormat, ObjectUtil.GetValue(comboItemBO, tabChangeModel.WorkVoice3));
@@ -124,7 +124,7 @@ namespace CyneRo.Setting.Working
             builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight4));
 
             //　作業コード４右側背景色
-            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight4));
+            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxBottomRight4));
 
             //　作業コード４音声
             builder.AppendFormat(CSVEndFormat, ObjectUtil.GetValue(comboItemBO, tabChangeModel.WorkVoice4));
@@ -147,7 +147,7 @@ namespace CyneRo.Setting.Working
             builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight5));
 
             //　作業コード５右側背景色
-            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight5));
+            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxBottomRight5));
 
             //　作業コード５音声
             builder.AppendFormat(CSVEndFormat, ObjectUtil.GetValue(comboItemBO, tabChangeModel.WorkVoice5));
@@ -170,7 +170,7 @@ namespace CyneRo.Setting.Working
             builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight6));
 
             //　作業コード６右側背景色
-            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight6));
+            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxBottomRight6));
 
             //　作業コード６音声
             builder.AppendFormat(CSVEndFormat, ObjectUtil.GetValue(comboItemBO, tabChangeModel.WorkVoice6));
@@ -193,7 +193,7 @@ namespace CyneRo.Setting.Working
             builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight7));
 
             //　作業コード７右側背景色
-            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight7));
+            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxBottomRight7));
 
             //　作業コード７音声
             builder.AppendFormat(CSVEndFormat, ObjectUtil.GetValue(comboItemBO, tabChangeModel.WorkVoice7));
@@ -217,7 +217,7 @@ namespace CyneRo.Setting.Working
             builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight8));
 
             //　作業コード８右側背景色
-            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight8));
+            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxBottomRight8));
 
             //　作業コード８音声
             builder.AppendFormat(CSVEndFormat, ObjectUtil.GetValue(comboItemBO, tabChangeModel.WorkVoice8));
@@ -241,7 +241,7 @@ namespace CyneRo.Setting.Working
             builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight9));
 
             //　作業コード９右側背景色
-            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight9));
+            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxBottomRight9));
 
             //　作業コード９音声
             builder.AppendFormat(CSVEndFormat, ObjectUtil.GetValue(comboItemBO, tabChangeModel.WorkVoice9));
@@ -265,7 +265,7 @@ namespace CyneRo.Setting.Working
             builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight10));
 
             //　作業コード１０右側背景色
-            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxTopRight10));
+            builder.AppendFormat(CSVStringFormat, StringUtil.GetJapaneseString(tabChangeModel.CheckBoxBottomRight10));
 
             //　作業コード１０音声
             builder.AppendFormat(CSVEndFormat, ObjectUtil.GetValue(comboItemBO, tabChangeModel.WorkVoice10));
