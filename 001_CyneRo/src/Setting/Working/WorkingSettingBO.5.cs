@@ -238,7 +238,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName3), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId3), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -254,7 +254,7 @@ namespace CyneRo.Setting.Working
             // プルダウンリスト
             builder.AppendFormat(
                CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName4), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId4), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -270,7 +270,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName5), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId5), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -286,7 +286,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName6), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId6), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -302,7 +302,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName7), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId7), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -318,7 +318,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName8), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId8), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -334,7 +334,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName9), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId9), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -350,7 +350,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName10), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId10), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -366,7 +366,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName11), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId11), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -382,7 +382,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName12), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId12), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -398,7 +398,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName13), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId13), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -414,7 +414,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName14), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId14), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -430,7 +430,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName15), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId15), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -445,7 +445,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName16), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId16), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -460,7 +460,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName17), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId17), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -475,7 +475,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName18), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId18), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -490,7 +490,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName19), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId19), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -505,7 +505,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName20), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId20), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -520,7 +520,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName21), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId21), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -535,7 +535,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName22), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId22), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -550,7 +550,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName23), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId23), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -565,7 +565,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName24), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId24), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -580,7 +580,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName25), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId25), out value) ? value : string.Empty);
 
             // チェック項目テキストボックス  
             builder.AppendFormat(
@@ -595,7 +595,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName26), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId26), out value) ? value : string.Empty);
             // チェック項目テキストボックス  
             builder.AppendFormat(
                 CSVEndFormat,
@@ -609,7 +609,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName27), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId27), out value) ? value : string.Empty);
             // チェック項目テキストボックス  
             builder.AppendFormat(
                 CSVEndFormat,
@@ -623,7 +623,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName28), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId28), out value) ? value : string.Empty);
             // チェック項目テキストボックス  
             builder.AppendFormat(
                 CSVEndFormat,
@@ -637,7 +637,7 @@ namespace CyneRo.Setting.Working
             //プルダウンリスト
             builder.AppendFormat(
                 CSVStringFormat,
-                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckItemName29), out value) ? value : string.Empty);
+                tab.ListCheckKind.TryGetValue(StringUtil.GetString(tab.CheckKindId29), out value) ? value : string.Empty);
             // チェック項目テキストボックス  
             builder.AppendFormat(
                 CSVEndFormat,
