@@ -42,8 +42,7 @@ namespace CyneRo.Setting.Working
             var updateIniFileMaster = false;
             var updateCheckItem = false;
             List<feeTypeFile> dataTypeFileFees = new List<feeTypeFile>();
-            // Null entries are skipped here but not in the SaveSuccessful loop further down, so a
-            // null in listModel reaches that loop unfiltered.
+            // Null entries are skipped here and in the SaveSuccessful loop further down.
             foreach (var model in listModel.Where(model => model != null))
             {
                 if (model is TabFeeBO)
@@ -187,7 +186,7 @@ namespace CyneRo.Setting.Working
 
                 // Each tab is notified only after every write has succeeded, and before Complete,
                 // so the tabs are notified before the commit itself runs.
-                foreach (var model in listModel)
+                foreach (var model in listModel.Where(model => model != null))
                 {
                     model.SaveSuccessful();
                 }
