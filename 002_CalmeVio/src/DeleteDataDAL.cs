@@ -66,7 +66,7 @@ namespace CalmeVio
             var qDB = Context.inifilemasters.Where(e => e.file_name == "MBCDB.ini" && e.appname == "JOURNAL_DELETE" && e.keyname.Contains("USED")).Select(e => new { keyname = e.keyname, returnstring = e.returnstring }).ToDictionary(e => e.keyname, e => e.returnstring);
             if (qDB.ContainsKey("USED"))
             {
-                qTTI.Add("USED", qDB["USED"]);
+                qTTI["USED"] = qDB["USED"];
             }
 
             return qTTI;
