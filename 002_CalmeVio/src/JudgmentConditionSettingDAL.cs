@@ -690,10 +690,13 @@ namespace CalmeVio
                 }
                 else
                 {
-                    // A tracked row gets every scalar value copied from item, not just the listed
-                    // properties. Any field left at its default in item is written as that
-                    // default.
-                    Context.Entry(st_data).CurrentValues.SetValues(item);
+                    // A tracked row gets only the listed properties copied from item, so unlisted
+                    // fields keep their stored values.
+                    var listProperties = item.vehicle_group_id == 0 ? listPropertiesCommon : listPropertiesGroup;
+                    foreach (var property in listProperties)
+                    {
+                        Context.Entry(st_data).Property(property).CurrentValue = typeof(st_JudgementConditionSetting).GetProperty(property).GetValue(item, null);
+                    }
                 }
             }
             // Returns the number of rows written. Untracked items with an empty property list add
@@ -805,9 +808,8 @@ namespace CalmeVio
             }
             else
             {
-                // SetValues copies every field of data onto the tracked row, which overwrites the
-                // row's other settings with the defaults that data holds.
-                Context.Entry(st_data).CurrentValues.SetValues(data);
+                // Only road_name_count is copied onto the tracked row, so its other settings stay.
+                st_data.road_name_count = data.road_name_count;
             }
 
             // The number of rows saved is discarded. No row for this key causes a concurrency
