@@ -34,11 +34,10 @@ namespace CalmeVio
         /// <returns></returns>
         public bool DeleteLaborDetail(sk_LaborDetail laborDetail)
         {
-            // Removes every row for the driver and db_id pair. When more than one row is deleted,
-            // SaveChanges returns more than 1 and this reports false even though the rows are
-            // gone.
+            // Removes every row for the driver and db_id pair. Reports true when at least one row
+            // was deleted.
             Context.sk_LaborDetail.RemoveRange(Context.sk_LaborDetail.Where(x => x.driver_id == laborDetail.driver_id && x.db_id == laborDetail.db_id));
-            return Context.SaveChanges() == 1;
+            return Context.SaveChanges() > 0;
         }
         /// <summary>
         /// Update LaborDetail for Handy
