@@ -54,6 +54,7 @@ namespace CalmeVio
                     catch (Exception)
                     {
                         dbContextTransaction.Rollback();
+                        throw;
                     }
                 }
             }
@@ -150,8 +151,8 @@ namespace CalmeVio
                     var updateWorkacacList = CreateNewListToUpdate_StartDate(workacacList, dataModel);
 
                     // Every live record of this driver is replaced. If the builder returns an
-                    // empty list (fewer than 3 records, or an exception inside it), all records
-                    // are removed and none are added.
+                    // empty list (fewer than 3 records), all records are removed and none are
+                    // added. An exception inside it rolls the whole edit back.
                     Context.workacacdatas.RemoveRange(lstRemove);
                     Context.workacacdatas.AddRange(updateWorkacacList);
 
@@ -277,6 +278,14 @@ namespace CalmeVio
                 // start_time and end_time are read with .Value here, so every record needs both
                 // times set.
                 tmp = item.end_time.Value;
+            }
+            if (!string.IsNullOrEmpty(road))
+            {
+                tupleRoad.Add(Tuple.Create(begin_time, tmp, road));
+            }
+            if (!string.IsNullOrEmpty(loadingInfo))
+            {
+                tupleStatus.Add(Tuple.Create(begin_self_time, tmp, loadingInfo));
             }
             // Road, status, totals and movement statements are concatenated into one batch and
             // share one parameter list, so their parameter names must not collide.
@@ -467,7 +476,7 @@ namespace CalmeVio
             }
             catch (Exception)
             {
-                return new List<workacacdata>();
+                throw;
             }
         }
 
@@ -500,8 +509,8 @@ namespace CalmeVio
 
                         // When the end moves later, a gap record built from the preceding record
                         // fills the time from that record's end up to the new end. If the end
-                        // record is first in the list, i - 1 throws and the catch returns an empty
-                        // list.
+                        // record is first in the list, i - 1 throws and the exception passes to the
+                        // caller, which rolls the edit back.
                         if (dataModel.date.CompareTo(oldEndDate) > 0)
                         {
                             workAcacData = new workacacdata();
@@ -586,7 +595,7 @@ namespace CalmeVio
             }
             catch (Exception)
             {
-                return new List<workacacdata>();
+                throw;
             }
         }
 
