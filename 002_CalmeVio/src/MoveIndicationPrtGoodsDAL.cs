@@ -113,11 +113,15 @@ namespace CalmeVio
         public void InsertListProduct(List<MoveIndication_PrtGoods> listToSave)
         {
             // Deletes every existing row before inserting, so the saved list fully replaces the
-            // table; the two saves are separate, so a failed insert leaves the table empty.
-            Context.MoveIndication_PrtGoods.RemoveRange(Context.MoveIndication_PrtGoods);
-            Context.SaveChanges();
-            Context.MoveIndication_PrtGoods.AddRange(listToSave);
-            Context.SaveChanges();
+            // table; both saves run in one transaction, so a failed insert keeps the old rows.
+            using (var transaction = Context.Database.BeginTransaction())
+            {
+                Context.MoveIndication_PrtGoods.RemoveRange(Context.MoveIndication_PrtGoods);
+                Context.SaveChanges();
+                Context.MoveIndication_PrtGoods.AddRange(listToSave);
+                Context.SaveChanges();
+                transaction.Commit();
+            }
         }
     }
 }
