@@ -343,16 +343,16 @@ namespace CalmeVio
             //Coresing driver number
             if (journeyTimes > 0)
             {
-                // Only drivers with at least journeyTimes trips in the range are kept. This count
-                // includes deleted rows, because deletef is not filtered here. A journeyTimes of 0
+                // Only drivers with at least journeyTimes trips in the range are kept. Deleted
+                // rows are not counted. A journeyTimes of 0
                 // or less keeps every driver from the branch step.
-                var result = Context.movementdatas.Where(m => driverCodeList.Contains(m.driver_code) && (m.movement_start_date >= startDate && m.movement_start_date <= endDate)).GroupBy(p => p.driver_code).Where(n => n.Count() >= journeyTimes).Select(p => p.Key).ToList();
+                var result = Context.movementdatas.Where(m => m.deletef == 0 && driverCodeList.Contains(m.driver_code) && (m.movement_start_date >= startDate && m.movement_start_date <= endDate)).GroupBy(p => p.driver_code).Where(n => n.Count() >= journeyTimes).Select(p => p.Key).ToList();
                 driverCodeList.Clear();
                 driverCodeList.AddRange(result);
             }
             //End - Coresing driver number
 
-            var queryResult = Context.movementdatas.Where(movement => driverCodeList.Contains(movement.driver_code) && (movement.movement_start_date >= startDate && movement.movement_start_date <= endDate)).ToList();
+            var queryResult = Context.movementdatas.Where(movement => movement.deletef == 0 && driverCodeList.Contains(movement.driver_code) && (movement.movement_start_date >= startDate && movement.movement_start_date <= endDate)).ToList();
             if (queryResult.Count > 0)
             {
                 #region Sort by driver code [Ascending]
@@ -548,9 +548,9 @@ namespace CalmeVio
                     }
                     catch (Exception)
                     {
-                        // A failure is rolled back and then swallowed, so the caller gets no sign
-                        // that the save did not happen.
+                        // A failure is rolled back and the exception is passed on to the caller.
                         dbContextTransaction.Rollback();
+                        throw;
                     }
                 }           
             }            
