@@ -159,15 +159,15 @@ namespace CalmeVio
         #endregion
 
         /// <summary>
-        /// The eigyousyoId parameter is not used in the query, so this takes the first row of the
-        /// table whatever the office.
+        /// The query is filtered by eigyousyoId, so this takes the first row of the given office,
+        /// or null when it has none.
         /// </summary>
         public st_NameSetting GetLoadState(int eigyousyoId = 1)
         {
             // The columns are projected to an anonymous type and the entity is built after ToList,
             // because Entity Framework cannot construct a mapped entity type inside a LINQ to
             // Entities query.
-            return Context.st_NameSetting.Select(
+            return Context.st_NameSetting.Where(db => db.eigyousyo_id == eigyousyoId).Select(
                 db => new
                 {
                     db.load_state1, db.load_state2, db.load_state3,
@@ -182,12 +182,12 @@ namespace CalmeVio
         }
 
         /// <summary>
-        /// Like GetLoadState, eigyousyoId is not applied, and the returned entity is untracked with
+        /// Like GetLoadState, the row is filtered by eigyousyoId, and the returned entity is untracked with
         /// only the room names filled.
         /// </summary>
         public st_NameSetting GetTemperatureName(int eigyousyoId = 1)
         {
-            return Context.st_NameSetting.Select(
+            return Context.st_NameSetting.Where(db => db.eigyousyo_id == eigyousyoId).Select(
                 db => new
                 {
                     db.temperature_room1_name, db.temperature_room2_name,
