@@ -48,13 +48,20 @@ namespace CalmeVio
         }
 
         /// <summary>
-        /// user1 is a string column, so Max compares text: "9" beats "10" and the result is 9. When
-        /// the text does not parse or there are no rows, max stays 0.
+        /// user1 is a string column, so each value is parsed and compared as a number. When
+        /// no text parses or there are no rows, max stays 0.
         /// </summary>
         public int GetMaxUser1()
         {
-            int max;
-            int.TryParse(Context.productmasters.Max(x => x.user1), out max);
+            int max = 0;
+            foreach (string text in Context.productmasters.Select(x => x.user1).ToList())
+            {
+                int value;
+                if (int.TryParse(text, out value) && value > max)
+                {
+                    max = value;
+                }
+            }
             return max;
         }
 

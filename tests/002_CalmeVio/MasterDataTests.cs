@@ -31,7 +31,7 @@ namespace Tests.CalmeVioTests
             Assert.Equal("", DriverMasterDAL.Instance().GetNameByCode("00000002"));
             Assert.Equal("Truck 10", CarMasterDAL.Instance().GetNameByCode("00000010"));
             Assert.Equal("Agent", AgentmasterDAL.Instance().GetAgentmasterName("A1"));
-            Assert.Equal(9, ProductMasterDAL.Instance().GetMaxUser1());   // a text max, as written
+            Assert.Equal(10, ProductMasterDAL.Instance().GetMaxUser1());
 
             TypeFileMasterDAL.Instance().RemoveBeforeAddKeyType(new List<typefilemaster> { new typefilemaster { section_type = "CHECK", section_name = "TYPE", code = "2", name = "new" } });
             Assert.Equal("new", TypeFileMasterDAL.Instance().GetGroup("CHECK", "TYPE").Single().name);
