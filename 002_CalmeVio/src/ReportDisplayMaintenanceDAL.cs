@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Text;
@@ -65,7 +66,7 @@ namespace CalmeVio
             using (var trans = context.Database.BeginTransaction())
             {
                 // Any failure rolls back the whole batch, so either every table is moved to the
-                // new driver code or none is; the exception is not passed to the caller.
+                // new driver code or none is; the exception is then passed to the caller.
                 try
                 {
                     // Update data relate Driver
@@ -84,9 +85,9 @@ namespace CalmeVio
                 }
                 catch (Exception)
                 {
-                    // The caller cannot tell a rollback from success, because the method returns
-                    // normally either way.
+                    // The exception is rethrown after the rollback so the caller sees the failure.
                     trans.Rollback();
+                    throw;
                 }
             }
         }
@@ -121,7 +122,7 @@ namespace CalmeVio
         public void SaveDataRelateSubDriver(string oldDriverCode, string subDriverCode, string subDriverName, long dbId)
         {
             // Same pattern as SaveDataRelateDriver: a private context and transaction, with every
-            // error rolled back and not passed on.
+            // error rolled back and passed on.
             using (var context = new AnalysDB_V6Entities())
             using (var trans = context.Database.BeginTransaction())
             {
@@ -139,6 +140,7 @@ namespace CalmeVio
                 catch (Exception)
                 {
                     trans.Rollback();
+                    throw;
                 }
             }
         }
@@ -177,17 +179,18 @@ namespace CalmeVio
             {
                 try
                 {
-                    // Values are written into the SQL text as literals, so the string form of
-                    // DateTime.ToString() under the current culture must be one the database can
-                    // parse.
+                    // The dates are passed as parameters, so the current culture does not change
+                    // how the database reads them.
                     var query = new StringBuilder();
+                    var parameters = new List<SqlParameter> { new SqlParameter("@startTime", startTime), new SqlParameter("@endTime", endTime) };
 
-                    query.Append("UPDATE worktotaldata SET movement_start_date = '" + startTime.ToString() + "', movement_end_date = '" + endTime.ToString() + "'");
+                    query.Append("UPDATE worktotaldata SET movement_start_date = @startTime, movement_end_date = @endTime");
 
                     // DateTime.MinValue stands for "no opening time" and is stored as NULL.
                     if (!openingTime.Equals(DateTime.MinValue))
                     {
-                        query.Append(", opening_time = '" + openingTime.ToString() + "'");
+                        query.Append(", opening_time = @openingTime");
+                        parameters.Add(new SqlParameter("@openingTime", openingTime));
                     }
                     else
                     {
@@ -199,7 +202,8 @@ namespace CalmeVio
                     // literal date.
                     if (!closingTime.Equals(DateTime.MinValue.AddSeconds(59)))
                     {
-                        query.Append(", closing_time = '" + closingTime.ToString() + "'");
+                        query.Append(", closing_time = @closingTime");
+                        parameters.Add(new SqlParameter("@closingTime", closingTime));
                     }
                     else
                     {
@@ -211,14 +215,14 @@ namespace CalmeVio
                     query.Append(" WHERE db_id = " + dbId + " and driver_code = " + driverCode);
 
                     // Update Work total data set date time
-                    context.Database.ExecuteSqlCommand(query.ToString());
+                    context.Database.ExecuteSqlCommand(query.ToString(), parameters.ToArray());
 
-                    // There is no transaction here, and any exception is swallowed, so a failed
-                    // update goes unreported.
+                    // There is no transaction here; any exception is passed to the caller.
                     context.SaveChanges();
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
         }
