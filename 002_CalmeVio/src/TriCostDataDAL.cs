@@ -76,15 +76,14 @@ namespace CalmeVio
         }
 
         /// <summary>
-        /// A batch of two or more rows counts as one row per record, so it returns false even when
-        /// every row was saved; only a single-item list yields true.
+        /// Returns true only when one row is written per record in the list.
         /// </summary>
         public bool Insert(List<tricostdata> tricostList)
         {
             try
             {
                 Context.tricostdatas.AddRange(tricostList);
-                return Context.SaveChanges() == 1;
+                return Context.SaveChanges() == tricostList.Count;
             }
             catch (System.Data.Entity.Validation.DbEntityValidationException ex)
             {
