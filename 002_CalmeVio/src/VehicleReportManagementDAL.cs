@@ -90,9 +90,9 @@ namespace CalmeVio
                     }
                     catch (Exception)
                     {
-                        // Failures are rolled back and swallowed, so the caller cannot tell a
-                        // failed write from a successful one.
+                        // Failures are rolled back and passed on to the caller.
                         transaction.Rollback();
+                        throw;
                     }
                 }
             }
@@ -113,6 +113,7 @@ namespace CalmeVio
                     catch (Exception)
                     {
                         transaction.Rollback();
+                        throw;
                     }
                 }
             }
@@ -133,6 +134,7 @@ namespace CalmeVio
                     catch (Exception)
                     {
                         transaction.Rollback();
+                        throw;
                     }
                 }
             }
@@ -227,9 +229,9 @@ namespace CalmeVio
         /// <returns></returns>
         public List<sk_VehicleReportManagement> GetVehicleReportManageListByDriverCodeAndVehicleDbId(int driverCode, int? vehicleDBID)
         {
-            // A null vehicleDBID is translated by Entity Framework to an IS NULL test, so it
-            // matches rows with no vehicle rather than all vehicles.
-            List<sk_VehicleReportManagement> vehicleReportManageDataList = Context.sk_VehicleReportManagement.Where(sk => sk.driver_id == driverCode && sk.vehicle_db_id == vehicleDBID).ToList<sk_VehicleReportManagement>();
+            // A null vehicleDBID disables the vehicle condition, so every record of the driver
+            // is returned.
+            List<sk_VehicleReportManagement> vehicleReportManageDataList = Context.sk_VehicleReportManagement.Where(sk => sk.driver_id == driverCode && (vehicleDBID == null || sk.vehicle_db_id == vehicleDBID)).ToList<sk_VehicleReportManagement>();
             if (vehicleReportManageDataList.Count == 0)
             {
                 return new List<sk_VehicleReportManagement>();
@@ -293,10 +295,9 @@ namespace CalmeVio
             queryString.AppendLine(", maintenance_flag2 = " + maintenanceFlag2.ToString());
             queryString.AppendLine(", delete_flag = " + deleteFlag.ToString());
             queryString.AppendLine(", output_flag = " + outputFlag.ToString());
-            // A null start time becomes '' in the SQL, which SQL Server converts to its base date
-            // rather than NULL.
-            queryString.AppendLine(", movement_start_time = '" + movementStartTime.ToString() + "'");
-            queryString.AppendLine(", movement_end_time = '" + movementEndTime.ToString() + "'");
+            // A null start or end time is written as NULL in the SQL.
+            queryString.AppendLine(", movement_start_time = " + (movementStartTime.HasValue ? "'" + movementStartTime.ToString() + "'" : "NULL"));
+            queryString.AppendLine(", movement_end_time = " + (movementEndTime.HasValue ? "'" + movementEndTime.ToString() + "'" : "NULL"));
             queryString.AppendLine(", moveindication_code = @moveindicationCode");
             // Every row with this db_id and driver is updated; zero matches still counts as
             // success.
@@ -346,7 +347,7 @@ namespace CalmeVio
             int deleteFlag, int outputFlag, DateTime? movementStartTime, DateTime? movementEndTime, string moveindicationCode)
         {
             // Same value-in-text rules as UpdateToDB: culture-formatted dates, and null times
-            // become ''.
+            // become NULL.
             StringBuilder queryString = new StringBuilder();
             queryString.AppendLine("insert into sk_vehiclereportmanagement");
             queryString.AppendLine("( vehicle_db_id");
@@ -376,8 +377,8 @@ namespace CalmeVio
             queryString.AppendLine(deleteFlag.ToString() + ",");
             queryString.AppendLine(outputFlag.ToString() + ",");
             // Column and value order must stay aligned with the column list above.
-            queryString.AppendLine("'" + movementStartTime.ToString() + "',");
-            queryString.AppendLine("'" + movementEndTime.ToString() + "',");
+            queryString.AppendLine((movementStartTime.HasValue ? "'" + movementStartTime.ToString() + "'" : "NULL") + ",");
+            queryString.AppendLine((movementEndTime.HasValue ? "'" + movementEndTime.ToString() + "'" : "NULL") + ",");
             queryString.AppendLine("@moveindicationCode)");
 
             using (var transaction = Context.Database.BeginTransaction())
