@@ -147,8 +147,9 @@ namespace CalmeVio
                 catch (System.Exception ex)
                 {
                     // Any failure rolls back both the delete and the insert and the exception is
-                    // not rethrown, so the caller cannot tell whether the replacement happened.
+                    // rethrown to the caller.
                     context.Rollback();
+                    throw;
                 }
             }
         }
@@ -196,9 +197,10 @@ namespace CalmeVio
                     }
                     catch (System.Exception ex)
                     {
-                        // Failures are rolled back and not rethrown, so none of the place names
-                        // are saved and the caller is not told.
+                        // Failures are rolled back, so none of the place names are saved, and the
+                        // exception is rethrown to the caller.
                         transaction.Rollback();
+                        throw;
                     }
                 }
             }
