@@ -190,9 +190,9 @@ namespace CalmeVio
                 var lstWorkTotalDataTemp = new List<worktotaldata>();
                 foreach (var workTotalData in lstWorkTotalData)
                 {
-                    // Only car_code is checked here. The driver_code sort below calls Int64.Parse,
-                    // which throws FormatException on a row whose driver code is not a number.
-                    if (!string.IsNullOrEmpty(workTotalData.car_code) && long.TryParse(workTotalData.car_code, out driverCodeInt) && driverCodeInt != 0L)
+                    // Rows whose driver_code is empty, not a number, or zero are dropped, so the
+                    // driver_code sort below cannot throw.
+                    if (!string.IsNullOrEmpty(workTotalData.driver_code) && long.TryParse(workTotalData.driver_code, out driverCodeInt) && driverCodeInt != 0L)
                     {
                         lstWorkTotalDataTemp.Add(workTotalData);
                     }
@@ -201,7 +201,7 @@ namespace CalmeVio
                 // Sorted by the numeric driver code first, then by the numeric car code within
                 // each driver.
                 lstWorkTotalDataTemp = lstWorkTotalDataTemp.OrderBy(delegate(worktotaldata element) { return Int64.Parse(element.driver_code); })
-                    .ThenBy(delegate(worktotaldata element) { return Int64.Parse(element.car_code); }).ToList();
+                    .ThenBy(delegate(worktotaldata element) { long carCodeInt; return long.TryParse(element.car_code, out carCodeInt) ? carCodeInt : 0L; }).ToList();
                 return lstWorkTotalDataTemp;
             }
 
