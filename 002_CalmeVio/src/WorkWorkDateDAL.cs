@@ -59,11 +59,12 @@ namespace CalmeVio
             var commandText = "Delete WorkWork_Date where driver_code = {0} and movement_date = {1}";
 
             // Excute SQL string
-            Context.Database.ExecuteSqlCommand(commandText, workworkDate.driver_code, workworkDate.movement_date);
+            int deletedRows = Context.Database.ExecuteSqlCommand(commandText, workworkDate.driver_code, workworkDate.movement_date);
 
-            // ExecuteSqlCommand runs at once and leaves the change tracker empty. SaveChanges
-            // therefore usually returns 0, so this returns false even when rows were deleted.
-            return Context.SaveChanges() == 1;
+            // ExecuteSqlCommand runs at once and leaves the change tracker empty, so the result
+            // is taken from the number of rows it reports as deleted.
+            Context.SaveChanges();
+            return deletedRows > 0;
         }
 
         /// <summary>
@@ -73,15 +74,14 @@ namespace CalmeVio
         public bool Update(WorkWork_Date workworkDate, int iMode)
         {
             // The highest non-zero work slot chooses which existing rows get removed. For example,
-            // work1=5 and work3=9 gives 9. If every slot is 0, the driver's rows whose slots hold
-            // 0 are removed.
+            // work1=5 and work3=9 gives 9. If every slot is 0, no rows are removed.
             int iBDID = GetDBIDFrom_MovementData(workworkDate);
 
             // Clear trước khi thêm mới
             //
             var dbModel = Context.WorkWork_Date;
             dbModel.RemoveRange(dbModel
-                            .Where(x => x.driver_code == workworkDate.driver_code &&
+                            .Where(x => iBDID != 0 && x.driver_code == workworkDate.driver_code &&
                                          (x.work1 == iBDID || x.work2 == iBDID || x.work3 == iBDID ||
                                           x.work4 == iBDID || x.work5 == iBDID || x.work6 == iBDID ||
                                           x.work7 == iBDID || x.work8 == iBDID || x.work9 == iBDID ||
@@ -126,11 +126,12 @@ namespace CalmeVio
                                     work11={0} or work12={0} or work13={0} or work14={0} or work15={0} or work16={0}";
 
             // Excute SQL string
-            Context.Database.ExecuteSqlCommand(commandText, dbid);
+            int deletedRows = Context.Database.ExecuteSqlCommand(commandText, dbid);
 
-            // The raw delete is already done, so the return value of SaveChanges says nothing
-            // about how many rows were removed.
-            return Context.SaveChanges() == 1;
+            // The raw delete is already done, so the result is taken from the number of rows it
+            // reports as removed.
+            Context.SaveChanges();
+            return deletedRows > 0;
         }
 
         public bool CheckWorkWorkDateExist(WorkWork_Date workworkDate)
