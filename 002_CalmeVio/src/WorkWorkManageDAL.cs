@@ -125,6 +125,7 @@ namespace CalmeVio
         public bool DeleteWorkWorkManage(int dbid)
         {
             var dataWorkWorkManage = Context.WorkWork_Manage.Where(x => x.db_id == dbid).ToList();
+            int deleted = 0;
             // ToList never returns null, so this branch always runs. An empty list simply deletes
             // nothing.
             if (dataWorkWorkManage != null)
@@ -134,11 +135,12 @@ namespace CalmeVio
                     var commandText = "Delete WorkWork_Manage where driver_code = {0} and start_time = {1}";
 
                     // Excute SQL string
-                    Context.Database.ExecuteSqlCommand(commandText, dataWorkWorkManage[i].driver_code, dataWorkWorkManage[i].start_time);
+                    deleted += Context.Database.ExecuteSqlCommand(commandText, dataWorkWorkManage[i].driver_code, dataWorkWorkManage[i].start_time);
                 }
             }
 
-            return Context.SaveChanges() == 1;
+            Context.SaveChanges();
+            return deleted > 0;
         }
 
         /// <summary>
@@ -179,6 +181,7 @@ namespace CalmeVio
                     catch (Exception)
                     {
                         transaction.Rollback();
+                        throw;
                     }
                 }
             }
