@@ -110,9 +110,8 @@ namespace CalmeVio
 
         public bool UpdateList(List<tb_RestDay> tbRestDay)
         {
-            // The using block disposes the new context on exit, so afterwards Context refers to a
-            // disposed context until Instance() runs again.
-            using (Context = new AnalysDB_V6Entities())
+            // A new context is assigned to Context and stays in use after this call.
+            Context = new AnalysDB_V6Entities();
             {
                 // An empty list returns true without touching the database; a null list throws.
                 if (tbRestDay.Count <= 0)
@@ -138,7 +137,7 @@ namespace CalmeVio
         }
         public bool InsertList(List<tb_RestDay> tbRestDay)
         {
-            using (Context = new AnalysDB_V6Entities())
+            Context = new AnalysDB_V6Entities();
             {
 
                 if (tbRestDay.Count <= 0)
