@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Text;
+using System.Runtime.CompilerServices;
 
 namespace MelsaTra.Common
 {
@@ -24,6 +25,9 @@ namespace MelsaTra.Common
         /// runs on the thread that completes the receive, not the UI thread.
         /// </summary>
         public OnReceivedMessage OnReceivedMessage;
+
+        // Keeps the decoder of each connection, so that characters split between reads are joined.
+        private readonly ConditionalWeakTable<StateObject, Decoder> decoders = new ConditionalWeakTable<StateObject, Decoder>();
 
         /// <summary>
         /// Blocks the calling thread for as long as the listener runs. It returns only after an
@@ -92,15 +96,26 @@ namespace MelsaTra.Common
             Socket handler = state.workSocket;
 
             // Read data from the client socket. 
-            int bytesRead = handler.EndReceive(ar);
+            int bytesRead;
+            try
+            {
+                bytesRead = handler.EndReceive(ar);
+            }
+            catch (SocketException)
+            {
+                handler.Close();
+                return;
+            }
 
             // Zero bytes means the sender closed the connection. Text gathered without an "<EOF>"
             // tag is then not passed on.
             if (bytesRead > 0)
             {
                 // There  might be more data, so store the data received so far.
-                state.sb.Append(Encoding.UTF8.GetString(
-                    state.buffer, 0, bytesRead));
+                Decoder decoder = decoders.GetValue(state, s => Encoding.UTF8.GetDecoder());
+                char[] chars = new char[decoder.GetCharCount(state.buffer, 0, bytesRead)];
+                decoder.GetChars(state.buffer, 0, bytesRead, chars, 0);
+                state.sb.Append(chars);
 
                 // Check for end-of-file tag. If it is not there, read 
                 // more data.
