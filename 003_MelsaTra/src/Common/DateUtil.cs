@@ -174,9 +174,9 @@ namespace MelsaTra.Common
             // % 7 = 1... days before the first full Monday-start week (Monday gives 0).
             var offset = (8 - (int)dateBase.DayOfWeek) % 7;
 
-            // Example: 31-day month starting Wednesday → offset 5, ceil(26 / 7) = 4; the leading
-            // partial week is not counted.
-            return (int)Math.Ceiling((DateTime.DaysInMonth(year, month) - offset) / 7.0);
+            // Example: 31-day month starting Wednesday → offset 5, ceil(26 / 7) = 4, plus the leading
+            // partial week = 5.
+            return (int)Math.Ceiling((DateTime.DaysInMonth(year, month) - offset) / 7.0) + (offset > 0 ? 1 : 0);
         }
 
         public static DateTime FormatDateToZeroSecond(DateTime date)
