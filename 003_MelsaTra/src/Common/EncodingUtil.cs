@@ -343,7 +343,7 @@ namespace MelsaTra.Common
 
         /// <summary>
         /// Reads two hex digits per byte. If the string has an odd length or a non-hex pair, or is
-        /// null, the result is an empty array, so the field drops out of the file without an error.
+        /// null, an exception is thrown so the caller can report the failing field.
         /// </summary>
         public static byte[] HexaToByteArray(string hexVal)
         {
@@ -358,15 +358,15 @@ namespace MelsaTra.Common
 
                 return bytes;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                return new byte[0];
+                throw new Exception(string.Format("Write binary function: Cannot convert \"{0}\" to hex bytes", hexVal), ex);
             }
         }
 
         /// <summary>
-        /// For example, "1010" gives "A". The result is not padded, so an odd number of hex digits
-        /// makes HexaToByteArray return an empty array.
+        /// For example, "1010" gives "A". The result is not padded here; Encode pads it on the left
+        /// to the field's Length.
         /// </summary>
         public static string Binary2Hex(string strBinary)
         {
