@@ -11,7 +11,7 @@ namespace MelsaTra.Common
     {
         /// <summary>
         /// Returns false if there is no data or if any display column is missing. In the second
-        /// case the file has already been created or opened, and it is left without being closed.
+        /// case the file has already been created or opened, and it is closed before returning.
         /// </summary>
         public static bool WriteSettingTXT(DataTable dt, bool isAppend, string[] columnDisplay, string fileName, string filter)
         {
@@ -52,6 +52,7 @@ namespace MelsaTra.Common
                     columns[i] = dt.Columns.IndexOf(columnDisplay[i]);
                     if (columns[i] == -1)
                     {
+                        writer.Close();
                         return false;
                     }
                 }
