@@ -83,9 +83,8 @@ namespace MelsaTra.Common
                 return;
             }
 
-            // A null argument array logs the message verbatim; an empty array still runs
-            // string.Format, so literal braces in the message throw FormatException.
-            Logger.Info(agrs != null ? string.Format(message, agrs) : message);
+            // A null or empty argument array logs the message verbatim.
+            Logger.Info(agrs != null && agrs.Length > 0 ? string.Format(message, agrs) : message);
         }
 
         /// <summary>
@@ -107,9 +106,8 @@ namespace MelsaTra.Common
             // Formatting the exception uses its ToString, which already includes the type, message
             // and trace; enabling the flag puts the trace in front a second time.
             var error = String.Format("{0}", ex);
-            // Passes no format arguments, so the params array is empty, not null, and braces in
-            // the exception text can make string.Format throw.
-            Error(_showStackTrace ? String.Format("{0} : {1}", ex.StackTrace, error) : error, false);
+            // Passes a null argument array, so the exception text is logged verbatim.
+            Error(_showStackTrace ? String.Format("{0} : {1}", ex.StackTrace, error) : error, false, null);
         }
 
         /// <summary>
