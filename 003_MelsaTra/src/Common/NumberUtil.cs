@@ -299,10 +299,10 @@ namespace MelsaTra.Common
                 if (inputs != null
                     && inputs.Any())
                 {
-                    long result = 0;
-                    for (int i = 0, len = inputs.Length; i < len - 1; i++)
+                    long result = StringUtil.ToObject<long>(inputs[0].ToString());
+                    for (int i = 1, len = inputs.Length; i < len; i++)
                     {
-                        result = StringUtil.ToObject<long>(inputs[i].ToString()) - StringUtil.ToObject<long>(inputs[i + 1].ToString());
+                        result -= StringUtil.ToObject<long>(inputs[i].ToString());
                     }
 
                     return result.ToString(CultureInfo.InvariantCulture);
