@@ -230,7 +230,7 @@ namespace MelsaTra.Common
                             return null;
                         }
 
-                        currentColumn = currentCell.Column.DisplayIndex + 1;
+                        currentColumn = Math.Max(currentColumn, currentCell.Column.DisplayIndex + 1);
                         if (currentColumn == gridData.Columns.Count)
                         {
                             break;
@@ -239,7 +239,7 @@ namespace MelsaTra.Common
 
                     nextCell = GetDataGridCell(gridData, currentRow, currentColumn);
 
-                    if (!nextCell.Column.IsReadOnly)
+                    if (nextCell != null && !nextCell.Column.IsReadOnly)
                     {
                         return nextCell;
                     }
@@ -495,7 +495,7 @@ namespace MelsaTra.Common
                 {
                     // Names match case-sensitively, and the value is copied without conversion.
                     // Both objects must be non-null.
-                    if (destProperty.Name == sourceProperty.Name &&
+                    if (destProperty.Name == sourceProperty.Name && destProperty.CanWrite &&
                         destProperty.PropertyType.IsAssignableFrom(sourceProperty.PropertyType))
                     {
                         destProperty.SetValue(destination, sourceProperty.GetValue(source, new object[] { }), new object[] { });
@@ -571,7 +571,7 @@ namespace MelsaTra.Common
                     if (prop != null)
                     {
                         object value = GetValueByProperty(objSource, IsKeyValue ? keyValuePair.Key : keyValuePair.Value);
-                        prop.SetValue(objTarget, value != null ? Convert.ChangeType(value, prop.PropertyType) : null, null);
+                        prop.SetValue(objTarget, value != null ? Convert.ChangeType(value, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType) : null, null);
                     }
                 }
 
@@ -768,6 +768,11 @@ namespace MelsaTra.Common
                     if (BindingOperations.IsDataBound(parent, entry.Property))
                     {
                         Binding binding = BindingOperations.GetBinding(parent, entry.Property);
+                        if (binding == null)
+                        {
+                            continue;
+                        }
+
                         foreach (ValidationRule rule in binding.ValidationRules)
                         {
                             // Each rule runs against the property's current value with a null
