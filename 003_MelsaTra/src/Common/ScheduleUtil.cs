@@ -14,7 +14,8 @@ namespace MelsaTra.Common
     public class ScheduleUtil
     {
         /// <summary>
-        /// Returns the delay from now until the next run. Type 4, unknown types, and type 3 with a
+        /// Returns the delay from now until the next run. Type 4 first fires at the next scheduled
+        /// time of day and is then gated by CheckPeriodTime. Unknown types, and type 3 with a
         /// TypeMonth other than 0 or 1 return Timeout.InfiniteTimeSpan, which a
         /// System.Threading.Timer treats as never firing.
         /// </summary>
@@ -29,6 +30,8 @@ namespace MelsaTra.Common
             var result = Timeout.InfiniteTimeSpan;
             switch (scheduleSetting.Type)
             {
+                // Every N Year
+                case 4:
                 //Every N Day
                 case 1:
                 {
@@ -66,10 +69,14 @@ namespace MelsaTra.Common
                         //Type day
                         foreach (var months in scheduleSetting.ListMonth.Where(item => item >= currentTime.Month))
                         {
-                            foreach (var days in scheduleSetting.ListDay.Where(item => item >= currentTime.Day))
+                            foreach (var days in scheduleSetting.ListDay.Where(item => months > currentTime.Month || item >= currentTime.Day))
                             {
-                                // The DateTime constructor throws ArgumentOutOfRangeException if a
-                                // listed day does not exist in that month, such as 31 in April.
+                                // A listed day that does not exist in that month, such as 31 in
+                                // April, is skipped.
+                                if (days > DateTime.DaysInMonth(currentTime.Year, months))
+                                {
+                                    continue;
+                                }
                                 result = GetDate(scheduleSetting, days, months) - DateTime.Now;
                                 if (result.TotalMilliseconds >= 0)
                                 {
@@ -87,9 +94,9 @@ namespace MelsaTra.Common
                         //Type week
                         foreach (var months in scheduleSetting.ListMonth.Where(item => item >= currentTime.Month))
                         {
-                            foreach (var weeks in scheduleSetting.ListWeek.Where(item => item >= currentWeek))
+                            foreach (var weeks in scheduleSetting.ListWeek.Where(item => months > currentTime.Month || item >= currentWeek))
                             {
-                                foreach (var dates in scheduleSetting.ListDate.Where(item => item >= (int) currentTime.DayOfWeek))
+                                foreach (var dates in scheduleSetting.ListDate.Where(item => months > currentTime.Month || weeks > currentWeek || item >= (int) currentTime.DayOfWeek))
                                 {
                                     result = GetDateFromWeek(scheduleSetting,
                                                  dates, weeks, months) - DateTime.Now;
@@ -178,7 +185,7 @@ namespace MelsaTra.Common
         }
 
         /// <summary>
-        /// For daily and weekly schedules this is true while RecurCount &lt;= Recur - 1. Other
+        /// For daily and weekly schedules this is true when RecurCount is 0. Other
         /// types always pass.
         /// </summary>
         public static bool CheckRecurTime(ScheduleModel scheduleSetting)
@@ -188,7 +195,7 @@ namespace MelsaTra.Common
                 case 1:
                 case 2:
                 {
-                    return !(scheduleSetting.RecurCount > scheduleSetting.Recur - 1);
+                    return scheduleSetting.RecurCount == 0;
                 }
             }
             return true;
