@@ -116,7 +116,7 @@ namespace MelsaTra.Common
             {
                 throw new NotSupportedException("length of array and result after parse not equal. Please check data again!");
             }
-            return parse.Remove(parse.Length - 1, 1);
+            return parse.Length == 0 ? parse : parse.Remove(parse.Length - 1, 1);
         }
 
         public static string[] ParseStringToCollection(string backup)
