@@ -121,13 +121,12 @@ namespace MelsaTra.VB6
         public static string GetValueFromFile(string filePath, string group, string key, string defaultValue="")
         {
             var keyValue = ReadSystemConfigToDictionary(filePath, group);
-            // A missing file or an empty group gives the default, but a key absent from a
-            // non-empty group throws KeyNotFoundException.
+            // A missing file, an empty group or a key absent from the group gives the default.
             if (keyValue==null || keyValue.Count==0)
             {
                 return defaultValue;
             }
-            return keyValue[key];
+            return keyValue.ContainsKey(key) ? keyValue[key] : defaultValue;
         }
 
         /// <summary>
