@@ -64,8 +64,8 @@ namespace MelsaTra.Validation.Extensions
         public static BindingExpression GetBindingExpression(this FrameworkElement dependencyObject)
         {
             // Only TextBox and ComboBox are recognised; any other element gives null, and every
-            // helper here then does nothing. For a ComboBox the ItemsSource binding is returned,
-            // not SelectedValue, so updates, marks and rule changes apply to that binding.
+            // helper here then does nothing. For a ComboBox the SelectedValue binding is returned,
+            // so updates, marks and rule changes apply to that binding.
             BindingExpression bindingExpression = null;
             if (dependencyObject is TextBox)
             {
@@ -73,7 +73,7 @@ namespace MelsaTra.Validation.Extensions
             }
             else if (dependencyObject is ComboBox)
             {
-                bindingExpression = dependencyObject.GetBindingExpression(ItemsControl.ItemsSourceProperty);
+                bindingExpression = dependencyObject.GetBindingExpression(ComboBox.SelectedValueProperty);
             }
 
             return bindingExpression;
@@ -409,8 +409,8 @@ namespace MelsaTra.Validation.Extensions
         private static object GetElementValue(FrameworkElement dependencyObject)
         {
             // Returns the value the element shows: Text for a TextBox, SelectedValue for a
-            // ComboBox and null for anything else. For a ComboBox this differs from the
-            // ItemsSource binding that GetBindingExpression returns.
+            // ComboBox and null for anything else. For a ComboBox this matches the
+            // SelectedValue binding that GetBindingExpression returns.
             if (dependencyObject is TextBox)
             {
                 return ((TextBox)dependencyObject).Text;
