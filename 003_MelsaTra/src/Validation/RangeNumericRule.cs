@@ -58,7 +58,11 @@ namespace MelsaTra.Validation
 
             // This reads cultureInfo.NumberFormat, so any non-empty value needs a non-null
             // culture.
-            int num = int.Parse(value.ToString(), NumberStyles.Number, cultureInfo.NumberFormat);
+            int num;
+            if (!int.TryParse(value.ToString(), NumberStyles.Number, cultureInfo.NumberFormat, out num))
+            {
+                return new ValidationResult(false, ResourceMessages.CM_MSG_NUMERIC_RANGE);
+            }
             // Bounds are inclusive. With both set, an out-of-range value gets the shared range
             // message; MinValue 10, MaxValue 20 and "25" fail, while "10" and "20" pass. With one
             // bound, the branches below name it; MinValue 10 alone and "5" give "Display must be
