@@ -91,6 +91,7 @@ namespace RalnoRen.Common
             CultureInfo cur = CultureInfo.CurrentCulture;
             int firstWeek = cur.Calendar.GetWeekOfYear(firstOfWeek, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
             int weekNum = cur.Calendar.GetWeekOfYear(date, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
+            if (date.Month == 1 && firstWeek > weekNum) firstWeek = 0;
             return weekNum - firstWeek + 1;
         }
 
