@@ -47,7 +47,7 @@ namespace RalnoRen.Common
             ThreadContext.Properties["Caller"] = GetCaller();
             // The message is used as a format string when args are given, so literal braces in it
             // throw FormatException.
-            Logger.Info(agrs == null ? message : string.Format(message, agrs));
+            Logger.Info(agrs == null || agrs.Length == 0 ? message : string.Format(message, agrs));
         }
 
 
@@ -70,7 +70,7 @@ namespace RalnoRen.Common
         public void Error(string message, params object[] agrs)
         {
             ThreadContext.Properties["Caller"] = GetCaller();
-            Logger.Error(agrs == null ? message : string.Format(message, agrs));
+            Logger.Error(agrs == null || agrs.Length == 0 ? message : string.Format(message, agrs));
         }
 
         /// <summary>
