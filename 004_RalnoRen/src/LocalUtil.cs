@@ -12,7 +12,23 @@ namespace RalnoRen
         public static bool CheckVersionUp(string currentVersion, ExecuteMode executeMode)
         {
             var localVersion = GetLocalVersion(executeMode);
-            return string.CompareOrdinal(currentVersion, localVersion) > 0;
+            return CompareVersion(currentVersion, localVersion) > 0;
+        }
+
+        private static int CompareVersion(string a, string b)
+        {
+            var pa = (a ?? string.Empty).Split('.');
+            var pb = (b ?? string.Empty).Split('.');
+            for (var i = 0; i < Math.Max(pa.Length, pb.Length); i++)
+            {
+                var x = i < pa.Length ? pa[i] : string.Empty;
+                var y = i < pb.Length ? pb[i] : string.Empty;
+                long nx, ny;
+                var c = long.TryParse(x, out nx) && long.TryParse(y, out ny)
+                    ? nx.CompareTo(ny) : string.CompareOrdinal(x, y);
+                if (c != 0) return c;
+            }
+            return 0;
         }
 
         public static bool CheckVersionUpDB(string currentVersion, ExecuteMode executeMode)
@@ -30,8 +46,8 @@ namespace RalnoRen
             foreach (var d in dbDirectory)
             {
                 var versionName = d.Name;
-                if (string.CompareOrdinal(currentVersion,versionName) >= 0 &&
-                    string.CompareOrdinal(localVersion, versionName) < 0)
+                if (CompareVersion(currentVersion,versionName) >= 0 &&
+                    CompareVersion(localVersion, versionName) < 0)
                     return true;
             }
             return false;
