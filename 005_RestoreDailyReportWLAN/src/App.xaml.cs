@@ -206,7 +206,7 @@ namespace RestoreDailyReportWLAN
 
                                 // Tells the window it is being shown, since it was made visible
                                 // from another process.
-                                NativeMethods.SendMessage(wndHwnd, WM_SHOWWINDOW, IntPtr.Zero, new IntPtr(SW_PARENTOPENING));
+                                NativeMethods.SendMessage(wndHwnd, WM_SHOWWINDOW, new IntPtr(1), new IntPtr(SW_PARENTOPENING));
                                 break;
                             }
                             //既存ウィンドウが最小化状態のとき
