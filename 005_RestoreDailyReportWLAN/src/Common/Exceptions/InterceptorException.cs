@@ -142,10 +142,9 @@ namespace RestoreDailyReportWLAN.Common.Exceptions
             {
                 // When Yes was selected, the application will be closed
                 Application.Current.Shutdown();
-                // Handled is set only on Yes. On No the exception stays unhandled, which under
-                // WPF's default behavior ends the process.
-                unhandledExceptionEventArgs.Handled = true;
             }
+            // Handled is set on both Yes and No, so on No the process keeps running.
+            unhandledExceptionEventArgs.Handled = DoHandle;
         }
 
         /// <summary>
