@@ -127,10 +127,10 @@ namespace RestoreDailyReportWLAN.Common.Exceptions
                 /************************************Define Exception 定義Exception処理***************************************/
 
                 case "RestoreDailyReportWLAN.Common.Exceptions.ValderiaException":
-                    // A nested ValderiaException contributes its base Message, not its
-                    // MessageException.
+                    // A nested ValderiaException contributes its MessageException, or its base
+                    // Message when no text was resolved.
                     var de = (ValderiaException)ex;
-                    string messageDE = de.Message;
+                    string messageDE = string.IsNullOrEmpty(de.MessageException) ? de.Message : de.MessageException;
                     // Only the immediate InnerException is appended, after "\n". Deeper causes are
                     // dropped here and in every case below.
                     if (de.InnerException != null)
