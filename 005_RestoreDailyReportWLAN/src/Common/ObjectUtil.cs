@@ -122,7 +122,7 @@ namespace RestoreDailyReportWLAN.Common
 
                     // The first Label found depth-first in the cell supplies the text.
                     Label lbl = FindVisualChild<Label>(currenntCell);
-                    cellContent = lbl != null ? lbl.Content.ToString().ToUpperInvariant() : string.Empty;
+                    cellContent = lbl != null && lbl.Content != null ? lbl.Content.ToString().ToUpperInvariant() : string.Empty;
                 }
 
                 // Cell text and the search text are both upper-cased, so matching is
@@ -198,7 +198,7 @@ namespace RestoreDailyReportWLAN.Common
             {
                 for (int i = 0; i < gridData.Columns.Count; i++)
                 {
-                    if (rowIndex == dgrCurrentRow.GetIndex())
+                    if (rowIndex == dgrCurrentRow.GetIndex() && i == 0)
                     {
                         // After wrapping past the last row back to the starting row, the search
                         // ends. Cells left of the current one on that row are not revisited.
@@ -218,7 +218,7 @@ namespace RestoreDailyReportWLAN.Common
                     cell = GetDataGridCell(gridData, rowIndex, i);
                     // Read-only columns are skipped, so the first editable column after the
                     // current cell wins.
-                    if (!cell.Column.IsReadOnly)
+                    if (cell != null && !cell.Column.IsReadOnly)
                     {
                         return cell;
                     }
@@ -329,7 +329,7 @@ namespace RestoreDailyReportWLAN.Common
                 {
                     // The first destination property with the same name and an assignable type
                     // receives the value. Source properties with no such match are left out.
-                    if (destinationProperty.Name == sourceProperty.Name &&
+                    if (destinationProperty.Name == sourceProperty.Name && destinationProperty.CanWrite &&
                         destinationProperty.PropertyType.IsAssignableFrom(sourceProperty.PropertyType))
                     {
                         destinationProperty.SetValue(destination, sourceProperty.GetValue(source, new object[] { }), new object[] { });
