@@ -21,6 +21,10 @@ namespace RestoreDailyReportWLAN.Common
                 Application.Current.Dispatcher.Invoke(DispatcherPriority.Background, new Action(() =>
                 {
                     progressBar.Visibility = Visibility.Collapsed;
+                    if (e.Error != null)
+                    {
+                        Exceptions.InterceptorException.ErrorHandler(e.Error);
+                    }
                 }));
             };
             bw.DoWork += (s, d) =>
@@ -51,6 +55,10 @@ namespace RestoreDailyReportWLAN.Common
                 {
                     progressBar.Visibility = Visibility.Collapsed;
                     closeBtn.IsEnabled = true;
+                    if (e.Error != null)
+                    {
+                        Exceptions.InterceptorException.ErrorHandler(e.Error);
+                    }
                 }));
             };
             bw.DoWork += (s, d) =>
