@@ -654,19 +654,11 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                             var backupPath = saveDirs[(int)DEFINE.SDCardDir.DIR_BACKUP] + "\\" + currentdate + "_" + recSubtotal + "_" + strHeadLogStartPos + "_" + recordAreaHead + ".dat";
                             try
                             {
-                                // Trailing zero bytes of the 16 MiB buffer are trimmed so the file
-                                // holds only the copied records.
-                                int maxLength = logData.Length;
-                                for (int i = logData.Length - 1; i >= 0; i--)
-                                {
-                                    if (logData[i] != 0x00)
-                                        break;
-
-                                    maxLength--;
-                                }
+                                // The copied records, up to curlogDataPoint, and the two bytes
+                                // after them are written to the file.
                                 using (var fs = new FileStream(headLogFilePath, FileMode.Create, FileAccess.ReadWrite))
                                 {
-                                    fs.Write(logData, 0, maxLength + 2);
+                                    fs.Write(logData, 0, (int)curlogDataPoint + 2);
 
                                 }
                                 using (var bkFs = new FileStream(backupPath, FileMode.Create, FileAccess.ReadWrite))
@@ -694,7 +686,7 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                         {
                             string strHeadLogStartPos = headLogStartPos.ToString().PadLeft(8, '0');
                             string currentdate = DateTime.Now.ToString("yyyyMMddHHmmss");
-                            var datPath = saveDirs[(int)DEFINE.SDCardDir.DIR_BACKUP] + "\\" + currentdate + "_" + recSubtotal + "_" + strHeadLogStartPos + ".dat";
+                            var datPath = saveDirs[(int)DEFINE.SDCardDir.DIR_BACKUP] + "\\" + currentdate + "_" + recSubtotal + "_" + strHeadLogStartPos + (curBlock == 2 ? "_" + mramBlockHead : "") + ".dat";
                             using (var fs = new FileStream(datPath, FileMode.Create, FileAccess.ReadWrite))
                             {
                                 fs.Write(read, 0, read.Length);
@@ -705,6 +697,11 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                     }
 
                     string selectedTempFilePath = String.Empty;
+                    if (headLogFilePath.Length == 0)
+                    {
+                        DMessageBox.Warning(this, Properties.Resources.NO_RECOVERY_DATA, Title);
+                        return;
+                    }
                     // The decoded events come back newest first. The file name of the temp text
                     // file is passed on to the list window.
                     List<RecordKind> recordDatas = RestoreFromLogDevice(headLogFilePath, out selectedTempFilePath);
