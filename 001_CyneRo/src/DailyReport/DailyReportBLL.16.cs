@@ -193,14 +193,12 @@ namespace CyneRo.DailyReport
                 safeDtTo.Work_Day = tempTable.Rows[i]["Work_Day"].ToString().ConvertFromString<int>(0);
                 safeDtTo.work_time = tempTable.Rows[i]["work_time"].ToString().ConvertFromString<int>(0);
                 safeDtTo.Work_Kmm = tempTable.Rows[i]["Work_Kmm"].ToString().ConvertFromString<int>(0);
-                // These four max-speed fields use byte.Parse rather than ConvertFromString, so an
-                // empty, non-numeric or above-255 value throws here instead of falling back to a
-                // default, and aborts the whole method after the temporary file is already
-                // deleted.
-                safeDtTo.Lst1_Max_Speed = byte.Parse(tempTable.Rows[i]["Lst1_Max_Speed"].ToString());
-                safeDtTo.Lst2_Max_Speed = byte.Parse(tempTable.Rows[i]["Lst2_Max_Speed"].ToString()); ;
-                safeDtTo.Hway_Max_Speed = byte.Parse(tempTable.Rows[i]["Hway_Max_Speed"].ToString()); ;
-                safeDtTo.Mhway_Max_Speed = byte.Parse(tempTable.Rows[i]["Mhway_Max_Speed"].ToString()); ;
+                // These four max-speed fields use ParseMaxSpeed rather than ConvertFromString; an
+                // empty, non-numeric or above-255 value gives 0.
+                safeDtTo.Lst1_Max_Speed = ParseMaxSpeed(tempTable.Rows[i]["Lst1_Max_Speed"].ToString());
+                safeDtTo.Lst2_Max_Speed = ParseMaxSpeed(tempTable.Rows[i]["Lst2_Max_Speed"].ToString()); ;
+                safeDtTo.Hway_Max_Speed = ParseMaxSpeed(tempTable.Rows[i]["Hway_Max_Speed"].ToString()); ;
+                safeDtTo.Mhway_Max_Speed = ParseMaxSpeed(tempTable.Rows[i]["Mhway_Max_Speed"].ToString()); ;
                 safeDtTo.Lst1_Speed_Over_Count = tempTable.Rows[i]["Lst1_Speed_Over_Count"].ToString().ConvertFromString<int>(0);
                 safeDtTo.Lst2_Speed_Over_Count = tempTable.Rows[i]["Lst2_Speed_Over_Count"].ToString().ConvertFromString<int>(0);
                 safeDtTo.Hway_Speed_Over_Count = tempTable.Rows[i]["Hway_Speed_Over_Count"].ToString().ConvertFromString<int>(0);
