@@ -1037,13 +1037,14 @@ namespace CyneRo.DailyReport
         /// ends where the record starts, and a new segment runs from the record's end to the old
         /// end. For an A560 record the cut moves ferry_judge_duration minutes later, so that much
         /// of the ferry stays in the earlier segment. Example: last segment 06:00 to 20:00 next day
-        /// and an A300 from 22:00 to 04:00 give 06:00–22:00 and 04:00–20:00. The list must already
-        /// hold a segment; on an empty list the index is -1 and this throws. iDistributedID is
-        /// advanced through ref, so the caller's counter keeps numbering 1, 2, 3.
+        /// and an A300 from 22:00 to 04:00 give 06:00–22:00 and 04:00–20:00. An empty list has no
+        /// segment to cut and is left as it is. iDistributedID is advanced through ref, so the
+        /// caller's counter keeps numbering 1, 2, 3.
         /// </summary>
         private void AddLaborDetail(ref List<sk_LaborDetail> laborDetail, ref int iDistributedID, movementdata moveDataItem, workacacdata wkacacdataItem, byte driverCount)
         {
             _logger.Info("\t\t\t\t{0}", "START - Add item to list LaborDetail");
+            if (!laborDetail.Any()) return;
             iDistributedID++;
 
             sk_LaborDetail LbrDetailGrid = new sk_LaborDetail();
