@@ -70,6 +70,13 @@ namespace Tests.CyneRoTests
                 // 07:45-18:15 = 37800 less ferry 1800 (binding) or less break and refresh 6300 (labour)
                 Assert.Equal(new[] { 36000, 1800, 6300, 31500, 0 }, new[] { segment.binding_duration, segment.ferry_refresh_duration, segment.break_duration, segment.labor_duration, (int)segment.refresh_work_flag });
             }
+
+            // a trip with no A100 record (only a 5 h refresh) gets no segment and stops none of the next trips
+            Seed(Row<movementdata>(m => { m.db_id = 111; m.movement_number = 1; m.driver_code = Code(11); m.car_code = Code(5); m.branch_code = Code(1); m.movement_start_date = day.AddDays(1); m.movement_end_date = day.AddDays(1).AddHours(6); }),
+                Work(111, 11, 0, "A300", day.AddDays(1), 18000));
+            UpdateLaborManagementBLL.Instance().UpdateLaborManagmentData(new List<int> { 111, 110 });
+            using (var context = _db.Open())
+                Assert.Equal(new[] { 110 }, context.sk_LaborDetail.Select(s => s.db_id).ToArray());
         }
 
         // J-001-DR-07: Type E vehicle report of one day: a driver's trips of that day (two cars) form one vehicle group keyed
@@ -99,6 +106,10 @@ namespace Tests.CyneRoTests
             List<worktotaldata> totals = DailyReportTypeEBLL.GetAllWorkTotalData(vehicle);
             List<DailyReportTypeECarInfoList> cars = DailyReportTypeEBLL.MakeCarInforList(totals, new List<RecWorkBusinessModel>(), DailyReportTypeEBLL.GetMovementDataListByDriverAndCarCode(vehicle));
             Assert.Equal(new[] { "4t車:60:10800", "冷凍車:70:14400" }, cars.Select(c => c.CarName + ":" + c.DrivingDistance + ":" + c.UtilizationTime).ToArray());
+            // four cars a page: a fifth car of the day opens page 2 and a sixth of that day stays on it
+            var six = Enumerable.Range(0, 6).Select(n => new DailyReportTypeECarInfoList { StartMovementDate = day }).ToList();
+            DailyReportTypeEBLL.MakeCarDisplayInfoByDate(six, day.Date);
+            Assert.Equal(new[] { 1, 1, 1, 1, 2, 2 }, six.Select(c => c.PageNo).ToArray());
 
             TypeRoadBusinessModel roads = DailyReportTypeEBLL.MakeRoadInfo(vehicle);
             Assert.Equal(new long[] { 0, 30, 50 }, roads.WorkDistance.Take(3).Select(d => (long)d).ToArray());

@@ -279,6 +279,8 @@ namespace Tests.CyneRoTests
                 new MovementDataBusinessModel { db_id = 72, driver_code = Code(7), car_code = Code(30), movement_start_date = day.AddHours(5) },
                 new MovementDataBusinessModel { db_id = 71, driver_code = Code(7), car_code = Code(30), movement_start_date = day },
                 new MovementDataBusinessModel { db_id = 73, driver_code = Code(8), car_code = Code(30), movement_start_date = day },
+                // next day's trip 74 of driver 7 has the key of trip 73 of driver 8 (81): kept under that key
+                new MovementDataBusinessModel { db_id = 74, driver_code = Code(7), car_code = Code(30), movement_start_date = day.AddDays(1) },
             };
             using (var context = _db.Open())
             {
@@ -291,6 +293,7 @@ namespace Tests.CyneRoTests
             var vehicles = DailyReportTypeEBLL.GetVehicleReportByMovementList(trips);
             Assert.Equal(new[] { 78, 81 }, vehicles.Keys.OrderBy(k => k).ToArray());
             Assert.Equal(new[] { 71, 72 }, vehicles[78].Select(v => v.db_id).ToArray());
+            Assert.Equal(new[] { 73, 74 }, vehicles[81].Select(v => v.db_id).OrderBy(d => d).ToArray());
             TypeLoadBusinessModel load = DailyReportTypeEBLL.MakeLoadInfo(vehicles[78]);
             Assert.Equal(new long[] { 0, 200, 900 }, load.WorkTime.Take(3).Select(t => (long)t).ToArray());
             Assert.Equal(3, load.Load.Count);
