@@ -475,9 +475,9 @@ namespace CyneRo.GeneralReport
                         if (totalSafePointsCount > 0 && totalEconomyPointsCount > 0)
                         {
                             // Each row is worth 50 points, so W is the number of points lost. The
-                            // economy loss W2 also uses the safety row count as its base.
+                            // economy loss W2 uses the economy row count as its base.
                             W1 = totalSafePointsCount * 50 - point1;
-                            W2 = totalSafePointsCount * 50 - point2;
+                            W2 = totalEconomyPointsCount * 50 - point2;
 
                             //Average distribution.
                             if (Average_Distribution == 1) ave_movement = ((totalSafePointsCount == 0) ? 1 : ((double)1 / totalSafePointsCount));
@@ -1010,7 +1010,7 @@ namespace CyneRo.GeneralReport
                         if (totalSafePointsCount > 0 && totalEconomyPointsCount > 0)
                         {
                             W1 = totalSafePointsCount * 50 - point1;
-                            W2 = totalSafePointsCount * 50 - point2;
+                            W2 = totalEconomyPointsCount * 50 - point2;
 
                             //Average distribution.
                             if (Average_Distribution == 1) ave_movement = ((totalSafePointsCount == 0) ? 1 : ((double)1 / totalSafePointsCount));
