@@ -447,7 +447,7 @@ namespace CyneRo.LaborManagement
             foreach (var item in ferryWorkAcacData)
             {
                 // Binding start time finish case within 24 hours within the finish time is to calculate the binding 24h to start.
-                if (item.end_time.Value < first_time_splited)
+                if (item.end_time.Value < first_time_splited && item.end_time.Value > item.start_time.Value.AddMinutes(ferry_judge_duration))
                 {
                     // Ferry ending before the 24-hour point is deducted from its start plus
                     // ferry_judge_duration minutes.
