@@ -169,9 +169,7 @@ namespace CyneRo.Setting.Vehicle
 
         public bool ChangedData(int currGroupId = 1)
         {
-            // Only _storeList is checked. _backupList is assigned after _storeList inside the
-            // background task in GetData, so there is a brief window where this could still index
-            // a null _backupList.
+            // Only _storeList is checked; GetData fills _backupList with it.
             if (_storeList == null || _storeList.Count < 1) return false;
 
             var tempList = ObjectCopier.Clone(_storeList);
@@ -347,9 +345,8 @@ namespace CyneRo.Setting.Vehicle
                 SelectOptionVoice = ConvertDataToRadioButton(data.temperature_voiceout_kind_min);
             }
 
-            // The lists are built on a background thread and GetData returns before they exist.
-            // Until the task finishes, the null checks in the other methods make them return
-            // early.
+            // The lists are built on a background thread and GetData waits for it, so they exist
+            // once GetData returns.
             Task.Run(() =>
             {
                 _storeList = new List<string>();
@@ -364,7 +361,7 @@ namespace CyneRo.Setting.Vehicle
                 _storeList.Add(CreateBackupData(listData[6]));
 
                 _backupList = ObjectCopier.Clone(_storeList);
-            });
+            }).Wait();
         }
 
         /// <summary>
