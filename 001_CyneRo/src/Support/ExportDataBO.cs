@@ -608,7 +608,7 @@ namespace CyneRo.Support
             }
 
             var branches = BranchMasterDAL.Instance().GetAllBranch();
-            ListBranches = new List<BranchMasterEntity>();
+            var branchList = new List<BranchMasterEntity>();
             foreach (var item in branches)
             {
                 var entity = new BranchMasterEntity();
@@ -620,8 +620,9 @@ namespace CyneRo.Support
                 {
                     entity.IsSelected = true;
                 }
-                ListBranches.Add(entity);
+                branchList.Add(entity);
             }
+            ListBranches = branchList;
 
             // This is null when the login code matches no branch.
             BranchSelected = ListBranches.FirstOrDefault(x => x.BranchCode.Equals(loginBranchCode));
