@@ -66,9 +66,11 @@ namespace CyneRo.GeneralReport
 
         /// <summary>
         /// Copies movement fields into the numbered columns. Data004, Data108, Data111, Data114 and
-        /// Data117 are not set here, so they stay null. A null movementData throws.
+        /// Data117 are not set here, so they keep the empty value from the default constructor. A
+        /// null movementData throws.
         /// </summary>
         public CarStaticticsMovementDataModel(MovementDataBusinessModel movementData)
+            : this()
         {
             Data001 = movementData.db_id.ToString();
             Data008 = movementData.driver_code.ToString();
