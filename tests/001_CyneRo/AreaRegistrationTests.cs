@@ -125,6 +125,9 @@ namespace Tests.CyneRoTests
                 };
                 Assert.False(bo.Check_OverLap(csv, bo.GenerateCsvSourceCollection()));
                 bo.UpdateDataSource(csv);
+                csv.AreaName = "New2"; // a later CSV row updates the imported row before it is saved
+                csv.DataState = MelsaTra.Constants.Enum.DataStateEnum.Update;
+                bo.UpdateDataSource(csv);
                 Assert.True(bo.ChangedData());
                 bo.Save();
                 Assert.False(bo.ChangedData());
@@ -136,6 +139,7 @@ namespace Tests.CyneRoTests
                     Assert.Equal(1, rows.Single(r => r.danger_zone_code == "D2").deletef);
                     var added = rows.Single(r => r.danger_zone_code == "N1");
                     Assert.Equal(new object[] { "036.00.000", 5, 0, "0", (byte)0 }, new object[] { added.SW_lat, added.enter_voice1, added.enter_voice2, added.reserve1, added.deletef });
+                    Assert.Equal("New2", added.danger_zone_name);
                 }
                 Assert.Equal(new[] { "N1", "D1" }, bo.AreaCollection.Select(a => a.AreaCode));
 
