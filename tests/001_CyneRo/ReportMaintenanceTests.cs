@@ -47,15 +47,22 @@ namespace Tests.CyneRoTests
                     context.safetycounts.Add(Row<safetycount>(c => { c.db_id = t.db; c.movement_number = 1; c.driver_code = Code(1); c.Point_Score = t.safe; }));
                     context.economycounts.Add(Row<economycount>(e => { e.db_id = t.db; e.movement_number = 1; e.driver_code = Code(1); e.Point_Score = t.econ; }));
                 }
+                // a second driver's trip that has no end date yet
+                context.drivermasters.Add(Row<drivermaster>(d => { d.code = Code(2); d.name = "佐藤"; d.branch_code = Code(1); }));
+                context.movementdatas.Add(Row<movementdata>(m => { m.db_id = 3; m.movement_number = 1; m.driver_code = Code(2); m.movement_start_date = new DateTime(2024, 4, 3, 8, 0, 0); m.movement_end_date = null; }));
+                context.worktotaldatas.Add(Row<worktotaldata>(w => { w.db_id = 3; w.movement_number = 1; w.driver_code = Code(2); w.movement_start_date = new DateTime(2024, 4, 3, 8, 0, 0); }));
+                context.safetycounts.Add(Row<safetycount>(c => { c.db_id = 3; c.movement_number = 1; c.driver_code = Code(2); c.Point_Score = 30; }));
+                context.economycounts.Add(Row<economycount>(e => { e.db_id = 3; e.movement_number = 1; e.driver_code = Code(2); e.Point_Score = 40; }));
                 context.SaveChanges();
             }
             ScoreListBLL bll = ScoreListBLL.Instance();
-            var rows = bll.MakeScoreListReportPrintModel(new DateTime(2024, 4, 1), new DateTime(2024, 4, 30), bll.GetAllBranch(), new List<string> { Code(1) },
+            var rows = bll.MakeScoreListReportPrintModel(new DateTime(2024, 4, 1), new DateTime(2024, 4, 30), bll.GetAllBranch(), new List<string> { Code(1), Code(2) },
                 bll.GetDataInifilemasterForPrintReport(), false);
             Assert.Equal(30, rows.Count);
             var yamada = rows[0];
             Assert.Equal(new[] { "1", "山田", "（本社）", "2", "2", "246.90", "3:00" }, new[] { yamada.Index, yamada.DriverName, yamada.BranchName, yamada.MovementDays, yamada.OperationDayDriver, yamada.TotalSoukouDistance, yamada.TotalUtilization });
             Assert.Equal(new[] { "91.5", "95", "88", "" }, new[] { yamada.TotalAveragePoint, yamada.PointScore01, yamada.PointScore02, yamada.PointScore03 ?? "" });
+            Assert.Equal(new[] { "佐藤", "70" }, new[] { rows[1].DriverName, rows[1].PointScore03 });
             Assert.True(string.IsNullOrEmpty(rows[29].DriverCode));
         }
     }
