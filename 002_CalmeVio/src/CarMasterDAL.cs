@@ -89,9 +89,8 @@ namespace CalmeVio
 
         public ObservableCollection<carmaster> GetCarForMaintenanceRegistration(List<string> lstBranchCode, List<string> listCarCodeIncluded)
         {
-            // The using disposes Context on exit, so later calls on this instance need Instance()
-            // to be called again first.
-            using (Context = new AnalysDB_V6Entities())
+            // A new context is assigned to Context and stays in use after this call.
+            Context = new AnalysDB_V6Entities();
             {
                 if (listCarCodeIncluded == null || listCarCodeIncluded.Count == 0)
                 {

@@ -203,9 +203,9 @@ namespace CalmeVio
         /// <returns></returns>
         public ObservableCollection<drivermaster> GetDriverForMaintenanceRegistration(List<string> lstBranchCode, List<string> listCarCodeIncluded)
         {
-            // Replaces the shared Context and disposes it on exit, so the next call must go
-            // through Instance() again. The results are materialized before disposal.
-            using (Context = new AnalysDB_V6Entities())
+            // Replaces the shared Context, which stays in use after this call. The results are
+            // materialized before returning.
+            Context = new AnalysDB_V6Entities();
             {
                 // With no car codes the code filter is skipped entirely, not applied as an empty
                 // list that would match nothing.

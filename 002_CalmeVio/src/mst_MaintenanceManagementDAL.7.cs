@@ -62,9 +62,8 @@ namespace CalmeVio
         /// <returns></returns>
         public bool UpdateList(List<mst_MaintenanceManagement> mstMaintenanceManagements)
         {
-            // This replaces the shared Context and disposes it on exit, so the instance must not
-            // be reused through the same Context after this call.
-            using (Context = new AnalysDB_V6Entities())
+            // This replaces the shared Context, which stays in use after this call.
+            Context = new AnalysDB_V6Entities();
             {
                 if (mstMaintenanceManagements.Count <= 0)
                 {
@@ -123,8 +122,8 @@ namespace CalmeVio
         /// <returns></returns>
         public bool InsertList(List<mst_MaintenanceManagement> mstMaintenanceManagements)
         {
-            // Same Context replacement and disposal as UpdateList applies here.
-            using (Context = new AnalysDB_V6Entities())
+            // Same Context replacement as UpdateList applies here.
+            Context = new AnalysDB_V6Entities();
             {
                 if (mstMaintenanceManagements.Count <= 0)
                 {

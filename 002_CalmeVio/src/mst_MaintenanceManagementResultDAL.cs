@@ -158,9 +158,8 @@ namespace CalmeVio
         /// <returns>変更したかどうか</returns>
         public bool UpdateList(List<mst_MaintenanceManagementResult> mstMaintenanceManagementResults)
         {
-            // The shared Context is replaced and disposed here, so later calls need a fresh
-            // Context from Instance.
-            using (Context = new AnalysDB_V6Entities())
+            // The shared Context is replaced here and stays in use after this call.
+            Context = new AnalysDB_V6Entities();
             {
                 if (mstMaintenanceManagementResults.Count <= 0)
                 {
@@ -214,7 +213,7 @@ namespace CalmeVio
         /// <returns>挿入成功かどうか</returns>
         public bool InsertList(List<mst_MaintenanceManagementResult> mstMaintenanceManagementResults)
         {
-            using (Context = new AnalysDB_V6Entities())
+            Context = new AnalysDB_V6Entities();
             {
                 if (mstMaintenanceManagementResults.Count <= 0)
                 {
