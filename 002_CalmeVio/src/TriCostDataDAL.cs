@@ -103,8 +103,8 @@ namespace CalmeVio
         }
 
         /// <summary>
-        /// Removes rows physically, soft-deleted ones included, and returns true only when exactly
-        /// one row went.
+        /// Removes rows physically, soft-deleted ones included, and returns true when at least one
+        /// row went.
         /// </summary>
         public bool Delete(long dbId)
         {
@@ -113,7 +113,7 @@ namespace CalmeVio
                .ToList();
 
             Context.tricostdatas.RemoveRange(results);
-            return Context.SaveChanges() == 1;
+            return Context.SaveChanges() > 0;
         }
 
         /// <summary>

@@ -68,11 +68,12 @@ namespace CalmeVio
             var commandText = "Delete WorkWork_Manage where driver_code = {0} and start_time = {1}";
 
             // Excute SQL string
-            Context.Database.ExecuteSqlCommand(commandText, workworkManage.driver_code, workworkManage.start_time);
+            int deletedRows = Context.Database.ExecuteSqlCommand(commandText, workworkManage.driver_code, workworkManage.start_time);
 
-            // Right after raw SQL, SaveChanges has nothing to save, so the result is normally
-            // false.
-            return Context.SaveChanges() == 1;
+            // Right after raw SQL, SaveChanges has nothing to save, so the result is taken from
+            // the number of rows the delete reports.
+            Context.SaveChanges();
+            return deletedRows > 0;
         }
 
         /// <summary>
