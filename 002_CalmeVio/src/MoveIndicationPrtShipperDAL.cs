@@ -83,12 +83,16 @@ namespace CalmeVio
 
         public void InsertListShipper(List<MoveIndication_PrtShipper> listToSave)
         {
-            // Replaces the whole table; the delete is committed before the insert, so an insert
-            // failure leaves it empty.
-            Context.MoveIndication_PrtShipper.RemoveRange(Context.MoveIndication_PrtShipper);
-            Context.SaveChanges();
-            Context.MoveIndication_PrtShipper.AddRange(listToSave);
-            Context.SaveChanges();
+            // Replaces the whole table; both saves run in one transaction, so an insert failure
+            // keeps the old rows.
+            using (var transaction = Context.Database.BeginTransaction())
+            {
+                Context.MoveIndication_PrtShipper.RemoveRange(Context.MoveIndication_PrtShipper);
+                Context.SaveChanges();
+                Context.MoveIndication_PrtShipper.AddRange(listToSave);
+                Context.SaveChanges();
+                transaction.Commit();
+            }
         }
     }
 }
