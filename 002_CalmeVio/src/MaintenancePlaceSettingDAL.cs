@@ -80,6 +80,7 @@ namespace CalmeVio
                 catch (Exception)
                 {
                     dbContextTransaction.Rollback();
+                    throw;
                 }
             }
         }
@@ -103,6 +104,7 @@ namespace CalmeVio
                 catch (Exception)
                 {
                     dbContextTransaction.Rollback();
+                    throw;
                 }
             }
         }
@@ -129,6 +131,7 @@ namespace CalmeVio
                 catch (Exception)
                 {
                     dbContextTransaction.Rollback();
+                    throw;
                 }
             }
         }
@@ -166,14 +169,14 @@ namespace CalmeVio
                         Context.Database.ExecuteSqlCommand(sqlChart, sqlParameters.ToArray());
                     }
 
-                    // Any exception rolls the whole edit back, and the caller gets no result or
-                    // error.
+                    // Any exception rolls the whole edit back and is passed on to the caller.
                     Context.SaveChanges();
                     dbContextTransaction.Commit();
                 }
                 catch (Exception)
                 {
                     dbContextTransaction.Rollback();
+                    throw;
                 }
             }
         }
@@ -210,6 +213,7 @@ namespace CalmeVio
                 catch (Exception)
                 {
                     dbContextTransaction.Rollback();
+                    throw;
                 }
             }
         }
