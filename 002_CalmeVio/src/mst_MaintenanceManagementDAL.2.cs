@@ -50,10 +50,10 @@ namespace CalmeVio
                      schedule_km = m.check_distance,
                      current_km = m.check_type == 1 ? Context.movementdatas.Where(md => md.car_code == c.code && md.deletef == 0).OrderByDescending(md => md.movement_start_date).Select(md => md.movemtnt_end_distance).FirstOrDefault() : (decimal)-100,
                      interval = (m.check_type == 0) ? m.date_interval : ((m.check_type == 1) ? m.distance_interval : (-1)),
-                     actual_date = (from mr in Context.mst_MaintenanceManagementResult where mr.manegement_id == m.manegement_id orderby mr.result_id descending select mr.check_date_result).FirstOrDefault(),
+                     actual_date = (from mr in Context.mst_MaintenanceManagementResult where mr.manegement_id == m.manegement_id orderby mr.result_id descending select (DateTime?)mr.check_date_result).FirstOrDefault() ?? default(DateTime),
                      actual_km = (from mr in Context.mst_MaintenanceManagementResult where mr.manegement_id == m.manegement_id select mr.check_distance_result).Any()
                                                  ? (from mr in Context.mst_MaintenanceManagementResult where mr.manegement_id == m.manegement_id orderby mr.result_id descending select mr.check_distance_result).FirstOrDefault() : (decimal)-100,
-                     cost = (from mr in Context.mst_MaintenanceManagementResult where mr.manegement_id == m.manegement_id orderby mr.result_id descending select mr.cost).FirstOrDefault(),
+                     cost = (from mr in Context.mst_MaintenanceManagementResult where mr.manegement_id == m.manegement_id orderby mr.result_id descending select (int?)mr.cost).FirstOrDefault() ?? default(int),
                      notification_num = (m.check_type == 0) ? m.notify_day : ((m.check_type == 1) ? m.notify_distance : (-1)),
                      notify_flag = m.notify_flag,
                      check_type = m.check_type,

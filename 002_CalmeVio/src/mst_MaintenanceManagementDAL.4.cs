@@ -57,7 +57,7 @@ namespace CalmeVio
                              actual_date = (from mr in Context.mst_MaintenanceManagementResult
                                             where mr.manegement_id == item_query.m.manegement_id
                                             orderby mr.result_id descending
-                                            select mr.check_date_result).FirstOrDefault(),
+                                            select (DateTime?)mr.check_date_result).FirstOrDefault() ?? default(DateTime),
                              actual_km = (from mr in Context.mst_MaintenanceManagementResult
                                             where mr.manegement_id == item_query.m.manegement_id
                                             orderby mr.result_id descending
@@ -68,7 +68,7 @@ namespace CalmeVio
                              cost = (from mr in Context.mst_MaintenanceManagementResult
                                      where mr.manegement_id == item_query.m.manegement_id
                                      orderby mr.result_id descending
-                                     select mr.cost).FirstOrDefault(),
+                                     select (int?)mr.cost).FirstOrDefault() ?? default(int),
                              notification_num = ((item_query.m.check_type == 0) ? item_query.m.notify_day : ((item_query.m.check_type == 1) ? item_query.m.notify_distance : -1)),
                              notify_flag = item_query.m.notify_flag,
                              check_type = item_query.m.check_type,

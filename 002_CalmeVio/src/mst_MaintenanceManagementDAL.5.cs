@@ -54,15 +54,15 @@ namespace CalmeVio
                               actual_date = (from mr in Context.mst_MaintenanceManagementResult
                                              where mr.manegement_id == s.m.manegement_id
                                              orderby mr.result_id descending
-                                             select mr.check_date_result).FirstOrDefault(),
+                                             select (DateTime?)mr.check_date_result).FirstOrDefault() ?? default(DateTime),
                               actual_km = (from mr in Context.mst_MaintenanceManagementResult
                                            where mr.manegement_id == s.m.manegement_id
                                            orderby mr.result_id descending
-                                           select mr.check_distance_result).FirstOrDefault(),
+                                           select (decimal?)mr.check_distance_result).FirstOrDefault() ?? default(decimal),
                               cost = (from mr in Context.mst_MaintenanceManagementResult
                                       where mr.manegement_id == s.m.manegement_id
                                       orderby mr.result_id descending
-                                      select mr.cost).FirstOrDefault(),
+                                      select (int?)mr.cost).FirstOrDefault() ?? default(int),
                               notification_num = (s.m.check_type == 0) ? s.m.notify_day :
                                             (s.m.check_type == 1 ? s.m.notify_distance : -1),
                               notify_flag = s.m.notify_flag,
