@@ -467,19 +467,18 @@ namespace CalmeVio
             {
                 #region Sort by driver code and vehicle code
 
-                long intCarCode = 0;
+                long intDriverCode = 0;
                 List<movementdata> resultList = new List<movementdata>();
                 foreach (var movement in queryResult)
                 {
-                    // The filter checks only the car code, but the sort also parses driver_code. A
-                    // row with a valid car code and a non-numeric or empty driver code throws a
-                    // FormatException here.
-                    if (!string.IsNullOrEmpty(movement.car_code) && Int64.TryParse(movement.car_code, out intCarCode) && intCarCode != 0)
+                    // Rows whose driver_code is empty, not a number, or zero are dropped, so the
+                    // driver_code sort below cannot throw.
+                    if (!string.IsNullOrEmpty(movement.driver_code) && Int64.TryParse(movement.driver_code, out intDriverCode) && intDriverCode != 0)
                     {
                         resultList.Add(movement);
                     }
                 }
-                resultList = resultList.OrderBy(element => Int64.Parse(element.driver_code)).ThenBy(element => Int64.Parse(element.car_code)).ToList();
+                resultList = resultList.OrderBy(element => Int64.Parse(element.driver_code)).ThenBy(element => { long carCodeInt; return long.TryParse(element.car_code, out carCodeInt) ? carCodeInt : 0L; }).ToList();
                 #endregion
                 return resultList;
             }
