@@ -286,11 +286,11 @@ namespace CalmeVio
             // in the branches is kept.
             if (journeyTimes > 0)
             {
-                // Counts movementdatas rows per driver in the same inclusive date range. Only
-                // drivers with at least journeyTimes trips are kept. For example, with
+                // Counts live movementdatas rows per driver in the same inclusive date range.
+                // Only drivers with at least journeyTimes trips are kept. For example, with
                 // journeyTimes 3, a driver with 2 trips is dropped.
                 var lstJourneyMovementDatas = Context.movementdatas.Where(
-                    m => lstDriverCode.Contains(m.driver_code) &&
+                    m => m.deletef == 0 && lstDriverCode.Contains(m.driver_code) &&
                          m.movement_start_date >= startDate && m.movement_start_date <= endDate).
                     GroupBy(p => p.driver_code).Where(n => n.Count() >= journeyTimes).Select(p => p.Key).ToList();
                 // The branch list is replaced by the drivers that passed. Every driver in it came
@@ -299,9 +299,9 @@ namespace CalmeVio
                 lstDriverCode.AddRange(lstJourneyMovementDatas);
             }
 
-            // Soft-deleted totals rows are not filtered out here, the same as in the other driver
-            // overload.
-            var lstWorkTotalData = Context.worktotaldatas.Where(work => lstDriverCode.Contains(work.driver_code) && work.movement_start_date >= startDate && work.movement_start_date <= endDate).ToList();
+            // Soft-deleted totals rows are left out, as in
+            // MovementDataDAL.GetMovementDataByAllDriverCode.
+            var lstWorkTotalData = Context.worktotaldatas.Where(work => work.deletef == 0 && lstDriverCode.Contains(work.driver_code) && work.movement_start_date >= startDate && work.movement_start_date <= endDate).ToList();
             if (lstWorkTotalData.Count > 0)
             {
                 var driverCodeInt = 0L;
