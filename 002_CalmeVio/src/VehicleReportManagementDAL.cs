@@ -278,8 +278,8 @@ namespace CalmeVio
             DateTime updateTime, int makeReportFlag, int maintenanceFlag1, int maintenanceFlag2,
             int deleteFlag, int outputFlag, DateTime? movementStartTime, DateTime? movementEndTime, string moveindicationCode)
         {
-            // Values are written into the SQL text; only moveindication_code is passed as a
-            // parameter.
+            // Values are written into the SQL text; moveindication_code and the dates go as
+            // parameters.
             StringBuilder queryString = new StringBuilder();
             queryString.AppendLine("UPDATE sk_vehiclereportmanagement");
             queryString.AppendLine("SET  vehicle_db_id = " + vehicleDBID.ToString());
@@ -287,17 +287,15 @@ namespace CalmeVio
             queryString.AppendLine(", vehicle_id = " + vehicleID.ToString());
             queryString.AppendLine(", db_id = " + dbID.ToString());
             queryString.AppendLine(", end_flag = " + endFlag.ToString());
-            // DateTime.ToString uses the current culture, so the text SQL Server receives depends
-            // on the machine's regional settings.
-            queryString.AppendLine(", update_time = '" + updateTime.ToString() + "'");
+            queryString.AppendLine(", update_time = @updateTime");
             queryString.AppendLine(", make_report_flag = " + makeReportFlag.ToString());
             queryString.AppendLine(", maintenance_flag1 = " + maintenanceFlag1.ToString());
             queryString.AppendLine(", maintenance_flag2 = " + maintenanceFlag2.ToString());
             queryString.AppendLine(", delete_flag = " + deleteFlag.ToString());
             queryString.AppendLine(", output_flag = " + outputFlag.ToString());
-            // A null start or end time is written as NULL in the SQL.
-            queryString.AppendLine(", movement_start_time = " + (movementStartTime.HasValue ? "'" + movementStartTime.ToString() + "'" : "NULL"));
-            queryString.AppendLine(", movement_end_time = " + (movementEndTime.HasValue ? "'" + movementEndTime.ToString() + "'" : "NULL"));
+            // A null start or end time is passed as NULL.
+            queryString.AppendLine(", movement_start_time = @movementStartTime");
+            queryString.AppendLine(", movement_end_time = @movementEndTime");
             queryString.AppendLine(", moveindication_code = @moveindicationCode");
             // Every row with this db_id and driver is updated; zero matches still counts as
             // success.
@@ -309,7 +307,7 @@ namespace CalmeVio
                 try
                 {
                     // A null code is stored as an empty string.
-                    Context.Database.ExecuteSqlCommand(queryString.ToString(), new SqlParameter("@moveindicationCode", moveindicationCode ?? string.Empty));
+                    Context.Database.ExecuteSqlCommand(queryString.ToString(), new SqlParameter("@moveindicationCode", moveindicationCode ?? string.Empty), new SqlParameter("@updateTime", updateTime), new SqlParameter("@movementStartTime", (object)movementStartTime ?? DBNull.Value), new SqlParameter("@movementEndTime", (object)movementEndTime ?? DBNull.Value));
                     // SaveChanges here only flushes pending tracked changes on the shared Context;
                     // the raw SQL has already run inside the transaction.
                     Context.SaveChanges();
@@ -346,7 +344,7 @@ namespace CalmeVio
             DateTime updateTime, int makeReportFlag, int maintenanceFlag1, int maintenanceFlag2,
             int deleteFlag, int outputFlag, DateTime? movementStartTime, DateTime? movementEndTime, string moveindicationCode)
         {
-            // Same value-in-text rules as UpdateToDB: culture-formatted dates, and null times
+            // Same value-in-text rules as UpdateToDB: the dates are parameters, and null times
             // become NULL.
             StringBuilder queryString = new StringBuilder();
             queryString.AppendLine("insert into sk_vehiclereportmanagement");
@@ -370,22 +368,22 @@ namespace CalmeVio
             queryString.AppendLine(vehicleID.ToString() + ",");
             queryString.AppendLine(dbID.ToString() + ",");
             queryString.AppendLine(endFlag.ToString() + ",");
-            queryString.AppendLine("'" + updateTime.ToString() + "',");
+            queryString.AppendLine("@updateTime,");
             queryString.AppendLine(makeReportFlag.ToString() + ",");
             queryString.AppendLine(maintenanceFlag1.ToString() + ",");
             queryString.AppendLine(maintenanceFlag2.ToString() + ",");
             queryString.AppendLine(deleteFlag.ToString() + ",");
             queryString.AppendLine(outputFlag.ToString() + ",");
             // Column and value order must stay aligned with the column list above.
-            queryString.AppendLine((movementStartTime.HasValue ? "'" + movementStartTime.ToString() + "'" : "NULL") + ",");
-            queryString.AppendLine((movementEndTime.HasValue ? "'" + movementEndTime.ToString() + "'" : "NULL") + ",");
+            queryString.AppendLine("@movementStartTime,");
+            queryString.AppendLine("@movementEndTime,");
             queryString.AppendLine("@moveindicationCode)");
 
             using (var transaction = Context.Database.BeginTransaction())
             {
                 try
                 {
-                    Context.Database.ExecuteSqlCommand(queryString.ToString(), new SqlParameter("@moveindicationCode", moveindicationCode ?? string.Empty));
+                    Context.Database.ExecuteSqlCommand(queryString.ToString(), new SqlParameter("@moveindicationCode", moveindicationCode ?? string.Empty), new SqlParameter("@updateTime", updateTime), new SqlParameter("@movementStartTime", (object)movementStartTime ?? DBNull.Value), new SqlParameter("@movementEndTime", (object)movementEndTime ?? DBNull.Value));
                     Context.SaveChanges();
                     transaction.Commit();
                     return true;
