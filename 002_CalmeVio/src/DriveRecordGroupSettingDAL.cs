@@ -154,9 +154,12 @@ namespace CalmeVio
                 }
                 else
                 {
-                    // For a row already tracked, every scalar value is copied from the item. Only
-                    // the values that differ are marked changed, and the property list is ignored.
-                    Context.Entry(local).CurrentValues.SetValues(item);
+                    // For a row already tracked, only the listed properties are copied from the
+                    // item, so unlisted fields keep their stored values.
+                    foreach (var property in listPropertiesDriverRecorder)
+                    {
+                        Context.Entry(local).Property(property).CurrentValue = typeof(st_DriveRecordGroupSetting).GetProperty(property).GetValue(item, null);
+                    }
                 }
 
             }

@@ -212,8 +212,9 @@ namespace CalmeVio
         }
 
         /// <summary>
-        /// Rows already tracked by Context get all values copied. Untracked rows are attached and
-        /// only the named properties are flagged, so other columns are left out of the UPDATE.
+        /// Rows already tracked by Context get only the named properties copied. Untracked rows are
+        /// attached and only the named properties are flagged, so other columns are left out of
+        /// the UPDATE.
         /// </summary>
         public int UpdateList(List<st_NameSetting> list, List<string> listProperties)
         {
@@ -232,7 +233,10 @@ namespace CalmeVio
                 }
                 else
                 {
-                    Context.Entry(entity).CurrentValues.SetValues(item);
+                    foreach (string prop in listProperties)
+                    {
+                        Context.Entry(entity).Property(prop).CurrentValue = typeof(st_NameSetting).GetProperty(prop).GetValue(item, null);
+                    }
                 }
             }
             return Context.SaveChanges();

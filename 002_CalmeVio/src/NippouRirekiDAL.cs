@@ -134,8 +134,8 @@ namespace CalmeVio
         {
             foreach (nippou_rireki item in listNippouRireki)
             {
-                // Tracked rows get every value overwritten. Untracked rows are attached and only
-                // the listed properties are marked for the UPDATE.
+                // Tracked rows get only the listed properties copied. Untracked rows are attached
+                // and only the listed properties are marked for the UPDATE.
                 nippou_rireki entity = Context.nippou_rireki.Local.FirstOrDefault(x => x.db_id == item.db_id && x.driver_code == item.driver_code);
                 if (entity == null)
                 {
@@ -147,7 +147,10 @@ namespace CalmeVio
                 }
                 else
                 {
-                    Context.Entry(entity).CurrentValues.SetValues(item);
+                    foreach (string prop in listProperties)
+                    {
+                        Context.Entry(entity).Property(prop).CurrentValue = typeof(nippou_rireki).GetProperty(prop).GetValue(item, null);
+                    }
                 }
             }
             return Context.SaveChanges();
