@@ -23,6 +23,9 @@ namespace Tests.CalmeVioTests
 
             Assert.True(WorkWorkDateDAL.Instance().Update(new WorkWork_Date { driver_code = 42, driver_name = "Sato", driver_s_name = "-", driver_section_code = "1", driver_group_code = "1", movement_date = day, work1 = 3 }, 0));
             Assert.Equal(3, WorkWorkDateDAL.Instance().GetDataByDriver_Movement(42, day).Single().work1);
+            // a day with no session refers to no row, so the other days stay
+            Assert.True(WorkWorkDateDAL.Instance().Update(new WorkWork_Date { driver_code = 42, driver_name = "Sato", driver_s_name = "-", driver_section_code = "1", driver_group_code = "1", movement_date = day.AddDays(1) }, 0));
+            Assert.Single(WorkWorkDateDAL.Instance().GetDataByDriver_Movement(42, day));
 
             Assert.True(tb_RestDayDAL.Instance().Insert(new tb_RestDay { RestNumber = 1, RestDay = day.AddDays(5), driver_code = "42" }));
             Assert.Equal(1, tb_RestDayDAL.Instance().CheckHoliday(day.AddDays(5).AddHours(10), "42"));
