@@ -17,6 +17,12 @@ namespace Tests.CalmeVioTests
         {
             JudgmentConditionSettingDAL.Instance().InsertDefault(1, 3);
             Assert.Equal(12, JudgmentConditionSettingDAL.Instance().GetJudgmentById(1, 3).speed_up_loaded);
+            // a row already loaded gets only the listed column of the partial item
+            var judgments = JudgmentConditionSettingDAL.Instance();
+            judgments.GetJudgmentsById(1);
+            judgments.UpdateList(new List<st_JudgementConditionSetting> { new st_JudgementConditionSetting { eigyousyo_id = 1, vehicle_group_id = 3, speed_up_loaded = 20 } }, new List<string>(), new List<string> { "speed_up_loaded" });
+            var judgment = JudgmentConditionSettingDAL.Instance().GetJudgmentById(1, 3);
+            Assert.Equal(new[] { 20, 14 }, new[] { judgment.speed_up_loaded, judgment.speed_down_loaded });
 
             DriveRecordGroupSettingDAL.Instance().AddTabDriverRecorderGroup(1, 3);
             var changed = new st_DriveRecordGroupSetting { eigyousyo_id = 1, vehicle_group_id = 3, speed_up_load = 20, camera1_name = "ignored" };
