@@ -146,7 +146,7 @@ namespace MelsaTra.Common
                 return;
             }
 
-            Logger.Error(agrs != null ? string.Format(message, agrs) : message);
+            Logger.Error(agrs != null && agrs.Length > 0 ? string.Format(message, agrs) : message);
         }
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace MelsaTra.Common
                 return;
             }
 
-            Logger.Warn(agrs != null ? string.Format(message, agrs) : message);
+            Logger.Warn(agrs != null && agrs.Length > 0 ? string.Format(message, agrs) : message);
         }
 
         /// <summary>
@@ -211,7 +211,7 @@ namespace MelsaTra.Common
                 return;
             }
 
-            Logger.Debug(agrs != null ? string.Format(message, agrs) : message);
+            Logger.Debug(agrs != null && agrs.Length > 0 ? string.Format(message, agrs) : message);
         }
 
         /// <summary>
@@ -240,7 +240,7 @@ namespace MelsaTra.Common
                 return;
             }
 
-            Logger.Fatal(agrs != null ? string.Format(message, agrs) : message);
+            Logger.Fatal(agrs != null && agrs.Length > 0 ? string.Format(message, agrs) : message);
         }
 
         /// <summary>
