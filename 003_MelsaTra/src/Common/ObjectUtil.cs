@@ -520,7 +520,7 @@ namespace MelsaTra.Common
             PropertyInfo prop = obj.GetType().GetProperty(propertyName);
             if (prop != null)
             {
-                prop.SetValue(obj, Convert.ChangeType(value, prop.PropertyType), null);
+                prop.SetValue(obj, Convert.ChangeType(value, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType), null);
             }
         }
 
@@ -603,7 +603,7 @@ namespace MelsaTra.Common
                     if (prop != null)
                     {
                         object value = GetValueByProperty(objSource, isKeyValue ? keyValuePair.Key : keyValuePair.Value);
-                        prop.SetValue(objTarget, value != null ? Convert.ChangeType(value, prop.PropertyType) : null, null);
+                        prop.SetValue(objTarget, value != null ? Convert.ChangeType(value, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType) : null, null);
                     }
                 }
 
@@ -642,7 +642,7 @@ namespace MelsaTra.Common
                     // The index advances only when a property is found, so a missing name uses up
                     // no entry. Example: keys A, B, C with B missing set A from parameter[0] and C
                     // from parameter[1].
-                    prop.SetValue(obj, Convert.ChangeType(parameter[itemCount++], prop.PropertyType), null);
+                    prop.SetValue(obj, Convert.ChangeType(parameter[itemCount++], Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType), null);
                 }
             }
 
