@@ -84,10 +84,10 @@ namespace MelsaTra.Common
                                 }
                             }
                         }
-                        // Falls back to the first listed day and month of next year, so ListDay
-                        // and ListMonth must each be non-empty.
+                        // Falls back to the first listed day of next year, in the first listed month
+                        // that has that day, so ListDay and ListMonth must each be non-empty.
                         return GetDate(scheduleSetting, scheduleSetting.ListDay[0],
-                            scheduleSetting.ListMonth[0], currentTime.Year + 1) - DateTime.Now;
+                            scheduleSetting.ListMonth.First(item => scheduleSetting.ListDay[0] <= DateTime.DaysInMonth(currentTime.Year + 1, item)), currentTime.Year + 1) - DateTime.Now;
                     }
                     if (scheduleSetting.TypeMonth == 1)
                     {
