@@ -16,8 +16,10 @@ namespace Tests.MelsaTraTests
             Assert.Equal("00000042", "42".AddZeroNumberLeft(8));
             Assert.Equal("00000123", "123".ConvertFromString().ToString("00000000"));
             Assert.Equal("1|a||2", StringUtil.ParseColletionToString(1, "a", null, 2));
+            Assert.Equal("", StringUtil.ParseColletionToString());
             Assert.Equal(new List<int> { 1, 3, 5 }, StringUtil.ParseList<int>("(1,3,5)", true));
             Assert.Equal("25:05", DateUtil.ConvertMinutesToTimeFormat(1505));
+            Assert.Equal(5, DateUtil.Weeks(2024, 5));
             Assert.Equal(new DateTime(1970, 1, 2, 0, 0, 1), DateUtil.ConvertToDateFromSeconds(86401));
         }
 

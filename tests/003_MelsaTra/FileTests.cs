@@ -59,6 +59,7 @@ namespace Tests.MelsaTraTests
                 Assert.True(VB6Helper.WriteValueToFile(ini, "Chart", "Color", "5"));
                 Assert.Equal("5", VB6Helper.GetValueFromFile(ini, "[Chart]", "Color"));
                 Assert.Equal("9", VB6Helper.GetValueFromFile(ini, "[Key]", "Color"));
+                Assert.Equal("x", VB6Helper.GetValueFromFile(ini, "[Key]", "Kind", "x"));
                 Assert.False(VB6Helper.WriteValueToFile(ini, "Chart", "Missing", "1"));
                 Assert.Equal("x", VB6Helper.GetValueFromFile(temp.File("none.ini"), "[Chart]", "Color", "x"));
                 Assert.Null(VB6Helper.ReadSystemConfigToDictionary(temp.File("none.ini"), "[Chart]"));

@@ -25,6 +25,8 @@ namespace Tests.MelsaTraTests
             var ex = new InvalidOperationException("boom");
             LogUtil.Instance.Error("failed", ex);
             LogUtil.Instance.ErrorMessage("raw {text}");
+            LoggerUtil.Instance.Info("limit {speed}");
+            LoggerUtil.Instance.Error(new FormatException("bad {x}"));
 
             var events = memory.GetEvents();
             Assert.Contains(events, e => e.Level == Level.Info && e.RenderedMessage == "copied 3 files");
@@ -32,6 +34,8 @@ namespace Tests.MelsaTraTests
             Assert.Contains(events, e => e.Level == Level.Debug && e.RenderedMessage == "shown at level 1");
             Assert.Same(ex, events.Single(e => e.RenderedMessage == "failed").ExceptionObject);
             Assert.Contains(events, e => e.Level == Level.Error && e.RenderedMessage == "raw {text}");
+            Assert.Contains(events, e => e.Level == Level.Info && e.RenderedMessage == "limit {speed}");
+            Assert.Contains(events, e => e.Level == Level.Error && e.RenderedMessage.Contains("bad {x}"));
         }
     }
 }

@@ -32,8 +32,14 @@ namespace Tests.MelsaTraTests
                 Assert.True(ScheduleUtil.CheckRecurTime(schedule));
                 ScheduleUtil.UpdateRecurTime(schedule);
                 Assert.Equal(1, schedule.RecurCount);
+                Assert.False(ScheduleUtil.CheckRecurTime(schedule));
                 ScheduleUtil.UpdateRecurTime(schedule);
                 Assert.Equal(0, schedule.RecurCount);
+
+                // monthly on day 31 of February and March: February is passed over
+                File.WriteAllText(ini, "[Group2]\r\nTYPE=3\r\nHOUR=0\r\nMINUTE=0\r\nSECOND=0\r\nSTARTDATE=2000/01/01\r\nENDDATE=2999/12/31\r\n" +
+                    "RECUR=1\r\nTYPEMONTH=0\r\nDATE=()\r\nDAY=(31)\r\nWEEK=()\r\nMONTH=(2,3)\r\nYEAR=()\r\n");
+                Assert.InRange(ScheduleUtil.GetDueTime(new ScheduleModel(ini, "Group2")), TimeSpan.Zero, TimeSpan.FromDays(366));
             }
         }
     }

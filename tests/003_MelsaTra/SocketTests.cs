@@ -21,7 +21,7 @@ namespace Tests.MelsaTraTests
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             var received = new List<string>();
-            var done = new CountdownEvent(2);
+            var done = new CountdownEvent(3);
             var listener = new AsynchronousSocketListener();
             listener.OnReceivedMessage = content => { lock (received) received.Add(content); done.Signal(); };
             new Thread(() => listener.StartListening(port)) { IsBackground = true }.Start();
@@ -29,9 +29,12 @@ namespace Tests.MelsaTraTests
 
             AsynchronousClient.StartClient(port, "backup done<EOF>");
             AsynchronousClient.StartClient(port, "restore done<EOF>");
+            // 1,200 bytes of UTF-8: a character is split by the listener's 1,024-byte read
+            var text = new string('\u3042', 400) + "<EOF>";
+            AsynchronousClient.StartClient(port, text);
 
             Assert.True(done.Wait(5000));
-            Assert.Equal(new[] { "backup done<EOF>", "restore done<EOF>" }, received.OrderBy(m => m).ToArray());
+            Assert.Equal(new[] { "backup done<EOF>", "restore done<EOF>", text }, received.OrderBy(m => m, System.StringComparer.Ordinal).ToArray());
         }
     }
 }
