@@ -81,7 +81,7 @@ namespace RalnoRen.Common
         public void Warning(string message, params object[] agrs)
         {
             ThreadContext.Properties["Caller"] = GetCaller();
-            Logger.Warn(agrs == null ? message : string.Format(message, agrs));
+            Logger.Warn(agrs == null || agrs.Length == 0 ? message : string.Format(message, agrs));
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace RalnoRen.Common
             if (_logLevel >= Constant.Log.Debug)
             {
                 ThreadContext.Properties["Caller"] = GetCaller();
-                Logger.Debug(agrs == null ? message : string.Format(message, agrs));
+                Logger.Debug(agrs == null || agrs.Length == 0 ? message : string.Format(message, agrs));
             }
         }
 
@@ -106,7 +106,7 @@ namespace RalnoRen.Common
         public void Fatal(string message, params object[] agrs)
         {
             ThreadContext.Properties["Caller"] = GetCaller();
-            Logger.Fatal(agrs == null ? message : string.Format(message, agrs));
+            Logger.Fatal(agrs == null || agrs.Length == 0 ? message : string.Format(message, agrs));
         }
 
         /// <summary>Method using to set log config path.</summary>
