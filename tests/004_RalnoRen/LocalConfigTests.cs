@@ -66,6 +66,7 @@ namespace Tests.RalnoRenTests
             Assert.Equal("1.0.0.5", LocalUtil.GetLocalVersion(ExecuteMode.UserData));
             Assert.True(LocalUtil.CheckVersionUp("1.0.0.6", ExecuteMode.UserData));
             Assert.False(LocalUtil.CheckVersionUp("1.0.0.5", ExecuteMode.UserData));
+            Assert.True(LocalUtil.CheckVersionUp("1.0.0.10", ExecuteMode.UserData));
 
             LocalUtil.UpdateSDCardDriver(@"E:\", SettingMode.SDCardDriver);
             Assert.Equal(@"E:\", LocalUtil.GetSDCardDriver(SettingMode.SDCardDriver));
@@ -107,12 +108,14 @@ namespace Tests.RalnoRenTests
             LogProvider.Instance.Info("card {0} read", 7);
             LogProvider.Instance.Debug("hidden below the debug level");
             LogProvider.Instance.Error(new InvalidOperationException("boom"));
+            LogProvider.Instance.Error(new InvalidOperationException("bad {id}"));
             LogProvider.SetLogPath(Path.Combine(_root, "other.log")); // closes app.log
 
             var text = File.ReadAllText(log);
             Assert.Contains("INFO card 7 read", text);
             Assert.DoesNotContain("hidden", text);
             Assert.Contains("ERROR System.InvalidOperationException: boom", text);
+            Assert.Contains("ERROR System.InvalidOperationException: bad {id}", text);
         }
 
         [Fact] // J-004-05
