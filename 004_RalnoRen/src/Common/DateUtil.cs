@@ -108,7 +108,7 @@ namespace RalnoRen.Common
             int dayOffset = (8 - (int)first.DayOfWeek) % 7;
             //DaysInMonth = Get the amount of specified month.
             int mod = DateTime.DaysInMonth(year, month) - dayOffset;
-            return (int)Math.Ceiling((double)mod / 7);
+            return (int)Math.Ceiling((double)mod / 7) + (dayOffset > 0 ? 1 : 0);
         } //end weeks
 
         public static DateTime FormatDateToZeroSecond(DateTime date)
