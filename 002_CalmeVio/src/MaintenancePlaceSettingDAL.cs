@@ -54,6 +54,7 @@ namespace CalmeVio
                     catch (Exception)
                     {
                         dbContextTransaction.Rollback();
+                        throw;
                     }
                 }
             }
@@ -79,6 +80,7 @@ namespace CalmeVio
                 catch (Exception)
                 {
                     dbContextTransaction.Rollback();
+                    throw;
                 }
             }
         }
@@ -102,6 +104,7 @@ namespace CalmeVio
                 catch (Exception)
                 {
                     dbContextTransaction.Rollback();
+                    throw;
                 }
             }
         }
@@ -128,6 +131,7 @@ namespace CalmeVio
                 catch (Exception)
                 {
                     dbContextTransaction.Rollback();
+                    throw;
                 }
             }
         }
@@ -150,8 +154,8 @@ namespace CalmeVio
                     var updateWorkacacList = CreateNewListToUpdate_StartDate(workacacList, dataModel);
 
                     // Every live record of this driver is replaced. If the builder returns an
-                    // empty list (fewer than 3 records, or an exception inside it), all records
-                    // are removed and none are added.
+                    // empty list (fewer than 3 records), all records are removed and none are
+                    // added. An exception inside it rolls the whole edit back.
                     Context.workacacdatas.RemoveRange(lstRemove);
                     Context.workacacdatas.AddRange(updateWorkacacList);
 
@@ -165,14 +169,14 @@ namespace CalmeVio
                         Context.Database.ExecuteSqlCommand(sqlChart, sqlParameters.ToArray());
                     }
 
-                    // Any exception rolls the whole edit back, and the caller gets no result or
-                    // error.
+                    // Any exception rolls the whole edit back and is passed on to the caller.
                     Context.SaveChanges();
                     dbContextTransaction.Commit();
                 }
                 catch (Exception)
                 {
                     dbContextTransaction.Rollback();
+                    throw;
                 }
             }
         }
@@ -209,6 +213,7 @@ namespace CalmeVio
                 catch (Exception)
                 {
                     dbContextTransaction.Rollback();
+                    throw;
                 }
             }
         }
@@ -277,6 +282,14 @@ namespace CalmeVio
                 // start_time and end_time are read with .Value here, so every record needs both
                 // times set.
                 tmp = item.end_time.Value;
+            }
+            if (!string.IsNullOrEmpty(road))
+            {
+                tupleRoad.Add(Tuple.Create(begin_time, tmp, road));
+            }
+            if (!string.IsNullOrEmpty(loadingInfo))
+            {
+                tupleStatus.Add(Tuple.Create(begin_self_time, tmp, loadingInfo));
             }
             // Road, status, totals and movement statements are concatenated into one batch and
             // share one parameter list, so their parameter names must not collide.
@@ -467,7 +480,7 @@ namespace CalmeVio
             }
             catch (Exception)
             {
-                return new List<workacacdata>();
+                throw;
             }
         }
 
@@ -500,8 +513,8 @@ namespace CalmeVio
 
                         // When the end moves later, a gap record built from the preceding record
                         // fills the time from that record's end up to the new end. If the end
-                        // record is first in the list, i - 1 throws and the catch returns an empty
-                        // list.
+                        // record is first in the list, i - 1 throws and the exception passes to the
+                        // caller, which rolls the edit back.
                         if (dataModel.date.CompareTo(oldEndDate) > 0)
                         {
                             workAcacData = new workacacdata();
@@ -586,7 +599,7 @@ namespace CalmeVio
             }
             catch (Exception)
             {
-                return new List<workacacdata>();
+                throw;
             }
         }
 

@@ -343,16 +343,16 @@ namespace CalmeVio
             //Coresing driver number
             if (journeyTimes > 0)
             {
-                // Only drivers with at least journeyTimes trips in the range are kept. This count
-                // includes deleted rows, because deletef is not filtered here. A journeyTimes of 0
+                // Only drivers with at least journeyTimes trips in the range are kept. Deleted
+                // rows are not counted. A journeyTimes of 0
                 // or less keeps every driver from the branch step.
-                var result = Context.movementdatas.Where(m => driverCodeList.Contains(m.driver_code) && (m.movement_start_date >= startDate && m.movement_start_date <= endDate)).GroupBy(p => p.driver_code).Where(n => n.Count() >= journeyTimes).Select(p => p.Key).ToList();
+                var result = Context.movementdatas.Where(m => m.deletef == 0 && driverCodeList.Contains(m.driver_code) && (m.movement_start_date >= startDate && m.movement_start_date <= endDate)).GroupBy(p => p.driver_code).Where(n => n.Count() >= journeyTimes).Select(p => p.Key).ToList();
                 driverCodeList.Clear();
                 driverCodeList.AddRange(result);
             }
             //End - Coresing driver number
 
-            var queryResult = Context.movementdatas.Where(movement => driverCodeList.Contains(movement.driver_code) && (movement.movement_start_date >= startDate && movement.movement_start_date <= endDate)).ToList();
+            var queryResult = Context.movementdatas.Where(movement => movement.deletef == 0 && driverCodeList.Contains(movement.driver_code) && (movement.movement_start_date >= startDate && movement.movement_start_date <= endDate)).ToList();
             if (queryResult.Count > 0)
             {
                 #region Sort by driver code [Ascending]
@@ -467,19 +467,18 @@ namespace CalmeVio
             {
                 #region Sort by driver code and vehicle code
 
-                long intCarCode = 0;
+                long intDriverCode = 0;
                 List<movementdata> resultList = new List<movementdata>();
                 foreach (var movement in queryResult)
                 {
-                    // The filter checks only the car code, but the sort also parses driver_code. A
-                    // row with a valid car code and a non-numeric or empty driver code throws a
-                    // FormatException here.
-                    if (!string.IsNullOrEmpty(movement.car_code) && Int64.TryParse(movement.car_code, out intCarCode) && intCarCode != 0)
+                    // Rows whose driver_code is empty, not a number, or zero are dropped, so the
+                    // driver_code sort below cannot throw.
+                    if (!string.IsNullOrEmpty(movement.driver_code) && Int64.TryParse(movement.driver_code, out intDriverCode) && intDriverCode != 0)
                     {
                         resultList.Add(movement);
                     }
                 }
-                resultList = resultList.OrderBy(element => Int64.Parse(element.driver_code)).ThenBy(element => Int64.Parse(element.car_code)).ToList();
+                resultList = resultList.OrderBy(element => Int64.Parse(element.driver_code)).ThenBy(element => { long carCodeInt; return long.TryParse(element.car_code, out carCodeInt) ? carCodeInt : 0L; }).ToList();
                 #endregion
                 return resultList;
             }
@@ -548,9 +547,9 @@ namespace CalmeVio
                     }
                     catch (Exception)
                     {
-                        // A failure is rolled back and then swallowed, so the caller gets no sign
-                        // that the save did not happen.
+                        // A failure is rolled back and the exception is passed on to the caller.
                         dbContextTransaction.Rollback();
+                        throw;
                     }
                 }           
             }            

@@ -90,9 +90,9 @@ namespace CalmeVio
                     }
                     catch (Exception)
                     {
-                        // Failures are rolled back and swallowed, so the caller cannot tell a
-                        // failed write from a successful one.
+                        // Failures are rolled back and passed on to the caller.
                         transaction.Rollback();
+                        throw;
                     }
                 }
             }
@@ -113,6 +113,7 @@ namespace CalmeVio
                     catch (Exception)
                     {
                         transaction.Rollback();
+                        throw;
                     }
                 }
             }
@@ -133,6 +134,7 @@ namespace CalmeVio
                     catch (Exception)
                     {
                         transaction.Rollback();
+                        throw;
                     }
                 }
             }
@@ -227,9 +229,9 @@ namespace CalmeVio
         /// <returns></returns>
         public List<sk_VehicleReportManagement> GetVehicleReportManageListByDriverCodeAndVehicleDbId(int driverCode, int? vehicleDBID)
         {
-            // A null vehicleDBID is translated by Entity Framework to an IS NULL test, so it
-            // matches rows with no vehicle rather than all vehicles.
-            List<sk_VehicleReportManagement> vehicleReportManageDataList = Context.sk_VehicleReportManagement.Where(sk => sk.driver_id == driverCode && sk.vehicle_db_id == vehicleDBID).ToList<sk_VehicleReportManagement>();
+            // A null vehicleDBID disables the vehicle condition, so every record of the driver
+            // is returned.
+            List<sk_VehicleReportManagement> vehicleReportManageDataList = Context.sk_VehicleReportManagement.Where(sk => sk.driver_id == driverCode && (vehicleDBID == null || sk.vehicle_db_id == vehicleDBID)).ToList<sk_VehicleReportManagement>();
             if (vehicleReportManageDataList.Count == 0)
             {
                 return new List<sk_VehicleReportManagement>();
@@ -276,8 +278,8 @@ namespace CalmeVio
             DateTime updateTime, int makeReportFlag, int maintenanceFlag1, int maintenanceFlag2,
             int deleteFlag, int outputFlag, DateTime? movementStartTime, DateTime? movementEndTime, string moveindicationCode)
         {
-            // Values are written into the SQL text; only moveindication_code is passed as a
-            // parameter.
+            // Values are written into the SQL text; moveindication_code and the dates go as
+            // parameters.
             StringBuilder queryString = new StringBuilder();
             queryString.AppendLine("UPDATE sk_vehiclereportmanagement");
             queryString.AppendLine("SET  vehicle_db_id = " + vehicleDBID.ToString());
@@ -285,18 +287,15 @@ namespace CalmeVio
             queryString.AppendLine(", vehicle_id = " + vehicleID.ToString());
             queryString.AppendLine(", db_id = " + dbID.ToString());
             queryString.AppendLine(", end_flag = " + endFlag.ToString());
-            // DateTime.ToString uses the current culture, so the text SQL Server receives depends
-            // on the machine's regional settings.
-            queryString.AppendLine(", update_time = '" + updateTime.ToString() + "'");
+            queryString.AppendLine(", update_time = @updateTime");
             queryString.AppendLine(", make_report_flag = " + makeReportFlag.ToString());
             queryString.AppendLine(", maintenance_flag1 = " + maintenanceFlag1.ToString());
             queryString.AppendLine(", maintenance_flag2 = " + maintenanceFlag2.ToString());
             queryString.AppendLine(", delete_flag = " + deleteFlag.ToString());
             queryString.AppendLine(", output_flag = " + outputFlag.ToString());
-            // A null start time becomes '' in the SQL, which SQL Server converts to its base date
-            // rather than NULL.
-            queryString.AppendLine(", movement_start_time = '" + movementStartTime.ToString() + "'");
-            queryString.AppendLine(", movement_end_time = '" + movementEndTime.ToString() + "'");
+            // A null start or end time is passed as NULL.
+            queryString.AppendLine(", movement_start_time = @movementStartTime");
+            queryString.AppendLine(", movement_end_time = @movementEndTime");
             queryString.AppendLine(", moveindication_code = @moveindicationCode");
             // Every row with this db_id and driver is updated; zero matches still counts as
             // success.
@@ -308,7 +307,7 @@ namespace CalmeVio
                 try
                 {
                     // A null code is stored as an empty string.
-                    Context.Database.ExecuteSqlCommand(queryString.ToString(), new SqlParameter("@moveindicationCode", moveindicationCode ?? string.Empty));
+                    Context.Database.ExecuteSqlCommand(queryString.ToString(), new SqlParameter("@moveindicationCode", moveindicationCode ?? string.Empty), new SqlParameter("@updateTime", updateTime), new SqlParameter("@movementStartTime", (object)movementStartTime ?? DBNull.Value), new SqlParameter("@movementEndTime", (object)movementEndTime ?? DBNull.Value));
                     // SaveChanges here only flushes pending tracked changes on the shared Context;
                     // the raw SQL has already run inside the transaction.
                     Context.SaveChanges();
@@ -345,8 +344,8 @@ namespace CalmeVio
             DateTime updateTime, int makeReportFlag, int maintenanceFlag1, int maintenanceFlag2,
             int deleteFlag, int outputFlag, DateTime? movementStartTime, DateTime? movementEndTime, string moveindicationCode)
         {
-            // Same value-in-text rules as UpdateToDB: culture-formatted dates, and null times
-            // become ''.
+            // Same value-in-text rules as UpdateToDB: the dates are parameters, and null times
+            // become NULL.
             StringBuilder queryString = new StringBuilder();
             queryString.AppendLine("insert into sk_vehiclereportmanagement");
             queryString.AppendLine("( vehicle_db_id");
@@ -369,22 +368,22 @@ namespace CalmeVio
             queryString.AppendLine(vehicleID.ToString() + ",");
             queryString.AppendLine(dbID.ToString() + ",");
             queryString.AppendLine(endFlag.ToString() + ",");
-            queryString.AppendLine("'" + updateTime.ToString() + "',");
+            queryString.AppendLine("@updateTime,");
             queryString.AppendLine(makeReportFlag.ToString() + ",");
             queryString.AppendLine(maintenanceFlag1.ToString() + ",");
             queryString.AppendLine(maintenanceFlag2.ToString() + ",");
             queryString.AppendLine(deleteFlag.ToString() + ",");
             queryString.AppendLine(outputFlag.ToString() + ",");
             // Column and value order must stay aligned with the column list above.
-            queryString.AppendLine("'" + movementStartTime.ToString() + "',");
-            queryString.AppendLine("'" + movementEndTime.ToString() + "',");
+            queryString.AppendLine("@movementStartTime,");
+            queryString.AppendLine("@movementEndTime,");
             queryString.AppendLine("@moveindicationCode)");
 
             using (var transaction = Context.Database.BeginTransaction())
             {
                 try
                 {
-                    Context.Database.ExecuteSqlCommand(queryString.ToString(), new SqlParameter("@moveindicationCode", moveindicationCode ?? string.Empty));
+                    Context.Database.ExecuteSqlCommand(queryString.ToString(), new SqlParameter("@moveindicationCode", moveindicationCode ?? string.Empty), new SqlParameter("@updateTime", updateTime), new SqlParameter("@movementStartTime", (object)movementStartTime ?? DBNull.Value), new SqlParameter("@movementEndTime", (object)movementEndTime ?? DBNull.Value));
                     Context.SaveChanges();
                     transaction.Commit();
                     return true;

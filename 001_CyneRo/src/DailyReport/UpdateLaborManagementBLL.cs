@@ -953,8 +953,9 @@ namespace CyneRo.DailyReport
                     }
                 }
             }
-            // Driver 1's list needs an A701 record; with none, both lists are empty and indexing
-            // the last element throws.
+            // Driver 1's list needs an A701 record; with none, both lists are empty and nothing
+            // is saved for this db id.
+            if (!listLaborDrv1.Any() || !listLaborDrv2.Any()) return;
             listLaborDrv1[listLaborDrv1.Count - 1].recovered_end_time = ProjectUtil.RoundMinute(Convert.ToDateTime(moveDataDriver1.movement_end_date).AddMinutes(lLbSetting[0].closing_time_adjust_duration), lLbSetting[0].management_time_unit, lLbSetting[0].closing_time_flag);
             listLaborDrv1[listLaborDrv1.Count - 1].refresh_work_flag = 0;
             listLaborDrv2[listLaborDrv2.Count - 1].recovered_end_time = ProjectUtil.RoundMinute(Convert.ToDateTime(moveDataDriver2.movement_end_date).AddMinutes(lLbSetting[0].closing_time_adjust_duration), lLbSetting[0].management_time_unit, lLbSetting[0].closing_time_flag);
@@ -1036,13 +1037,14 @@ namespace CyneRo.DailyReport
         /// ends where the record starts, and a new segment runs from the record's end to the old
         /// end. For an A560 record the cut moves ferry_judge_duration minutes later, so that much
         /// of the ferry stays in the earlier segment. Example: last segment 06:00 to 20:00 next day
-        /// and an A300 from 22:00 to 04:00 give 06:00–22:00 and 04:00–20:00. The list must already
-        /// hold a segment; on an empty list the index is -1 and this throws. iDistributedID is
-        /// advanced through ref, so the caller's counter keeps numbering 1, 2, 3.
+        /// and an A300 from 22:00 to 04:00 give 06:00–22:00 and 04:00–20:00. An empty list has no
+        /// segment to cut and is left as it is. iDistributedID is advanced through ref, so the
+        /// caller's counter keeps numbering 1, 2, 3.
         /// </summary>
         private void AddLaborDetail(ref List<sk_LaborDetail> laborDetail, ref int iDistributedID, movementdata moveDataItem, workacacdata wkacacdataItem, byte driverCount)
         {
             _logger.Info("\t\t\t\t{0}", "START - Add item to list LaborDetail");
+            if (!laborDetail.Any()) return;
             iDistributedID++;
 
             sk_LaborDetail LbrDetailGrid = new sk_LaborDetail();
@@ -1203,7 +1205,7 @@ namespace CyneRo.DailyReport
                 }
                 if (workcacAcac[i].record_kind.ToUpper().Equals("A560"))
                 {
-                    if (funcReturn.ferry_end_time > workcacAcac[i].end_time)
+                    if (funcReturn.ferry_end_time == null || funcReturn.ferry_end_time > workcacAcac[i].end_time)
                     {
                         funcReturn.ferry_end_time = workcacAcac[i].end_time;
                     }
@@ -1332,7 +1334,7 @@ namespace CyneRo.DailyReport
                                                 LaborDetail_OT.labor_night_end_time_hour,
                                                 LaborDetail_OT.labor_night_start_time_min,
                                                 LaborDetail_OT.labor_night_end_time_min,
-                                                ferryJudgeDuration);
+                                                ferryJudgeDuration * 60);
             }
             _logger.Debug("\t\t\t\t\t{0}", "END - Calculate ferryDurationOT");
             return ferryDurationOT;

@@ -230,7 +230,7 @@ namespace MelsaTra.Common
                             return null;
                         }
 
-                        currentColumn = currentCell.Column.DisplayIndex + 1;
+                        currentColumn = Math.Max(currentColumn, currentCell.Column.DisplayIndex + 1);
                         if (currentColumn == gridData.Columns.Count)
                         {
                             break;
@@ -239,7 +239,7 @@ namespace MelsaTra.Common
 
                     nextCell = GetDataGridCell(gridData, currentRow, currentColumn);
 
-                    if (!nextCell.Column.IsReadOnly)
+                    if (nextCell != null && !nextCell.Column.IsReadOnly)
                     {
                         return nextCell;
                     }
@@ -495,7 +495,7 @@ namespace MelsaTra.Common
                 {
                     // Names match case-sensitively, and the value is copied without conversion.
                     // Both objects must be non-null.
-                    if (destProperty.Name == sourceProperty.Name &&
+                    if (destProperty.Name == sourceProperty.Name && destProperty.CanWrite &&
                         destProperty.PropertyType.IsAssignableFrom(sourceProperty.PropertyType))
                     {
                         destProperty.SetValue(destination, sourceProperty.GetValue(source, new object[] { }), new object[] { });
@@ -520,7 +520,7 @@ namespace MelsaTra.Common
             PropertyInfo prop = obj.GetType().GetProperty(propertyName);
             if (prop != null)
             {
-                prop.SetValue(obj, Convert.ChangeType(value, prop.PropertyType), null);
+                prop.SetValue(obj, Convert.ChangeType(value, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType), null);
             }
         }
 
@@ -571,7 +571,7 @@ namespace MelsaTra.Common
                     if (prop != null)
                     {
                         object value = GetValueByProperty(objSource, IsKeyValue ? keyValuePair.Key : keyValuePair.Value);
-                        prop.SetValue(objTarget, value != null ? Convert.ChangeType(value, prop.PropertyType) : null, null);
+                        prop.SetValue(objTarget, value != null ? Convert.ChangeType(value, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType) : null, null);
                     }
                 }
 
@@ -603,7 +603,7 @@ namespace MelsaTra.Common
                     if (prop != null)
                     {
                         object value = GetValueByProperty(objSource, isKeyValue ? keyValuePair.Key : keyValuePair.Value);
-                        prop.SetValue(objTarget, value != null ? Convert.ChangeType(value, prop.PropertyType) : null, null);
+                        prop.SetValue(objTarget, value != null ? Convert.ChangeType(value, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType) : null, null);
                     }
                 }
 
@@ -642,7 +642,7 @@ namespace MelsaTra.Common
                     // The index advances only when a property is found, so a missing name uses up
                     // no entry. Example: keys A, B, C with B missing set A from parameter[0] and C
                     // from parameter[1].
-                    prop.SetValue(obj, Convert.ChangeType(parameter[itemCount++], prop.PropertyType), null);
+                    prop.SetValue(obj, Convert.ChangeType(parameter[itemCount++], Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType), null);
                 }
             }
 
@@ -768,6 +768,11 @@ namespace MelsaTra.Common
                     if (BindingOperations.IsDataBound(parent, entry.Property))
                     {
                         Binding binding = BindingOperations.GetBinding(parent, entry.Property);
+                        if (binding == null)
+                        {
+                            continue;
+                        }
+
                         foreach (ValidationRule rule in binding.ValidationRules)
                         {
                             // Each rule runs against the property's current value with a null
