@@ -1,7 +1,7 @@
 namespace CyneRo.DailyReport.ReportTypeE
 {
     /// <summary>
-    /// Lane layout of the work detail bar chart; the same values DailyReportBLL.10.cs writes out.
+    /// Lane layout of the work detail bar chart; the same values DailyReportBLL.WorkBarCharts.cs writes out.
     /// </summary>
     public static class CommonConstBLL
     {
@@ -90,7 +90,7 @@ namespace CyneRo.DailyReport.ReportTypeE
 
     /// <summary>
     /// RoadKind of a road record as the type E bar chart reads it: 1 and 2 transparent, 3 the
-    /// first bar colour, others the second, as in the type A chart (DailyReportBLL.10.cs).
+    /// first bar colour, others the second, as in the type A chart (DailyReportBLL.WorkBarCharts.cs).
     /// </summary>
     public enum RoadKind
     {
