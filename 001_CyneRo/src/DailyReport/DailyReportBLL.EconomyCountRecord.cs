@@ -11,7 +11,6 @@ namespace CyneRo.DailyReport
 {
     public partial class DailyReportBLL
     {
-        #region NEW Code Added in Updated Package - C# & LINQ Implementation - STARTED
         /// <summary>
         /// Builds one economy-count record for a single trip row and stores it. The row comes from
         /// gTbl_EconDtTo_Tbl2[Tbl_Cnt], and the thresholds come from gMast_Economy_Tbl22. It
@@ -312,7 +311,6 @@ namespace CyneRo.DailyReport
 
             return devVar;
         }
-        #endregion
         /// <summary>
         /// Returns every time-chart row for the given db id, passed through from the data layer.
         /// </summary>

@@ -12,11 +12,9 @@ namespace CyneRo.DailyReport
     /// <summary>
     /// 日報BLLクラス
     /// </summary>
-    /// <remarks>D-17-11-17</remarks>
     public partial class DailyReportBLL
     {
         /// <summary> 車種マスタ取得処理 </summary>
-        /// <remarks>D-17-11-17</remarks>
         /// <param name="carCodeList"></param>
         /// <returns></returns>
         public static List<CarSetupInfoExBusinessModel> GetCarSetupInfoExList(List<string> carCodeList)
@@ -33,7 +31,6 @@ namespace CyneRo.DailyReport
         }
 
         /// <summary> 印刷モード番号取得 </summary>
-        /// <remarks>D-17-11-17</remarks>
         /// <param name="movementDataList">稼働情報</param>
         /// <param name="carSetupInfoExList">車種詳細一覧</param>
         /// <param name="giNippouMode">車種区分リスト</param>
@@ -266,7 +263,6 @@ namespace CyneRo.DailyReport
         }
 
         /// <summary> 稼働情報を作成する </summary>
-        /// <remarks>D-17-11-17</remarks>
         /// <returns> 稼働情報リスト </returns>
         public List<RecWorkBusinessModel> MakeWorkInfo(MovementDataBusinessModel movementData, List<KubunMasterBusinessModel> kubunMasterList,
                                     long gSanpaiFlag, long gRangeClient, long glFuncMode, string call881001Flg, List<workacacdata> workAcacDataList)
@@ -494,7 +490,6 @@ namespace CyneRo.DailyReport
                     recWorkModelList[index].KdoED = workAcac.end_longitude;
                     recWorkModelList[index].Jyou = string.Empty;
                     recWorkModelList[index].Delete = false;
-                    // AddFree D-17-11-17
                     if (recWorkModelList[index].Kind == "A401" || recWorkModelList[index].Kind == "A405" || recWorkModelList[index].Kind == "A411" || recWorkModelList[index].Kind == "A415")
                     {
                         // A loading or unloading record with no end coordinates takes its start
@@ -574,8 +569,8 @@ namespace CyneRo.DailyReport
             }
             // The list is sorted before MakeWorkSetting1A runs, so the settings pass sees the
             // records in time order.
-            recWorkModelList = SortMainWork(recWorkModelList.ToList()); // D-17-11-17
-            recWorkModelList = MakeWorkSetting1A(recWorkModelList.ToList()); // D-17-11-17
+            recWorkModelList = SortMainWork(recWorkModelList.ToList());
+            recWorkModelList = MakeWorkSetting1A(recWorkModelList.ToList());
 
             if (iA411 == 0 && recWorkModelList.Length > 1)
             {
@@ -605,7 +600,6 @@ namespace CyneRo.DailyReport
         /// <summary>
         /// 稼働以外情報を稼働リストに追加処理
         /// </summary>
-        /// <remarks>D-17-11-17</remarks>
         /// <returns></returns>
         public void AddWorkInfo(MovementDataBusinessModel movementData, List<KubunMasterBusinessModel> kubunMasterList,
                                     TypeLoadBusinessModel loadModel, RecTotalBusinessModel workTotal, ref List<RecWorkBusinessModel> recWorkModelList)
@@ -629,7 +623,6 @@ namespace CyneRo.DailyReport
                     // 表示区分２が -1 のものはスキップ
                     if (recWorkModelList[j].DispMode2 != -1)
                     {
-                        // Task-872
                         if (recWorkModelList[j].DateTimeST > dCheckTime)
                         {
                             recWorkModel = new RecWorkBusinessModel();
@@ -676,7 +669,7 @@ namespace CyneRo.DailyReport
                             recWorkModel.Load = longLoad;
                             recWorkModel.Jyou = gsCheckJyou;
                             
-                            //Task-872 add for 自社混
+                            //add for 自社混
                             if(j > 0 && recWorkModelList[j-1].Kind == "A401")
                             {
                                 recWorkModel.Load = 2;
@@ -699,7 +692,7 @@ namespace CyneRo.DailyReport
             // Gap records are gathered separately and added after the loop, so the list being
             // iterated is not changed mid-loop. The re-sort then puts them in time order.
             recWorkModelList.AddRange(recWorkModelListTmp);
-            recWorkModelList = SortMainWork(recWorkModelList).ToList(); // D-17-11-17
+            recWorkModelList = SortMainWork(recWorkModelList).ToList();
         }
 
         /// <summary>
@@ -738,7 +731,6 @@ namespace CyneRo.DailyReport
         /// <summary>
         /// 稼働情報を再分割する
         /// </summary>
-        /// <remarks>D-17-11-17</remarks>
         /// <param name="recWorkModelList">記録ワーク</param>
         /// <param name="gdStartChart">グラフデータ</param>
         /// <param name="stepHours">ステップ時間</param>
@@ -815,7 +807,6 @@ namespace CyneRo.DailyReport
         }
 
         /// <summary> 獲得情報生成処理 </summary>
-        /// <remarks>D-17-11-17</remarks>
         /// <param name="movementData">稼働情報レコード</param>
         /// <param name="glETC_Mode">ETC利用 1:ETC2.0</param>
         /// <param name="glETC_Used">ETC使用有無</param>

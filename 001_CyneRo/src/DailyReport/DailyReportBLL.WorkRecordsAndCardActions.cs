@@ -440,7 +440,7 @@ namespace CyneRo.DailyReport
             return string.Format("{0}:{1}:{2}", hours.ToString("#0"), minutes.ToString("00"), seconds.ToString("00"));
         }
 
-        #region "20211208 F188 F189 F195 START"
+        #region "F188 F189 F195"
         #region "AddCardActionData"
         /// <summary>
         /// Thong tin hanh dong the: F188 - F189 - F195

@@ -338,7 +338,6 @@ namespace CyneRo.DailyReport
                 Safe_LongTime_Drive = StringUtil.ConvertFromString<int>(gMast_Safety_Tbl22.user1.Substring(5, 1), 0);
                 Safe_Engine_Over = StringUtil.ConvertFromString<int>(gMast_Safety_Tbl22.user1.Substring(6, 1), 0);
 
-                // Rev.3.3
                 if (gMast_Safety_Tbl22.user1.Length > 7 && !string.IsNullOrEmpty(gMast_Safety_Tbl22.user1.Substring(7, 1))) Safe_Engine_Hind = StringUtil.ConvertFromString<int>(gMast_Safety_Tbl22.user1.Substring(7, 1), 0);
                 else Safe_Engine_Hind = 0;
                 // When user1 is shorter than 9 characters, the engine and gear flags missing from
@@ -379,7 +378,6 @@ namespace CyneRo.DailyReport
                 Econ_LongTime_Drive = StringUtil.ConvertFromString<int>(gMast_Economy_Tbl22.user1.Substring(5, 1), 0);
                 Econ_Engine_Over = StringUtil.ConvertFromString<int>(gMast_Economy_Tbl22.user1.Substring(6, 1), 0);
 
-                // Rev.3.3
                 if (gMast_Economy_Tbl22.user1.Length > 7 && !string.IsNullOrEmpty(gMast_Economy_Tbl22.user1.Substring(7, 1))) Econ_Engine_Hind = StringUtil.ConvertFromString<int>(gMast_Economy_Tbl22.user1.Substring(7, 1), 0);
                 else Econ_Engine_Hind = 0;
                 // As on the safety side, a flag missing from a shorter user1 is set to 0.
