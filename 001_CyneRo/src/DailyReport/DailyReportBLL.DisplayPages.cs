@@ -557,8 +557,8 @@ namespace CyneRo.DailyReport
                     + recPageCost[iField - 1].Page - 1;
             }
 
-            RecTimePageBusinessModel recooo = new RecTimePageBusinessModel();
-            recooo.MaxPage = recWorkDisp.MaxPage;
+            RecTimePageBusinessModel roadIcPage = new RecTimePageBusinessModel();
+            roadIcPage.MaxPage = recWorkDisp.MaxPage;
             int iTemp = 0;
             if (iTemp < recWorkDisp.MaxPage)
             {
@@ -638,7 +638,7 @@ namespace CyneRo.DailyReport
 
             // The counters are reset so that road/IC rows are counted per slot from zero.
             lSuu1 = new long[iField];
-            recooo.Page = new int[costModel.RecRoadIcModel.Count];
+            roadIcPage.Page = new int[costModel.RecRoadIcModel.Count];
             if (printMode.AnnyMode == 2 || printMode.AnnyMode2 == 2)
             {
                 iLine = 0;
@@ -664,21 +664,21 @@ namespace CyneRo.DailyReport
                         continue;
                     }
 
-                    recooo.Page[iLp1 - 1]
+                    roadIcPage.Page[iLp1 - 1]
                         = (int)((lSuu1[iField1] / 15)) + lMod[iField1];
 
-                    iLine = recooo.Page[iLp1 - 1] > iLine ? recooo.Page[iLp1 - 1] : iLine;
+                    iLine = roadIcPage.Page[iLp1 - 1] > iLine ? roadIcPage.Page[iLp1 - 1] : iLine;
                     lSuu1[iField1]++;
                 }
 
-                if (iLine > recooo.MaxPage)
+                if (iLine > roadIcPage.MaxPage)
                 {
-                    recooo.MaxPage = iLine;
+                    roadIcPage.MaxPage = iLine;
                 }
 
-                if (iTemp < recooo.MaxPage)
+                if (iTemp < roadIcPage.MaxPage)
                 {
-                    iTemp = recooo.MaxPage;
+                    iTemp = roadIcPage.MaxPage;
                 }
             }
 
@@ -825,7 +825,7 @@ namespace CyneRo.DailyReport
             plusDisp.MaxPage = iTemp;
             plusDisp.WorkDisp = recWorkDisp;
             plusDisp.TimeDisp = recTimeDisp;
-            plusDisp.RoadIcDisp = recooo;
+            plusDisp.RoadIcDisp = roadIcPage;
             plusDisp.LoadDisp = recLoadDisp;
             plusDisp.RoadDisp = recRoadDisp;
             plusDisp.DoorDisp = recDoorDisp;

@@ -553,10 +553,10 @@ namespace CyneRo.DailyReport.ReportTypeE
        {
            // Records without date_t are dropped here, because the window checks below read
            // date_t.Value.
-           var f159DataList = worksheetList.Where(w => w.date_t.HasValue && StringUtil.EqualsIgnoreCase(w.record_kind, "F195"))
+           var f195DataList = worksheetList.Where(w => w.date_t.HasValue && StringUtil.EqualsIgnoreCase(w.record_kind, "F195"))
                .OrderBy(w => w.date_t).Select(w => new CardActionBusinessModel(w)).ToList();
 
-           if (f159DataList.Count == 0)
+           if (f195DataList.Count == 0)
            {
                return new List<CardActionBusinessModel>();
            }
@@ -577,22 +577,22 @@ namespace CyneRo.DailyReport.ReportTypeE
            // A normal F195 record counts only if it falls within startTimeout seconds of the F107
            // record's time. Example: F107 at 08:00:00 with the default 15 gives 08:00:00 to
            // 08:00:15, both ends included.
-           var testF159List = f159DataList.Where(w => w.CardActionData.date_t.Value >= f107Data.date_t.Value
+           var testF195List = f195DataList.Where(w => w.CardActionData.date_t.Value >= f107Data.date_t.Value
                && w.CardActionData.date_t.Value <= f107Data.date_t.Value.AddSeconds(startTimeout)).ToList();
 
-           if (testF159List.Count > 0)
+           if (testF195List.Count > 0)
            {
                bool isNotTimeout = true;
 
                CardActionBusinessModel normalRecord = null;
                List<CardActionBusinessModel> returnCardActions = new List<CardActionBusinessModel>();
-               testF159List = testF159List.OrderBy(o => o.CardActionData.date_t).ToList();
+               testF195List = testF195List.OrderBy(o => o.CardActionData.date_t).ToList();
 
-               foreach (var testF159 in testF159List)
+               foreach (var testF195 in testF195List)
                {
-                   if (!testF159.IsAbNormal)
+                   if (!testF195.IsAbNormal)
                    {
-                       normalRecord = testF159;
+                       normalRecord = testF195;
                        isNotTimeout = false;
                        break;
                    }
@@ -601,9 +601,9 @@ namespace CyneRo.DailyReport.ReportTypeE
                if (!isNotTimeout)
                {
                    // Records up to and including the first normal record in the window are
-                   // dropped, so the loop below starts after it. RemoveAll works on f159DataList,
-                   // and testF159List is left as it was.
-                   f159DataList.RemoveAll(tmp => tmp.CardActionData.date_t.Value <= normalRecord.CardActionData.date_t.Value);
+                   // dropped, so the loop below starts after it. RemoveAll works on f195DataList,
+                   // and testF195List is left as it was.
+                   f195DataList.RemoveAll(tmp => tmp.CardActionData.date_t.Value <= normalRecord.CardActionData.date_t.Value);
                }
                else
                {
@@ -611,22 +611,22 @@ namespace CyneRo.DailyReport.ReportTypeE
                    // If no normal record follows the last abnormal record within the window,
                    // nothing is removed and every record from this window is still judged by the
                    // loop below.
-                   var lastErrRecord = testF159List.Last();
+                   var lastErrRecord = testF195List.Last();
 
                    // The second window starts strictly after the last record in the first window
                    // and runs recoveryTimeout seconds, 10 by default.
                    int recoveryTimeout = StringUtil.ConvertFromString(
                    IniFileMasterDAL.Instance().GetStringReturn("Recovery_Timeout", "Card_Action"),
                            10);
-                   var lastErrRangeF159List =
-                       f159DataList.Where(r => r.CardActionData.date_t.Value > lastErrRecord.CardActionData.date_t.Value
+                   var lastErrRangeF195List =
+                       f195DataList.Where(r => r.CardActionData.date_t.Value > lastErrRecord.CardActionData.date_t.Value
                        && r.CardActionData.date_t.Value <= lastErrRecord.CardActionData.date_t.Value.AddSeconds(recoveryTimeout)).ToList();
                    isNotTimeout = true;
-                   foreach (var testF159 in lastErrRangeF159List)
+                   foreach (var testF195 in lastErrRangeF195List)
                    {
-                       if (!testF159.IsAbNormal)
+                       if (!testF195.IsAbNormal)
                        {
-                           normalRecord = testF159;
+                           normalRecord = testF195;
                            isNotTimeout = false;
                            break;
                        }
@@ -634,7 +634,7 @@ namespace CyneRo.DailyReport.ReportTypeE
 
                    if (!isNotTimeout)
                    {
-                       f159DataList.RemoveAll(tmp => tmp.CardActionData.date_t.Value
+                       f195DataList.RemoveAll(tmp => tmp.CardActionData.date_t.Value
                            <= normalRecord.CardActionData.date_t.Value);
                    }
                }
@@ -645,12 +645,12 @@ namespace CyneRo.DailyReport.ReportTypeE
                // In this loop an abnormal record is kept when it comes first, follows a normal
                // record, or has CardData1 different from the one before it. A normal record is
                // kept only straight after an abnormal one.
-               for (int i = 0; i < f159DataList.Count; i++)
+               for (int i = 0; i < f195DataList.Count; i++)
                {
-                   currentCardAction = f159DataList[i];
+                   currentCardAction = f195DataList[i];
                    if (i > 0)
                    {
-                       prevCardAction = f159DataList[i - 1];
+                       prevCardAction = f195DataList[i - 1];
                    }
 
                    bool isAdd;
