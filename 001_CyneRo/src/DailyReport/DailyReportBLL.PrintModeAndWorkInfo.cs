@@ -625,7 +625,6 @@ namespace CyneRo.DailyReport
                     {
                         if (recWorkModelList[j].DateTimeST > dCheckTime)
                         {
-                            recWorkModel = new RecWorkBusinessModel();
                             recWorkModel = recWorkModelList[j].CopyProperties();
                             recWorkModel.Mode = kubunMaster.Mode;
                             recWorkModel.DispMode1 = kubunMaster.DispMode1;

@@ -77,14 +77,14 @@ namespace CyneRo.DailyReport
             recWorkModel.DateTimeST = movementData.movement_start_date.Value;
             // Subtracts the seconds to round the start time down to the whole minute, for example
             // 10:15:42 becomes 10:15:00. Milliseconds are kept.
-            recWorkModel.DateTimeST00 = movementData.movement_start_date.Value.AddSeconds((double)(0 - movementData.movement_start_date.Value.Second));
+            recWorkModel.DateTimeST00 = movementData.movement_start_date.Value.AddSeconds(0 - movementData.movement_start_date.Value.Second);
             recWorkModel.DistanceST = movementData.movemtnt_start_distance;
             recWorkModel.IdoST = movementData.movement_start_lat;
             recWorkModel.KdoST = movementData.movemtnt_start_long;
             // The record starts and ends at the same moment and place, so its duration and
             // distance are zero.
             recWorkModel.DateTimeED = recWorkModel.DateTime;
-            recWorkModel.DateTimeED00 = movementData.movement_start_date.Value.AddSeconds((double)(0 - movementData.movement_start_date.Value.Second));
+            recWorkModel.DateTimeED00 = movementData.movement_start_date.Value.AddSeconds(0 - movementData.movement_start_date.Value.Second);
             recWorkModel.DistanceED = recWorkModel.DistanceST;
             recWorkModel.PlaceCodeED = string.Empty;
             recWorkModel.PlaceNameED = recWorkModel.PlaceNameST;

@@ -65,8 +65,7 @@ namespace CyneRo.DailyReport
         /// </summary>
         public static bool InsertFromMovementdata(PrintFileInfoModel printFileInfor)
         {
-            movementdata tmpMovementdata = new movementdata();
-            tmpMovementdata = MovementDataDAL.Instance().GetMovementDataByDbId(printFileInfor.dbId, printFileInfor.driverCode);
+            movementdata tmpMovementdata = MovementDataDAL.Instance().GetMovementDataByDbId(printFileInfor.dbId, printFileInfor.driverCode);
             if (tmpMovementdata != null)
             {
                 nippou_rireki tmpNippouRireki = new nippou_rireki();

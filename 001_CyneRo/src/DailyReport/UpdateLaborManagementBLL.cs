@@ -993,9 +993,7 @@ namespace CyneRo.DailyReport
                 LbrDetailActionDriver1.labor_over_duration = overTimeOT_Driver1;
                 LbrDetailActionDriver1.holiday_flag = UpdateSDCardBLL.CheckHoliday(Convert.ToDateTime(LbrDetailActionDriver1.recovered_start_time), moveDataDriver1.driver_code);
 
-                sk_LaborDetail tmpLaborDetail1 = new sk_LaborDetail();
-                tmpLaborDetail1 = LbrDetailActionDriver1;
-                listLaborDetail.Add(tmpLaborDetail1);
+                listLaborDetail.Add(LbrDetailActionDriver1);
             }
 
             for (int j = 0; j < listLaborDrv2.Count; j++)
@@ -1025,9 +1023,7 @@ namespace CyneRo.DailyReport
                 listLaborDrv2[j].labor_over_duration = overTimeOT_Driver2;
                 listLaborDrv2[j].holiday_flag = UpdateSDCardBLL.CheckHoliday(Convert.ToDateTime(listLaborDrv2[j].recovered_start_time), moveDataDriver2.driver_code);
 
-                sk_LaborDetail tmpLaborDetail1 = new sk_LaborDetail();
-                tmpLaborDetail1 = listLaborDrv2[j];
-                listLaborDetail.Add(tmpLaborDetail1);
+                listLaborDetail.Add(listLaborDrv2[j]);
             }
             _logger.Debug("\t\t\t\t{0}", "END - Update sk_LaborDetail data 2 driver");
         }

@@ -60,7 +60,7 @@ namespace CyneRo.DailyReport.ReportTypeE
                     //作業日
                     if (workTotalDataModel.movement_start_date.HasValue)
                     {
-                        work_date = (DateTime)workTotalDataModel.movement_start_date.Value;
+                        work_date = workTotalDataModel.movement_start_date.Value;
                         //作業データリストの取得
                         workAcacDataList = WorkAcacDataDAL.Instance().GetWorkAcacDataByDbId(dbId, driverCode);
                         // If a driver has no work records, that vehicle adds nothing.

@@ -305,8 +305,7 @@ namespace CyneRo.DailyReport.ReportTypeE
                        // create a gap nor move dCheck.
                        if (recWorkModelList[z].DateTimeST > dCheck)
                        {
-                           RecWorkBusinessModel newWorkModel = new RecWorkBusinessModel();
-                           newWorkModel = recWorkModelList[z].CopyProperties();
+                           RecWorkBusinessModel newWorkModel = recWorkModelList[z].CopyProperties();
 
                            newWorkModel.Mode = kubunModel.Mode;
                            newWorkModel.DispMode1 = kubunModel.DispMode1;
