@@ -353,9 +353,9 @@ namespace CyneRo.DailyReport
         {
             DataTable workDetailTable = new DataSet.WorkDetailBarChartReportDataSet.WorkDetailBarChartDataTable();
             DataRow workDetailRow = workDetailTable.NewRow();
-            // Six lanes from top to bottom, the first at SUB1_SS_CODE_COST and then 9 down to 1,
+            // Six lanes from top to bottom, the first at 11 and then 9 down to 1,
             // one row each so every lane is drawn.
-            workDetailRow["Pos"] = SUB1_SS_CODE_COST;
+            workDetailRow["Pos"] = 11;
             workDetailTable.Rows.Add(workDetailRow);
 
             workDetailRow = workDetailTable.NewRow();

@@ -184,7 +184,7 @@ namespace CyneRo.DailyReport
                 recTotalData.TotalKm[i] = 0;
             }
             recTotalData.TotalTime[10] += workTotalTbl.lst1_time_ku;
-            recTotalData.TotalTime[SUB1_SS_CODE_COST] += workTotalTbl.lst1_time_ji;
+            recTotalData.TotalTime[11] += workTotalTbl.lst1_time_ji;
             recTotalData.TotalTime[12] += workTotalTbl.lst2_time_ku;
             recTotalData.TotalTime[13] += workTotalTbl.lst2_time_ji;
             recTotalData.TotalTime[14] += workTotalTbl.hway_time_ku;

@@ -49,7 +49,7 @@ namespace CyneRo.DailyReport
             workDetailBarChart.Rows.Add(workDetail_row);
 
             workDetail_row = workDetailBarChart.NewRow();
-            workDetail_row["Pos"] = SUB1_SS_CODE_COST;
+            workDetail_row["Pos"] = 11;
             workDetailBarChart.Rows.Add(workDetail_row);
 
             workDetail_row = workDetailBarChart.NewRow();
@@ -232,7 +232,7 @@ namespace CyneRo.DailyReport
                                     workDetail_row["FillColor"] = WorkBarColor[10];
                                     break;
                                 case "A530": // 荷下し
-                                    workDetail_row["FillColor"] = WorkBarColor[SUB1_SS_CODE_COST];
+                                    workDetail_row["FillColor"] = WorkBarColor[11];
                                     break;
                                 case "A540": // 荷積み
                                     workDetail_row["FillColor"] = WorkBarColor[12];
@@ -385,11 +385,11 @@ namespace CyneRo.DailyReport
 
             // When isShowNoVehViloation is true, every lane moves down by 2 and the lowest lane is
             // dropped.
-            int posOffsetForbbb6 = isShowNoVehViloation ? 2 : 0;
+            int posOffsetForNoVehViolation = isShowNoVehViloation ? 2 : 0;
             int _lastTime = 0;
             // Seed the lanes with empty rows: 6 lanes (Pos 1, 3, 5, 7, 9, 11) when the offset is
             // 0, or 5 lanes (Pos 1 to 9) when the offset is 2.
-            for (int i = (12 - posOffsetForbbb6) / 2, j = 0; j < i; j++)
+            for (int i = (12 - posOffsetForNoVehViolation) / 2, j = 0; j < i; j++)
             {
                 var dr = workSafeDetailBarChart.NewRow();
                 dr["Pos"] = 1 + 2 * j;
@@ -430,7 +430,7 @@ namespace CyneRo.DailyReport
                         vaiow_row["StartTimeTriangle"] = item.StartTime.AddMinutes(-15).ToString("yyyy/MM/dd HH:mm:ss");
                         vaiow_row["StartTime"] = vaiow_row["StartTimeTriangle"];
                         vaiow_row["EndTime"] = vaiow_row["StartTimeTriangle"];
-                        vaiow_row["Pos"] = 9 - posOffsetForbbb6;
+                        vaiow_row["Pos"] = 9 - posOffsetForNoVehViolation;
                         vaiow_row["Label"] = "▲";
                         workSafeDetailBarChart.Rows.Add(vaiow_row);
                         continue;
@@ -440,7 +440,7 @@ namespace CyneRo.DailyReport
                         vaiow_row["StartTimeTriangle"] = item.StartTime.AddMinutes(-15).ToString("yyyy/MM/dd HH:mm:ss");
                         vaiow_row["StartTime"] = vaiow_row["StartTimeTriangle"];
                         vaiow_row["EndTime"] = vaiow_row["StartTimeTriangle"];
-                        vaiow_row["Pos"] = 9 - posOffsetForbbb6;
+                        vaiow_row["Pos"] = 9 - posOffsetForNoVehViolation;
                         vaiow_row["Label"] = "▼";
                         workSafeDetailBarChart.Rows.Add(vaiow_row);
                         continue;
@@ -450,7 +450,7 @@ namespace CyneRo.DailyReport
                         vaiow_row["StartTimeTriangle"] = item.StartTime.AddMinutes(-20).ToString("yyyy/MM/dd HH:mm:ss");
                         vaiow_row["StartTime"] = vaiow_row["StartTimeTriangle"];
                         vaiow_row["EndTime"] = vaiow_row["StartTimeTriangle"];
-                        vaiow_row["Pos"] = 9 - posOffsetForbbb6;
+                        vaiow_row["Pos"] = 9 - posOffsetForNoVehViolation;
                         vaiow_row["Label"] = "◆";
                         workSafeDetailBarChart.Rows.Add(vaiow_row);
                         continue;
@@ -485,16 +485,16 @@ namespace CyneRo.DailyReport
                         switch (item.Kind)
                         {
                             case "F118":
-                                pos = 7 - posOffsetForbbb6;
+                                pos = 7 - posOffsetForNoVehViolation;
                                 break;
                             case "F130":
-                                pos = SUB1_SS_CODE_COST - posOffsetForbbb6;
+                                pos = 11 - posOffsetForNoVehViolation;
                                 break;
                             case "F140":
-                                pos = 3 - posOffsetForbbb6;
+                                pos = 3 - posOffsetForNoVehViolation;
                                 break;
                             case "F7FF":
-                                pos = 5 - posOffsetForbbb6;
+                                pos = 5 - posOffsetForNoVehViolation;
                                 break;
                         }
 
@@ -532,7 +532,7 @@ namespace CyneRo.DailyReport
 
                     // The square markers go in lane 1, which exists only when there is no offset.
                     // With isShowNoVehViloation true these kinds are dropped.
-                    if (posOffsetForbbb6 == 0)
+                    if (posOffsetForNoVehViolation == 0)
                     {
                         if ("F2B0".Equals(item.Kind) || "F2B2".Equals(item.Kind))
                         {

@@ -232,8 +232,8 @@ namespace CyneRo.DailyReport
             }
             gstTotalShaddo.TotalTime[10] = tblData.lst1_time_ku;
             gstTotalShaddo.TotalKm[10] = tblData.lst1_distance_ku;
-            gstTotalShaddo.TotalTime[SUB1_SS_CODE_COST] = tblData.lst1_time_ji;
-            gstTotalShaddo.TotalKm[SUB1_SS_CODE_COST] = tblData.lst1_distance_ji;
+            gstTotalShaddo.TotalTime[11] = tblData.lst1_time_ji;
+            gstTotalShaddo.TotalKm[11] = tblData.lst1_distance_ji;
             gstTotalShaddo.TotalTime[12] = tblData.lst2_time_ku;
             gstTotalShaddo.TotalKm[12] = tblData.lst2_distance_ku;
             gstTotalShaddo.TotalTime[13] = tblData.lst2_time_ji;
@@ -413,7 +413,7 @@ namespace CyneRo.DailyReport
             workTotalData.unloading_count = (int)gstTotal.UnloadingNum;
             workTotalData.unloading_data1_total = (int)gstTotal.UnloadingDt1;
             workTotalData.unloading_data2_total = (int)gstTotal.UnloadingDt2;
-            workTotalData.lst1_distance_ji = (int)gstTotal.TotalKm[SUB1_SS_CODE_COST];
+            workTotalData.lst1_distance_ji = (int)gstTotal.TotalKm[11];
             workTotalData.lst1_distance_ku = (int)gstTotal.TotalKm[10];
             workTotalData.lst2_distance_ji = (int)gstTotal.TotalKm[13];
             workTotalData.lst2_distance_ku = (int)gstTotal.TotalKm[12];
@@ -421,7 +421,7 @@ namespace CyneRo.DailyReport
             workTotalData.hway_distance_ku = (int)gstTotal.TotalKm[14];
             workTotalData.mhway_distance_ji = (int)gstTotal.TotalKm[17];
             workTotalData.mhway_distance_ku = (int)gstTotal.TotalKm[16];
-            workTotalData.lst1_time_ji = (int)gstTotal.TotalTime[SUB1_SS_CODE_COST];
+            workTotalData.lst1_time_ji = (int)gstTotal.TotalTime[11];
             workTotalData.lst1_time_ku = (int)gstTotal.TotalTime[10];
             workTotalData.lst1_driving_time = workTotalData.lst1_time_ji + workTotalData.lst1_time_ku;
             workTotalData.lst2_time_ji = (int)gstTotal.TotalTime[13];
