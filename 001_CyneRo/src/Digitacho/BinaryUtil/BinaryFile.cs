@@ -369,7 +369,7 @@ namespace CyneRo.Digitacho.BinaryUtil
                 }
             }
 
-            // #63 for max range
+            // for max range
             if (!isAutoPrint)
             {
                 DateTime mostRecentStartDate = movementBasicInfoTargetTemp.RecEndTime;
@@ -734,7 +734,7 @@ namespace CyneRo.Digitacho.BinaryUtil
                 }
             }
 
-            // #63 for max range
+            // for max range
             if (!isAutoPrint)
             {
                 DateTime mostRecentStartDate = movementBasicInfoTargetTemp.RecEndTime;
@@ -1039,7 +1039,7 @@ namespace CyneRo.Digitacho.BinaryUtil
                 }
             }
 
-            // #63 for max range
+            // for max range
             if (!isAutoPrint)
             {
                 DateTime mostRecentStartDate = movementBasicInfoTargetTemp.RecEndTime;
@@ -1312,7 +1312,7 @@ namespace CyneRo.Digitacho.BinaryUtil
                 }
             }
 
-            // #63 for max range
+            // for max range
             if (!isAutoPrint)
             {
                 DateTime mostRecentStartDate = movementBasicInfoTargetTemp.RecEndTime;
@@ -1428,7 +1428,7 @@ namespace CyneRo.Digitacho.BinaryUtil
         /// <returns>The <see cref="int"/>.</returns>
         public static int ReadOptionData(StringBuilder fileName, string e1d1Type)
         {
-            // #32150 retry up to 3 reads if unsuccessful
+            // retry up to 3 reads if unsuccessful
             int ret = 0;
             int readCount = 0;
             try
@@ -1921,7 +1921,7 @@ namespace CyneRo.Digitacho.BinaryUtil
                         distanceByDay = GetDistanceByDay(serialStartTimeByDayDefault, serialEndTimeByDay, e1d1Type);
                     }
 
-                    // #32150 - 0.01 => 0.1 km/h
+                    // 0.01 => 0.1 km/h
                     speedDistanceRunTimeByDay.MaxSpeedValue = expmaxspd.lMaxSpeed * 0.1;
                     speedDistanceRunTimeByDay.MaxSpeedTime = ConvertIntToDateTimeValue(expmaxspd.lTime);
                     speedDistanceRunTimeByDay.MaxSpeedTimeBySeconds = expmaxspd.lTime;
@@ -2003,7 +2003,6 @@ namespace CyneRo.Digitacho.BinaryUtil
 
                     LoggerUtil.Instance.Info("Return value of DTSA_GetStopTime: ret = " + retTimeRead.ToString());
 
-                    // #32099
                     stopTime.StartTime = ConvertIntToDateTimeValue(expstop.lStartTime); // start time
                     stopTime.StartTimeHHMM = stopTime.StartTime.ToString("HH:mm");
                     stopTime.EndTime = ConvertIntToDateTimeValue(expstop.lEndTime); // end time
@@ -2219,7 +2218,7 @@ namespace CyneRo.Digitacho.BinaryUtil
                     LoggerUtil.Instance.Info("RecStartTime: " + movementBasicInfo.RecStartTime.ToString(DateTimeFormatConstant.FORMAT_YYYY_MM_DD_HH_MM_SS_SLASH));
                     LoggerUtil.Instance.Info("RecEndTime: " + movementBasicInfo.RecEndTime.ToString(DateTimeFormatConstant.FORMAT_YYYY_MM_DD_HH_MM_SS_SLASH));
 
-                    // #32150 range time for filter
+                    // range time for filter
                     if ((movementStartDate.CompareTo(movementBasicInfo.RecStartTime) <= 0 && movementEndDate.CompareTo(movementBasicInfo.RecEndTime) >= 0) || (movementEndDate.CompareTo(movementBasicInfo.RecStartTime) > 0 && movementStartDate.CompareTo(movementBasicInfo.RecEndTime) < 0))
                     {
                         BinaryModel model = new BinaryModel();
@@ -2240,7 +2239,7 @@ namespace CyneRo.Digitacho.BinaryUtil
 
             LoggerUtil.Instance.Info("Get target binary file: END");
 
-            // #32150 - Check not using mem release
+            // Check not using mem release
             System.GC.Collect();
             System.GC.WaitForPendingFinalizers();
 
