@@ -831,12 +831,10 @@ namespace CyneRo.AreaRegistration
         /// <returns></returns>
         private static bool IsOverLap(AreaDangerousCsvModel model, IEnumerable<AreaDangerousCsvModel> targetCollection)
         {
-            // Despite the t1/b1 names, t1 holds the south-west corner and b1 the north-east corner
-            // of the model being checked; the overlap test below depends on that pairing.
-            var t1Lat = StringUtil.ConvertStringToLatLong(model.SWLat);
-            var t1Lon = StringUtil.ConvertStringToLatLong(model.SWLon);
-            var b1Lat = StringUtil.ConvertStringToLatLong(model.NELat);
-            var b1Lon = StringUtil.ConvertStringToLatLong(model.NELon);
+            var swLat = StringUtil.ConvertStringToLatLong(model.SWLat);
+            var swLon = StringUtil.ConvertStringToLatLong(model.SWLon);
+            var neLat = StringUtil.ConvertStringToLatLong(model.NELat);
+            var neLon = StringUtil.ConvertStringToLatLong(model.NELon);
             var isOverlap = false;
             foreach (var item in targetCollection)
             {
@@ -844,10 +842,10 @@ namespace CyneRo.AreaRegistration
                 // the other; anything else counts as overlap. Edges that only touch (for example
                 // an item's NELat equal to this model's SWLat) are treated as not overlapping
                 // because the comparisons use <= and >=.
-                if (!(StringUtil.ConvertStringToLatLong(item.NELat) <= t1Lat
-                      || StringUtil.ConvertStringToLatLong(item.NELon) <= t1Lon
-                      || StringUtil.ConvertStringToLatLong(item.SWLat) >= b1Lat
-                      || StringUtil.ConvertStringToLatLong(item.SWLon) >= b1Lon))
+                if (!(StringUtil.ConvertStringToLatLong(item.NELat) <= swLat
+                      || StringUtil.ConvertStringToLatLong(item.NELon) <= swLon
+                      || StringUtil.ConvertStringToLatLong(item.SWLat) >= neLat
+                      || StringUtil.ConvertStringToLatLong(item.SWLon) >= neLon))
                 {
                     isOverlap = true;
                     break;
