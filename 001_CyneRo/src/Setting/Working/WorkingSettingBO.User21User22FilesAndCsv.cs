@@ -30,18 +30,18 @@ namespace CyneRo.Setting.Working
             // The file layout is fixed by the order of these properties: four road names of
             // Length6 each, then four voice codes of Length60 each. Reordering or resizing any
             // entry shifts every field after it.
-            BinaryModel someData = new BinaryModel();
-            someData.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.road_name1, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length6});
-            someData.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.road_name2, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length6 });
-            someData.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.road_name3, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length6 });
-            someData.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.road_name4, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length6 });
+            BinaryModel user21 = new BinaryModel();
+            user21.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.road_name1, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length6});
+            user21.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.road_name2, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length6 });
+            user21.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.road_name3, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length6 });
+            user21.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.road_name4, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length6 });
             // PadRight fills the formatted voice code out to the full field width, so short codes
             // take the same space as the declared Length60.
-            someData.ListProperties.Add(new BinaryProperty() { Data = ProjectUtil.FormatVoiceCodeBinary("1703").PadRight(BasicValueConsts.Length60), Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length60 });
-            someData.ListProperties.Add(new BinaryProperty() { Data = ProjectUtil.FormatVoiceCodeBinary("4063").PadRight(BasicValueConsts.Length60), Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length60 });
-            someData.ListProperties.Add(new BinaryProperty() { Data = ProjectUtil.FormatVoiceCodeBinary("1702").PadRight(BasicValueConsts.Length60), Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length60 });
-            someData.ListProperties.Add(new BinaryProperty() { Data = ProjectUtil.FormatVoiceCodeBinary("2202").PadRight(BasicValueConsts.Length60), Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length60 });
-            EncodingUtil.WriteBinaryFiles("User21", new List<BinaryModel> { someData }, null);
+            user21.ListProperties.Add(new BinaryProperty() { Data = ProjectUtil.FormatVoiceCodeBinary("1703").PadRight(BasicValueConsts.Length60), Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length60 });
+            user21.ListProperties.Add(new BinaryProperty() { Data = ProjectUtil.FormatVoiceCodeBinary("4063").PadRight(BasicValueConsts.Length60), Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length60 });
+            user21.ListProperties.Add(new BinaryProperty() { Data = ProjectUtil.FormatVoiceCodeBinary("1702").PadRight(BasicValueConsts.Length60), Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length60 });
+            user21.ListProperties.Add(new BinaryProperty() { Data = ProjectUtil.FormatVoiceCodeBinary("2202").PadRight(BasicValueConsts.Length60), Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length60 });
+            EncodingUtil.WriteBinaryFiles("User21", new List<BinaryModel> { user21 }, null);
         }
 
         /// <summary>
@@ -50,49 +50,49 @@ namespace CyneRo.Setting.Working
         /// <param name="nameSettingData">音声データ</param>
         private static void ExportUser22(st_NameSetting nameSettingData)
         {
-            BinaryModel someData = new BinaryModel();
+            BinaryModel user22 = new BinaryModel();
             // fileCode counts 1 to 8 and comes before each load_state. The record is eight pairs
             // of a Length4 CIIT code and a Length20 string, written in this order.
             int fileCode = 1;
 
             #region ファイルコード
-            someData.ListProperties.Add(new BinaryProperty() { Data = StringUtil.GetString(fileCode), Type = BinaryPropertyType.CIIT, Length = BasicValueConsts.Length4 });
-            someData.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.load_state1, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length20});
+            user22.ListProperties.Add(new BinaryProperty() { Data = StringUtil.GetString(fileCode), Type = BinaryPropertyType.CIIT, Length = BasicValueConsts.Length4 });
+            user22.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.load_state1, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length20});
 
             // The increment must come before each pair so that load_stateN is always tagged with
             // code N.
             fileCode = fileCode + 1;
-            someData.ListProperties.Add(new BinaryProperty() { Data = StringUtil.GetString(fileCode), Type = BinaryPropertyType.CIIT, Length = BasicValueConsts.Length4 });
-            someData.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.load_state2, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length20});
+            user22.ListProperties.Add(new BinaryProperty() { Data = StringUtil.GetString(fileCode), Type = BinaryPropertyType.CIIT, Length = BasicValueConsts.Length4 });
+            user22.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.load_state2, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length20});
 
             fileCode = fileCode + 1;
-            someData.ListProperties.Add(new BinaryProperty() { Data = StringUtil.GetString(fileCode), Type = BinaryPropertyType.CIIT, Length = BasicValueConsts.Length4 });
-            someData.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.load_state3, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length20});
+            user22.ListProperties.Add(new BinaryProperty() { Data = StringUtil.GetString(fileCode), Type = BinaryPropertyType.CIIT, Length = BasicValueConsts.Length4 });
+            user22.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.load_state3, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length20});
 
             fileCode = fileCode + 1;
-            someData.ListProperties.Add(new BinaryProperty() { Data = StringUtil.GetString(fileCode), Type = BinaryPropertyType.CIIT, Length = BasicValueConsts.Length4 });
-            someData.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.load_state4, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length20});
+            user22.ListProperties.Add(new BinaryProperty() { Data = StringUtil.GetString(fileCode), Type = BinaryPropertyType.CIIT, Length = BasicValueConsts.Length4 });
+            user22.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.load_state4, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length20});
 
             fileCode = fileCode + 1;
-            someData.ListProperties.Add(new BinaryProperty() { Data = StringUtil.GetString(fileCode), Type = BinaryPropertyType.CIIT, Length = BasicValueConsts.Length4 });
-            someData.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.load_state5, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length20});
+            user22.ListProperties.Add(new BinaryProperty() { Data = StringUtil.GetString(fileCode), Type = BinaryPropertyType.CIIT, Length = BasicValueConsts.Length4 });
+            user22.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.load_state5, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length20});
 
             fileCode = fileCode + 1;
-            someData.ListProperties.Add(new BinaryProperty() { Data = StringUtil.GetString(fileCode), Type = BinaryPropertyType.CIIT, Length = BasicValueConsts.Length4 });
-            someData.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.load_state6, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length20});
+            user22.ListProperties.Add(new BinaryProperty() { Data = StringUtil.GetString(fileCode), Type = BinaryPropertyType.CIIT, Length = BasicValueConsts.Length4 });
+            user22.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.load_state6, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length20});
 
             fileCode = fileCode + 1;
-            someData.ListProperties.Add(new BinaryProperty() { Data = StringUtil.GetString(fileCode), Type = BinaryPropertyType.CIIT, Length = BasicValueConsts.Length4 });
-            someData.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.load_state7, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length20 });
+            user22.ListProperties.Add(new BinaryProperty() { Data = StringUtil.GetString(fileCode), Type = BinaryPropertyType.CIIT, Length = BasicValueConsts.Length4 });
+            user22.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.load_state7, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length20 });
 
             fileCode = fileCode + 1;
-            someData.ListProperties.Add(new BinaryProperty() { Data = StringUtil.GetString(fileCode), Type = BinaryPropertyType.CIIT, Length = BasicValueConsts.Length4 });
-            someData.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.load_state8, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length20 });
+            user22.ListProperties.Add(new BinaryProperty() { Data = StringUtil.GetString(fileCode), Type = BinaryPropertyType.CIIT, Length = BasicValueConsts.Length4 });
+            user22.ListProperties.Add(new BinaryProperty() { Data = nameSettingData.load_state8, Type = BinaryPropertyType.STRING, Length = BasicValueConsts.Length20 });
 
             #endregion
 
             // write binary file
-            EncodingUtil.WriteBinaryFiles("User22", new List<BinaryModel> { someData }, null);
+            EncodingUtil.WriteBinaryFiles("User22", new List<BinaryModel> { user22 }, null);
         }
 
         /// <summary>
