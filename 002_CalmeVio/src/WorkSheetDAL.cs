@@ -289,7 +289,7 @@ namespace CalmeVio
         {
             int result = 0;
             // data1 is added to the 1970-01-01 base as seconds, so 86400 gives 1970/01/02 00:00.
-            long milliSecconds = -1;
+            long seconds = -1;
             DateTime tmTime = new DateTime(1970, 1, 1);
             timeList = new List<DateTime>();
 
@@ -310,10 +310,10 @@ namespace CalmeVio
                     var data = results.Find(e => e.record_kind.Equals("A120", StringComparison.OrdinalIgnoreCase));
                     if (data != null)
                     {
-                        if (long.TryParse(data.data1, out milliSecconds))
+                        if (long.TryParse(data.data1, out seconds))
                         {
                             result = 1;
-                            timeList.Add(tmTime.AddSeconds(milliSecconds));
+                            timeList.Add(tmTime.AddSeconds(seconds));
                         }
                     }
 
@@ -321,10 +321,10 @@ namespace CalmeVio
                     data = results.FindLast(e => e.record_kind.Equals("A220", StringComparison.OrdinalIgnoreCase));
                     if (data != null)
                     {
-                        if (data.date_t.HasValue && long.TryParse(data.data1, out milliSecconds))
+                        if (data.date_t.HasValue && long.TryParse(data.data1, out seconds))
                         {
                             result = 2;
-                            timeList.Add(tmTime.AddSeconds(milliSecconds));
+                            timeList.Add(tmTime.AddSeconds(seconds));
                         }
                     }
                 }
@@ -445,12 +445,12 @@ namespace CalmeVio
                                             .FirstOrDefault();
             if (result != null)
             {
-                long milliSecconds = 0;
+                long seconds = 0;
                 DateTime dt = new DateTime(1970, 1, 1);
 
                 // The "MM/dd HH:mm" format drops the year and the seconds. A data1 value that is
                 // not a number gives false.
-                open = long.TryParse(result.data1, out milliSecconds) ? dt.AddSeconds(milliSecconds).ToString("MM/dd HH:mm") : string.Empty;
+                open = long.TryParse(result.data1, out seconds) ? dt.AddSeconds(seconds).ToString("MM/dd HH:mm") : string.Empty;
 
                 return !string.IsNullOrEmpty(open);
             }
@@ -475,10 +475,10 @@ namespace CalmeVio
                                             .FirstOrDefault();
             if (result != null)
             {
-                long milliSecconds = 0;
+                long seconds = 0;
                 DateTime dt = new DateTime(1970, 1, 1);
 
-                close = long.TryParse(result.data1, out milliSecconds) ? dt.AddSeconds(milliSecconds).ToString("MM/dd HH:mm") : string.Empty;
+                close = long.TryParse(result.data1, out seconds) ? dt.AddSeconds(seconds).ToString("MM/dd HH:mm") : string.Empty;
 
                 return !string.IsNullOrEmpty(close);
             }

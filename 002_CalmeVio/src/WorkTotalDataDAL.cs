@@ -152,13 +152,13 @@ namespace CalmeVio
             var lstWorkTotalData = Context.worktotaldatas.Where(work => work.deletef == 0 && lstCarCode.Contains(work.car_code) && work.movement_start_date >= startDate && work.movement_start_date <= endDate).ToList();
             if (lstWorkTotalData.Count > 0)
             {
-                var driverCodeInt = 0L;
+                var carCodeInt = 0L;
                 var lstWorkTotalDataTemp = new List<worktotaldata>();
                 foreach (var workTotalData in lstWorkTotalData)
                 {
                     // Here the car_code is checked, so the later Int64.Parse on car_code cannot
                     // throw.
-                    if (!string.IsNullOrEmpty(workTotalData.car_code) && long.TryParse(workTotalData.car_code, out driverCodeInt) && driverCodeInt != 0L)
+                    if (!string.IsNullOrEmpty(workTotalData.car_code) && long.TryParse(workTotalData.car_code, out carCodeInt) && carCodeInt != 0L)
                     {
                         lstWorkTotalDataTemp.Add(workTotalData);
                     }
@@ -222,12 +222,12 @@ namespace CalmeVio
             var lstWorkTotalData = Context.worktotaldatas.Where(work => work.deletef == 0 && lstCarCodes.Contains(work.car_code) && work.movement_start_date >= startDate && work.movement_start_date <= endDate).ToList();
             if (lstWorkTotalData.Count > 0)
             {
-                var driverCodeInt = 0L;
+                var carCodeInt = 0L;
                 var lstWorkTotalDataTemp = new List<worktotaldata>();
                 foreach (var workTotalData in lstWorkTotalData)
                 {
                     if (!string.IsNullOrEmpty(workTotalData.car_code) &&
-                        long.TryParse(workTotalData.car_code, out driverCodeInt) && driverCodeInt != 0L)
+                        long.TryParse(workTotalData.car_code, out carCodeInt) && carCodeInt != 0L)
                     {
                         lstWorkTotalDataTemp.Add(workTotalData);
                     }
