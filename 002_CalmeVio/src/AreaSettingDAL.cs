@@ -8,7 +8,7 @@ namespace CalmeVio
     public class AreaSettingDAL : BaseDAL
     {
         private static AreaSettingDAL _instance;
-        private readonly IniFileMasterDAL _initFileMasterDal;
+        private readonly IniFileMasterDAL _iniFileMasterDal;
        
         public static AreaSettingDAL Instance()
         {
@@ -20,7 +20,7 @@ namespace CalmeVio
       
         public AreaSettingDAL()
         {
-            _initFileMasterDal = new IniFileMasterDAL();
+            _iniFileMasterDal = new IniFileMasterDAL();
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace CalmeVio
             {
                 AreaCount = Context.mst_Area.Count(item => item.area_code != null && item.area_code != "0" && item.deletef == 0).ToString(CultureInfo.CurrentCulture)
             };
-            var mAreaMaxCount = _initFileMasterDal.GetStringReturn("MAX_COUNT_ZONE_ENTRY", "MAP_ZONE_MAKE", "TTI.ini");
+            var mAreaMaxCount = _iniFileMasterDal.GetStringReturn("MAX_COUNT_ZONE_ENTRY", "MAP_ZONE_MAKE", "TTI.ini");
             area.AreaMaxCount = string.IsNullOrWhiteSpace(mAreaMaxCount) ? "200" : mAreaMaxCount;
 
             // The zone size reserves two extra entries, while the danger and pass sizes reserve
@@ -44,20 +44,20 @@ namespace CalmeVio
             // The danger count is of distinct danger_zone_id values, not of rows, since one zone
             // can span several rows.
             area.DangerAreaCount = Context.mst_DangerZone.Where(item => item.deletef == 0).GroupBy(item => item.danger_zone_id).Count().ToString(CultureInfo.CurrentCulture);
-            var mDangerAreaMaxCount = _initFileMasterDal.GetStringReturn("MAX_COUNT_DANGER_ENTRY", "MAP_ZONE_MAKE", "TTI.ini");
+            var mDangerAreaMaxCount = _iniFileMasterDal.GetStringReturn("MAX_COUNT_DANGER_ENTRY", "MAP_ZONE_MAKE", "TTI.ini");
             area.DangerAreaMaxCount = string.IsNullOrWhiteSpace(mDangerAreaMaxCount) ? "200" : mDangerAreaMaxCount;
 
             area.DangerAreaSize = ((area.DangerAreaMaxCount.ToObject<int>() + 1) * 36).ToString();
 
 
             area.AAreaCount = Context.mst_AreaPass.Count(item => item.A_road_kind > 0 && item.deletef == 0).ToString(CultureInfo.CurrentCulture);
-            var mAreaPassMaxCount = _initFileMasterDal.GetStringReturn("MAX_COUNT_PASS_ENTRY", "MAP_ZONE_MAKE", "TTI.ini");
+            var mAreaPassMaxCount = _iniFileMasterDal.GetStringReturn("MAX_COUNT_PASS_ENTRY", "MAP_ZONE_MAKE", "TTI.ini");
             area.AAreaMaxCount = string.IsNullOrWhiteSpace(mAreaPassMaxCount) ? "200" : mAreaPassMaxCount;
 
             // A row counts once here if either direction has a road kind. The same row can also
             // count toward AAreaCount.
             area.ABAreaCount = Context.mst_AreaPass.Count(item => item.deletef == 0 && (item.AB_road_kind > 0 || item.BA_road_kind > 0)).ToString(CultureInfo.CurrentCulture);
-            var mAbPassMaxCount = _initFileMasterDal.GetStringReturn("MAX_COUNT_AB_PASS_ENTRY", "MAP_ZONE_MAKE", "TTI.ini");
+            var mAbPassMaxCount = _iniFileMasterDal.GetStringReturn("MAX_COUNT_AB_PASS_ENTRY", "MAP_ZONE_MAKE", "TTI.ini");
             area.ABAreaMaxCount = string.IsNullOrWhiteSpace(mAbPassMaxCount) ? "200" : mAbPassMaxCount;
 
             // A non-numeric value in the ini file throws FormatException here.
@@ -76,20 +76,20 @@ namespace CalmeVio
         /// </summary>
         public bool SaveData(AreaSetting area)
         {
-            var save = _initFileMasterDal.Update("MAX_COUNT_ZONE_ENTRY", "MAP_ZONE_MAKE", int.Parse(area.AreaMaxCount).ToString("0"));
+            var save = _iniFileMasterDal.Update("MAX_COUNT_ZONE_ENTRY", "MAP_ZONE_MAKE", int.Parse(area.AreaMaxCount).ToString("0"));
             if (save)
             {
-                save = _initFileMasterDal.Update("MAX_COUNT_DANGER_ENTRY", "MAP_ZONE_MAKE", int.Parse(area.DangerAreaMaxCount).ToString("0"));
+                save = _iniFileMasterDal.Update("MAX_COUNT_DANGER_ENTRY", "MAP_ZONE_MAKE", int.Parse(area.DangerAreaMaxCount).ToString("0"));
             }
 
             if (save)
             {
-                save = _initFileMasterDal.Update("MAX_COUNT_PASS_ENTRY", "MAP_ZONE_MAKE", int.Parse(area.AAreaMaxCount).ToString("0"));
+                save = _iniFileMasterDal.Update("MAX_COUNT_PASS_ENTRY", "MAP_ZONE_MAKE", int.Parse(area.AAreaMaxCount).ToString("0"));
             }
 
             if (save)
             {
-                save = _initFileMasterDal.Update("MAX_COUNT_AB_PASS_ENTRY", "MAP_ZONE_MAKE", int.Parse(area.ABAreaMaxCount).ToString("0"));
+                save = _iniFileMasterDal.Update("MAX_COUNT_AB_PASS_ENTRY", "MAP_ZONE_MAKE", int.Parse(area.ABAreaMaxCount).ToString("0"));
             }
 
             return save;

@@ -11,7 +11,7 @@ namespace CalmeVio
         /// <summary>
         /// lockuserid holds user ids separated by commas.
         /// </summary>
-        private const char SperatorChar = ',';
+        private const char SeparatorChar = ',';
 
         #region Singleton instance
 
@@ -58,7 +58,7 @@ namespace CalmeVio
                 else if (lockScreen.id == 0 && lockScreen.dbid != 0 && lockScreen.@lock)
                 {
                     // Update lock for Driver
-                    if (lockScreen.lockuserid.Split(SperatorChar).Length == 1)
+                    if (lockScreen.lockuserid.Split(SeparatorChar).Length == 1)
                     {
                         Context.LockScreen.Add(lockScreen);
                     }
