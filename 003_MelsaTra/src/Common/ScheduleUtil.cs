@@ -129,25 +129,25 @@ namespace MelsaTra.Common
                 //Every N Day
                 case 1:
                 {
-                    return TimeSpan.FromMilliseconds(86400000);
+                    return TimeSpan.FromMilliseconds(ScheduleConst.DayToMilisecond);
                 }
                 //Every N Week
                 case 2:
                 {
-                    return TimeSpan.FromMilliseconds(86400000);
+                    return TimeSpan.FromMilliseconds(ScheduleConst.DayToMilisecond);
                 }
                 // Every N Month
                 case 3:
                 {
-                    return TimeSpan.FromMilliseconds(86400000);
+                    return TimeSpan.FromMilliseconds(ScheduleConst.DayToMilisecond);
                 }
                 // Every N Year
                 case 4:
                 {
-                    return TimeSpan.FromMilliseconds(86400000);
+                    return TimeSpan.FromMilliseconds(ScheduleConst.DayToMilisecond);
                 }
                 default:
-                    return TimeSpan.FromMilliseconds(3600000);
+                    return TimeSpan.FromMilliseconds(ScheduleConst.HourToMilisecond);
             }
         }
 
