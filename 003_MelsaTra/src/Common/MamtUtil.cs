@@ -1,5 +1,6 @@
 using System;
 using MelsaTra.Common;
+using MelsaTra.Constants;
 using Mamt;
 using MpgCommon;
 using MpgTransform;
@@ -41,8 +42,8 @@ namespace MelsaTra.Common
         {
             // Latitude and longitude differences get different scale factors because one unit of
             // longitude covers less ground than one unit of latitude at Japanese latitudes.
-            var latitudeConvert = (lLat1 - lLat2) * 308.169;
-            var longtitudeConvert = (lLon1 - lLon2) * 253.579;
+            var latitudeConvert = (lLat1 - lLat2) * MapConst.LatCons;
+            var longtitudeConvert = (lLon1 - lLon2) * MapConst.LonCons;
 
             // The result comes back at one hundredth of the scaled value; CalcDistanceMetre
             // divides by 100 once more.
