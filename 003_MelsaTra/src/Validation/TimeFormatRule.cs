@@ -5,11 +5,11 @@ using System.Windows;
 namespace MelsaTra.Validation
 {
     /// <summary>
-    /// TimeFormatFule
+    /// TimeFormatRule
     /// </summary>
     /// <CreateDate>2017/04/02</CreateDate>
     /// <UpdateDate>2017/04/02</UpdateDate>
-    internal class TimeFormatFule : ValidationRule
+    internal class TimeFormatRule : ValidationRule
     {
         /// <summary>
         /// invalid
