@@ -41,13 +41,13 @@ namespace RalnoRen.Common
 
         /// <summary>Info methods</summary>
         /// <param name="message">log message</param>
-        /// <param name="agrs">arguments of message</param>
-        public void Info(string message, params object[] agrs)
+        /// <param name="args">arguments of message</param>
+        public void Info(string message, params object[] args)
         {
             ThreadContext.Properties["Caller"] = GetCaller();
             // The message is used as a format string when args are given, so literal braces in it
             // throw FormatException.
-            Logger.Info(agrs == null || agrs.Length == 0 ? message : string.Format(message, agrs));
+            Logger.Info(args == null || args.Length == 0 ? message : string.Format(message, args));
         }
 
 
@@ -66,35 +66,35 @@ namespace RalnoRen.Common
         ///     Error methods.
         /// </summary>
         /// <param name="message">log message</param>
-        /// <param name="agrs">arguments of message</param>
-        public void Error(string message, params object[] agrs)
+        /// <param name="args">arguments of message</param>
+        public void Error(string message, params object[] args)
         {
             ThreadContext.Properties["Caller"] = GetCaller();
-            Logger.Error(agrs == null || agrs.Length == 0 ? message : string.Format(message, agrs));
+            Logger.Error(args == null || args.Length == 0 ? message : string.Format(message, args));
         }
 
         /// <summary>
         ///     Warning method.
         /// </summary>
         /// <param name="message">log message.</param>
-        /// <param name="agrs">arguments of message.</param>
-        public void Warning(string message, params object[] agrs)
+        /// <param name="args">arguments of message.</param>
+        public void Warning(string message, params object[] args)
         {
             ThreadContext.Properties["Caller"] = GetCaller();
-            Logger.Warn(agrs == null || agrs.Length == 0 ? message : string.Format(message, agrs));
+            Logger.Warn(args == null || args.Length == 0 ? message : string.Format(message, args));
         }
 
         /// <summary>
         ///     Debug method with condition.
         /// </summary>
         /// <param name="message">log message.</param>
-        /// <param name="agrs">arguments of message.</param>
-        public void Debug(string message, params object[] agrs)
+        /// <param name="args">arguments of message.</param>
+        public void Debug(string message, params object[] args)
         {
             if (_logLevel >= Constant.Log.Debug)
             {
                 ThreadContext.Properties["Caller"] = GetCaller();
-                Logger.Debug(agrs == null || agrs.Length == 0 ? message : string.Format(message, agrs));
+                Logger.Debug(args == null || args.Length == 0 ? message : string.Format(message, args));
             }
         }
 
@@ -102,11 +102,11 @@ namespace RalnoRen.Common
         ///     Fatal methods.
         /// </summary>
         /// <param name="message">message</param>
-        /// <param name="agrs">arguments</param>
-        public void Fatal(string message, params object[] agrs)
+        /// <param name="args">arguments</param>
+        public void Fatal(string message, params object[] args)
         {
             ThreadContext.Properties["Caller"] = GetCaller();
-            Logger.Fatal(agrs == null || agrs.Length == 0 ? message : string.Format(message, agrs));
+            Logger.Fatal(args == null || args.Length == 0 ? message : string.Format(message, args));
         }
 
         /// <summary>Method using to set log config path.</summary>
