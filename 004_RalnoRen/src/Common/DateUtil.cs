@@ -30,8 +30,7 @@ namespace RalnoRen.Common
             if (string.IsNullOrEmpty(strDate)) return string.Empty;
             try
             {
-                DateTime test = DateTime.Parse(strDate);
-                return test.ToString(formatOut);
+                return DateTime.Parse(strDate).ToString(formatOut);
             }
             catch (Exception)
             {
@@ -87,9 +86,9 @@ namespace RalnoRen.Common
 
         public static int GetWeekInMonth(DateTime date)
         {
-            DateTime firstOfWeek = date.AddDays(-date.Day + 1);
+            DateTime firstOfMonth = date.AddDays(-date.Day + 1);
             CultureInfo cur = CultureInfo.CurrentCulture;
-            int firstWeek = cur.Calendar.GetWeekOfYear(firstOfWeek, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
+            int firstWeek = cur.Calendar.GetWeekOfYear(firstOfMonth, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
             int weekNum = cur.Calendar.GetWeekOfYear(date, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
             if (date.Month == 1 && firstWeek > weekNum) firstWeek = 0;
             return weekNum - firstWeek + 1;
@@ -125,22 +124,22 @@ namespace RalnoRen.Common
             return d;
         }
 
-        public static int GetLastDayOfMonth(int strYear, int strMonth)
+        public static int GetLastDayOfMonth(int year, int month)
         {
-            if (strYear > 0 && strMonth > 0 && strMonth < 13)
+            if (year > 0 && month > 0 && month < 13)
             {
-                return DateTime.DaysInMonth(strYear, strMonth);
+                return DateTime.DaysInMonth(year, month);
             }
             return 0;
         }
 
-        public static DateTime FindLastDayOfMonth(int strYear, int strMonth)
+        public static DateTime FindLastDayOfMonth(int year, int month)
         {
             try
             {
-                if (strYear > 0 && strMonth > 0 && strMonth < 13)
+                if (year > 0 && month > 0 && month < 13)
                 {
-                    return new DateTime(strYear, strMonth, DateTime.DaysInMonth(strYear, strMonth));
+                    return new DateTime(year, month, DateTime.DaysInMonth(year, month));
                 }
                 return DateTime.MaxValue;
             }
