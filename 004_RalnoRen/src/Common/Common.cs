@@ -88,7 +88,7 @@ namespace RalnoRen.Common
                     {
                         UseShellExecute = true,
                         Verb = "runas",
-                        Arguments = string.Format("{0}", rootPath)
+                        Arguments = rootPath
                     };
                     var exeProcess = new Process { StartInfo = startInfo };
                     exeProcess.Start();

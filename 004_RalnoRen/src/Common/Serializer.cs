@@ -60,7 +60,7 @@ namespace RalnoRen.Common
                 LogProvider.Instance.Error(ex);
                 LogProvider.Instance.Error(string.Format("{0} time : Waiting to read again \"{1}\" file ", count, source));
                 Thread.Sleep(1 * 1000);
-                return FromXmlString<T>(source, count += 1);
+                return FromXmlString<T>(source, count + 1);
             }
             catch (Exception ex)
             {

@@ -19,8 +19,7 @@ namespace RalnoRen.Util
             {
                 Xml.UpdateConfigure(new MultiCSVInfo(), multiCsvIniFile);
             }
-            var result = Xml.GetConfigure<MultiCSVInfo>(multiCsvIniFile);
-            return result;
+            return Xml.GetConfigure<MultiCSVInfo>(multiCsvIniFile);
         }
 
         public static void SetMultiCsvInfo(MultiCSVInfo obj)
