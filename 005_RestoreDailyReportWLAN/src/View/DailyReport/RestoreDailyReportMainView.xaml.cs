@@ -135,10 +135,10 @@ namespace RestoreDailyReportWLAN.View.DailyReport
             #region DATA:RECORD
             // This value is the start and the next is the end of the area in KiB, as read back by
             // ReadSDCard_Click at +16 and +20.
-            ulong recordSizex = 32;
-            recordSizex = BSW(recordSizex);
-            ulong recordCountx = 10272;
-            recordCountx = BSW(recordCountx);
+            ulong areaStartKb = 32;
+            areaStartKb = BSW(areaStartKb);
+            ulong areaEndKb = 10272;
+            areaEndKb = BSW(areaEndKb);
 
             if (iniFlg == 0)
             {
@@ -156,28 +156,28 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                     sdSysDataArray[i + 32] = resultRecord[i];
                 }
             }
-            byte[] recordSize = BitConverter.GetBytes(recordSizex);
-            byte[] recordCount = BitConverter.GetBytes(recordCountx);
+            byte[] areaStartBytes = BitConverter.GetBytes(areaStartKb);
+            byte[] areaEndBytes = BitConverter.GetBytes(areaEndKb);
             for (int i = 0; i < 4; i++)
             {
                 sdSysDataArray[i + 32 + 12] = timeBytes[i];
             }
             for (int i = 0; i < 4; i++)
             {
-                sdSysDataArray[i + 32 + 16] = recordSize[i];
+                sdSysDataArray[i + 32 + 16] = areaStartBytes[i];
             }
             for (int i = 0; i < 4; i++)
             {
-                sdSysDataArray[i + 32 + 20] = recordCount[i];
+                sdSysDataArray[i + 32 + 20] = areaEndBytes[i];
             }
 
             /*
              * DATA:LOGデータサイズと件数
              */
-            recordSizex = 10272;
-            recordSizex = BSW(recordSizex);
-            recordCountx = 11808;
-            recordCountx = BSW(recordCountx);
+            areaStartKb = 10272;
+            areaStartKb = BSW(areaStartKb);
+            areaEndKb = 11808;
+            areaEndKb = BSW(areaEndKb);
             if (iniFlg == 0)
             {
                 byte[] logArea = System.Text.Encoding.GetEncoding("shift-jis").GetBytes("LOG_DAT0001");
@@ -194,19 +194,19 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                     sdSysDataArray[i + 64] = logArea[i];
                 }
             }
-            recordSize = BitConverter.GetBytes(recordSizex);
-            recordCount = BitConverter.GetBytes(recordCountx);
+            areaStartBytes = BitConverter.GetBytes(areaStartKb);
+            areaEndBytes = BitConverter.GetBytes(areaEndKb);
             for (int i = 0; i < 4; i++)
             {
                 sdSysDataArray[i + 64 + 12] = timeBytes[i];
             }
             for (int i = 0; i < 4; i++)
             {
-                sdSysDataArray[i + 64 + 16] = recordSize[i];
+                sdSysDataArray[i + 64 + 16] = areaStartBytes[i];
             }
             for (int i = 0; i < 4; i++)
             {
-                sdSysDataArray[i + 64 + 20] = recordCount[i];
+                sdSysDataArray[i + 64 + 20] = areaEndBytes[i];
             }
             #endregion
 
@@ -337,14 +337,14 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                     int
                         curBlock = 0;
                     UInt64
-                        bufferSize = 0,
-                        blockSize = 0,
-                        blockRead = 0;
+                        areaStart = 0,
+                        areaEnd = 0,
+                        areaLength = 0;
 
                     int blockCount = 0;
 
                     byte[]
-                        systemAreaHeadRead = new byte[10];
+                        recordArea = new byte[10];
 
                     var logData = new byte[16777216];
                     ulong curlogDataPoint = 0;
@@ -392,10 +392,10 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                         return;
                     }
                     tmp = sdSysDataArray.Skip(96).Take(8).ToArray();
-                    string varMRAMBKS = Encoding.GetEncoding("shift-jis").GetString(tmp);
+                    string mramAreaName = Encoding.GetEncoding("shift-jis").GetString(tmp);
                     // A header with the MRAM name at offset 96 adds two more areas, one at 96 and
                     // one at 128.
-                    if (!mramBlockHead.Equals(varMRAMBKS))
+                    if (!mramBlockHead.Equals(mramAreaName))
                     {
                         blockCount = 2;
                     }
@@ -409,45 +409,45 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                         switch (curBlock)
                         {
                             case 0: // Record
-                                bufferSize = BitConverter.ToUInt32(sdSysDataArray, 48);
-                                blockSize = BitConverter.ToUInt32(sdSysDataArray, 52);
+                                areaStart = BitConverter.ToUInt32(sdSysDataArray, 48);
+                                areaEnd = BitConverter.ToUInt32(sdSysDataArray, 52);
                                 break;
                             case 1: //LOG
-                                bufferSize = BitConverter.ToUInt32(sdSysDataArray, 80);
-                                blockSize = BitConverter.ToUInt32(sdSysDataArray, 84);
+                                areaStart = BitConverter.ToUInt32(sdSysDataArray, 80);
+                                areaEnd = BitConverter.ToUInt32(sdSysDataArray, 84);
                                 break;
                             case 2: //MRAM
-                                bufferSize = BitConverter.ToUInt32(sdSysDataArray, 112);
-                                blockSize = BitConverter.ToUInt32(sdSysDataArray, 116);
+                                areaStart = BitConverter.ToUInt32(sdSysDataArray, 112);
+                                areaEnd = BitConverter.ToUInt32(sdSysDataArray, 116);
                                 break;
                             case 3: //FROM
-                                bufferSize = BitConverter.ToUInt32(sdSysDataArray, 144);
-                                blockSize = BitConverter.ToUInt32(sdSysDataArray, 148);
+                                areaStart = BitConverter.ToUInt32(sdSysDataArray, 144);
+                                areaEnd = BitConverter.ToUInt32(sdSysDataArray, 148);
                                 break;
                         }
                         // The card stores area offsets big-endian, and BitConverter reads them
                         // little-endian, so each value is swapped back before use. For example,
                         // bytes 00 00 00 20 read as 0x20000000 and swap to 32.
-                        bufferSize = BSW(bufferSize);
-                        blockSize = BSW(blockSize);
+                        areaStart = BSW(areaStart);
+                        areaEnd = BSW(areaEnd);
                         // Header offsets are in KiB units, and the read covers [start, end). The
                         // record area written by InitCard is 32..10272, which gives offset 32768
                         // and a length of 10485760 bytes. The log area is 10272..11808, which
                         // gives 1572864 bytes.
-                        bufferSize *= 1024;
-                        blockSize *= 1024;
+                        areaStart *= 1024;
+                        areaEnd *= 1024;
 
-                        blockRead = blockSize - bufferSize;
+                        areaLength = areaEnd - areaStart;
                         // This rejects an empty or reversed area, and any length that would not
                         // fit the int and uint casts used for the buffer and the read call.
-                        if (blockSize <= bufferSize || blockRead > int.MaxValue)
+                        if (areaEnd <= areaStart || areaLength > int.MaxValue)
                         {
                             DMessageBox.Warning(this, "メモリの確保に失敗しました。", Properties.Resources.MESSAGE_BOX_TITLE);
                             return;
                         }
 
-                        byte[] read = new byte[blockRead];
-                        ret = API_SdcRwDll.SdRwReadData((long)bufferSize, read, (uint)blockRead);
+                        byte[] read = new byte[areaLength];
+                        ret = API_SdcRwDll.SdRwReadData((long)areaStart, read, (uint)areaLength);
                         if (API_SdcRwDll.SDRW_OK != ret)
                         {
                             switch (curBlock)
@@ -478,14 +478,14 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                             // 0x84 marker, then repeatedly takes a 2-byte length, a 2-byte kind
                             // and the data, and copies each record into logData.
                             int head = 0;
-                            systemAreaHeadRead = read.Skip(0).ToArray();
+                            recordArea = read.Skip(0).ToArray();
                             while (true)
                             {
                                 byte[] slice = new byte[4];
                                 for (int i = 0; i < 4; i++)
                                 {
-                                    if (head + i < systemAreaHeadRead.Count())
-                                        slice[i] = systemAreaHeadRead[head + i];
+                                    if (head + i < recordArea.Count())
+                                        slice[i] = recordArea[head + i];
                                     else
                                         slice[i] = 0;
                                 }
@@ -502,7 +502,7 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                                     // scan by one. pointNow stops the scan once it reaches the
                                     // area length.
                                     pointNow++;
-                                    if (pointNow >= blockRead)
+                                    if (pointNow >= areaLength)
                                     {
                                         break;
                                     }
@@ -510,11 +510,11 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                                     continue;
                                 }
 
-                                if (head + 2 > systemAreaHeadRead.Length)
+                                if (head + 2 > recordArea.Length)
                                 {
                                     break;
                                 }
-                                byte[] recordLength = new byte[2] { systemAreaHeadRead[head], systemAreaHeadRead[head + 1] };
+                                byte[] recordLength = new byte[2] { recordArea[head], recordArea[head + 1] };
                                 byte[] recordTermination = new byte[2] { 0xff, 0xff };
 
                                 // A length of FF FF or 00 00 ends the record chain. This is the
@@ -526,17 +526,17 @@ namespace RestoreDailyReportWLAN.View.DailyReport
 
                                 // The length is read little-endian here. It is swapped back to
                                 // card order by BSH before it is written out.
-                                recLength = BitConverter.ToUInt16(systemAreaHeadRead, head);
+                                recLength = BitConverter.ToUInt16(recordArea, head);
 
                                 head += 2;
-                                if (head + 2 > systemAreaHeadRead.Length || curlogDataPoint + 4 > (ulong)logData.Length)
+                                if (head + 2 > recordArea.Length || curlogDataPoint + 4 > (ulong)logData.Length)
                                 {
                                     break;
                                 }
-                                logData[curlogDataPoint] = systemAreaHeadRead[head];
-                                logData[curlogDataPoint + 1] = systemAreaHeadRead[head + 1];
+                                logData[curlogDataPoint] = recordArea[head];
+                                logData[curlogDataPoint + 1] = recordArea[head + 1];
 
-                                unitKind = BitConverter.ToUInt16(systemAreaHeadRead, head);
+                                unitKind = BitConverter.ToUInt16(recordArea, head);
                                 unitKind = BSH(unitKind);
 
                                 subSum += 2;
@@ -546,16 +546,16 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                                 // record.
                                 if (unitKind == 0xFD02)
                                 {
-                                    if (head + 11 > systemAreaHeadRead.Length)
+                                    if (head + 11 > recordArea.Length)
                                     {
                                         break;
                                     }
-                                    recSubtotal = BitConverter.ToUInt32(systemAreaHeadRead, head + 7);
+                                    recSubtotal = BitConverter.ToUInt32(recordArea, head + 7);
                                     recSubtotal = BSW(recSubtotal);
                                 }
                                 else if (unitKind == 0xFE03 || unitKind == 0xFE05)
                                 {
-                                    if (head + 36 > systemAreaHeadRead.Length)
+                                    if (head + 36 > recordArea.Length)
                                     {
                                         break;
                                     }
@@ -564,13 +564,13 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                                     // been found yet.
                                     if (headLogStartPos == 0)
                                     {
-                                        headLogStartPos = BitConverter.ToUInt32(systemAreaHeadRead, head + 28);
+                                        headLogStartPos = BitConverter.ToUInt32(recordArea, head + 28);
                                         headLogStartPos = BSW(headLogStartPos);
                                     }
 
                                     if (recSubtotal == 0)
                                     {
-                                        recSubtotal = BitConverter.ToUInt32(systemAreaHeadRead, head + 32);
+                                        recSubtotal = BitConverter.ToUInt32(recordArea, head + 32);
                                         recSubtotal = BSW(recSubtotal);
                                     }
                                 }
@@ -604,7 +604,7 @@ namespace RestoreDailyReportWLAN.View.DailyReport
 
                                 // This stops before copying past either the source area or the 16
                                 // MiB output buffer.
-                                if ((ulong)head + headLogDataSize > (ulong)systemAreaHeadRead.Length ||
+                                if ((ulong)head + headLogDataSize > (ulong)recordArea.Length ||
                                     curlogDataPoint + 4 + headLogDataSize > (ulong)logData.Length)
                                 {
                                     break;
@@ -616,11 +616,11 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                                 curlogDataPoint += 2;
                                 // Algorithm implement for LOG
                                 recLength = BSH(recLength);
-                                byte[] recLengtBytes = BitConverter.GetBytes((uint)recLength);
+                                byte[] recLengthBytes = BitConverter.GetBytes((uint)recLength);
                                 ulong cu = curlogDataPoint;
                                 for (int i = 0; i < 2; i++)
                                 {
-                                    logData[cu] = recLengtBytes[i];
+                                    logData[cu] = recLengthBytes[i];
                                     cu++;
                                 }
                                 subSum += 2;
@@ -630,7 +630,7 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                                 int cr1 = head;
                                 for (int i = 0; i < (int)headLogDataSize; i++)
                                 {
-                                    logData[cu] = systemAreaHeadRead[cr1];
+                                    logData[cu] = recordArea[cr1];
                                     cu++;
                                     cr1++;
                                 }
@@ -711,23 +711,23 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                         return;
                     }
 
-                    int costatCount1 = 0;
+                    int eventCount = 0;
                     List<RecData> data = new List<RecData>();
                     // paths[6] is the number of periods to show. Each period uses two consecutive
                     // events, so "5" takes up to 10 events and gives 5 rows.
-                    costatCount1 = int.Parse(paths[6]) * 2;
-                    for (int i = 0; i < costatCount1 && i + 1 < recordDatas.Count; i += 2)
+                    eventCount = int.Parse(paths[6]) * 2;
+                    for (int i = 0; i < eventCount && i + 1 < recordDatas.Count; i += 2)
                     {
-                        RecData recDataIndex = new RecData();
-                        var dataTemp1 = recordDatas[i];
-                        var dataTemp2 = recordDatas[i + 1];
+                        RecData period = new RecData();
+                        var endEvent = recordDatas[i];
+                        var startEvent = recordDatas[i + 1];
                         // Because the list is sorted newest first, the later item (i + 1) is the
                         // older event and gives the start. Item i gives the end.
-                        recDataIndex.StartDate = dataTemp2.Date;
-                        recDataIndex.EndDate = dataTemp1.Date;
-                        recDataIndex.Driver = "(" + dataTemp2.DriverCode.AddZeroNumberLeft(8) + ")";
-                        recDataIndex.DriverCode = dataTemp2.DriverCode;
-                        data.Add(recDataIndex);
+                        period.StartDate = startEvent.Date;
+                        period.EndDate = endEvent.Date;
+                        period.Driver = "(" + startEvent.DriverCode.AddZeroNumberLeft(8) + ")";
+                        period.DriverCode = startEvent.DriverCode;
+                        data.Add(period);
                     }
                     if (data.Count == 0)
                     {
@@ -813,12 +813,12 @@ namespace RestoreDailyReportWLAN.View.DailyReport
         /// <returns></returns>
         private List<RecordKind> RestoreFromLogDevice(string path, out string tempFile)
         {
-            var mCircleInfo = new List<RecordKind>();
+            var events = new List<RecordKind>();
             try
             {
                 const int REC_START_FD = 0x81;
                 const int REC_END_FD = 0x84;
-                string path2 = path + ".bin";
+                string rotatedPath = path + ".bin";
                 // Read file
                 FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read);
                 var binary = new byte[fs.Length];
@@ -885,13 +885,13 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                 if (FDTailPos > 0)
                 {
                     // Create backup file
-                    fs = new FileStream(path2, FileMode.Create, FileAccess.Write);
+                    fs = new FileStream(rotatedPath, FileMode.Create, FileAccess.Write);
                     // The data is rotated into time order. Bytes after the marker are written
                     // first, then the bytes before the 0xFF run. The gap and marker are dropped.
                     fs.Write(binary, FDTailPos, binary.Length - FDTailPos);
                     fs.Write(binary, 0, FFHeadPos);
                     fs.Close();
-                    path = path2;
+                    path = rotatedPath;
                 }
                 // Process binary file
                 int lenToRead;
@@ -1045,79 +1045,79 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                         var ts = line.Substring(0, 4);
                         if ((ts.Equals("A100") || ts.Equals("A701")) && line.Length >= 54)
                         {
-                            var FileXMltemp = new RecordKind();
+                            var eventRecord = new RecordKind();
                             // Characters 6..13 hold seconds since 1970 as 8 hex digits. The top
                             // bit is cleared, so 0x80000010 becomes 16 seconds.
-                            var dataInteger = System.Convert.ToInt64(line.Substring(6, 8), 16);
-                            if ((dataInteger & 0x80000000) != 0)
+                            var seconds = System.Convert.ToInt64(line.Substring(6, 8), 16);
+                            if ((seconds & 0x80000000) != 0)
                             {
-                                dataInteger &= 0x7FFFFFFF;
+                                seconds &= 0x7FFFFFFF;
                             }
 
 
                             var dataDateTime = DateTime.Parse("1970/01/01 0:0:0");
 
-                            dataDateTime = dataDateTime.AddSeconds(dataInteger);
-                            string ssss = dataDateTime.ToString("yyyy/MM/dd HH:mm:ss");
+                            dataDateTime = dataDateTime.AddSeconds(seconds);
+                            string dateText = dataDateTime.ToString("yyyy/MM/dd HH:mm:ss");
 
                             // Characters 46..53 hold the driver code as hex and are stored in
                             // decimal.
-                            var dataInteger2 = System.Convert.ToInt64(line.Substring(46, 8), 16);
-                            FileXMltemp.Kind = ts;
-                            FileXMltemp.Date = DateTime.Parse(ssss);
-                            FileXMltemp.DriverCode = dataInteger2.ToString();
-                            FileXMltemp.CarCode = "";
+                            var driverCode = System.Convert.ToInt64(line.Substring(46, 8), 16);
+                            eventRecord.Kind = ts;
+                            eventRecord.Date = DateTime.Parse(dateText);
+                            eventRecord.DriverCode = driverCode.ToString();
+                            eventRecord.CarCode = "";
 
-                            mCircleInfo.Add(FileXMltemp);
+                            events.Add(eventRecord);
                         }
                         if (ts.Equals("A200") && line.Length >= 14)
                         {
-                            var FileXMltemp = new RecordKind();
-                            var dataInteger = System.Convert.ToInt64(line.Substring(6, 8), 16);
-                            if ((dataInteger & 0x80000000) != 0)
+                            var eventRecord = new RecordKind();
+                            var seconds = System.Convert.ToInt64(line.Substring(6, 8), 16);
+                            if ((seconds & 0x80000000) != 0)
                             {
-                                dataInteger &= 0x7FFFFFFF;
+                                seconds &= 0x7FFFFFFF;
                             }
                             var dataDateTime = DateTime.Parse("1970/01/01 0:0:0");
 
-                            dataDateTime = dataDateTime.AddSeconds(dataInteger);
-                            string ssss = dataDateTime.ToString("yyyy/MM/dd HH:mm:ss");
+                            dataDateTime = dataDateTime.AddSeconds(seconds);
+                            string dateText = dataDateTime.ToString("yyyy/MM/dd HH:mm:ss");
 
 
-                            FileXMltemp.Kind = ts;
-                            FileXMltemp.Date = DateTime.Parse(ssss);
-                            FileXMltemp.DriverCode = string.Empty;
-                            FileXMltemp.CarCode = "";
+                            eventRecord.Kind = ts;
+                            eventRecord.Date = DateTime.Parse(dateText);
+                            eventRecord.DriverCode = string.Empty;
+                            eventRecord.CarCode = "";
 
-                            mCircleInfo.Add(FileXMltemp);
+                            events.Add(eventRecord);
                         }
 
                         if (ts.Equals("A702") && line.Length >= 54)
                         {
-                            var FileXMltemp = new RecordKind();
-                            var dataInteger = System.Convert.ToInt64(line.Substring(6, 8), 16);
-                            if ((dataInteger & 0x80000000) != 0)
+                            var eventRecord = new RecordKind();
+                            var seconds = System.Convert.ToInt64(line.Substring(6, 8), 16);
+                            if ((seconds & 0x80000000) != 0)
                             {
-                                dataInteger &= 0x7FFFFFFF;
+                                seconds &= 0x7FFFFFFF;
                             }
                             var dataDateTime = DateTime.Parse("1970/01/01 0:0:0");
 
-                            dataDateTime = dataDateTime.AddSeconds(dataInteger);
-                            string ssss = dataDateTime.ToString("yyyy/MM/dd HH:mm:ss");
+                            dataDateTime = dataDateTime.AddSeconds(seconds);
+                            string dateText = dataDateTime.ToString("yyyy/MM/dd HH:mm:ss");
 
 
-                            FileXMltemp.Kind = ts;
-                            FileXMltemp.Date = DateTime.Parse(ssss);
-                            FileXMltemp.DriverCode = System.Convert.ToInt64(line.Substring(46, 8), 16).ToString();
-                            FileXMltemp.CarCode = "";
+                            eventRecord.Kind = ts;
+                            eventRecord.Date = DateTime.Parse(dateText);
+                            eventRecord.DriverCode = System.Convert.ToInt64(line.Substring(46, 8), 16).ToString();
+                            eventRecord.CarCode = "";
 
-                            mCircleInfo.Add(FileXMltemp);
+                            events.Add(eventRecord);
                         }
                     }
                 }
                 // The events are sorted newest first, which the pairing in ReadSDCard_Click relies
                 // on.
-                var item2 = mCircleInfo.OrderByDescending(x => x.Date).ToList();
+                var item2 = events.OrderByDescending(x => x.Date).ToList();
                 return item2;
             }
             catch (Exception ex)
