@@ -907,20 +907,16 @@ namespace RestoreDailyReportWLAN.View.DailyReport
 
                 bool bLog = false;
                 // Parse log type
-                string df = System.IO.Path.GetExtension(path);
-                string ddd = df.ToUpper();
                 // A rotated file ends in ".bin", so it is parsed with bLog false. An unrotated
                 // ".dat" file uses the 2-byte length layout written by ReadSDCard_Click.
-                if (ddd == ".DAT") // as DAT
+                if (System.IO.Path.GetExtension(path).ToUpper() == ".DAT") // as DAT
                 {
                     bLog = true;
                 }
 
                 bool bDev = false;
                 // Parse dev type
-                string ds = System.IO.Path.GetExtension(path);
-                string sdf = ds.ToUpper();
-                if (sdf == ".SDAT")
+                if (System.IO.Path.GetExtension(path).ToUpper() == ".SDAT")
                 {
                     bDev = true;
                 }
@@ -1117,8 +1113,7 @@ namespace RestoreDailyReportWLAN.View.DailyReport
                 }
                 // The events are sorted newest first, which the pairing in ReadSDCard_Click relies
                 // on.
-                var item2 = events.OrderByDescending(x => x.Date).ToList();
-                return item2;
+                return events.OrderByDescending(x => x.Date).ToList();
             }
             catch (Exception ex)
             {
