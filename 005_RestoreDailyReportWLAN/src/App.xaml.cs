@@ -160,12 +160,12 @@ namespace RestoreDailyReportWLAN
                 //多重化起動を防ぐため
                 bool createNew;
                 //アセンブリ名を取得
-                string guidArrtibute = Assembly.GetExecutingAssembly().GetName().Name;
+                string assemblyName = Assembly.GetExecutingAssembly().GetName().Name;
 
                 // The name is the assembly name, so every copy of this program opens the same
                 // semaphore and only the first sees createNew set to true.
                 _singleInstanceWatcher =
-                    new Semaphore(0, 1, guidArrtibute, out createNew);
+                    new Semaphore(0, 1, assemblyName, out createNew);
                 if (!createNew) {
                     Process curProcess = Process.GetCurrentProcess();
                     // 対象アプリケーションのプロセスが存在しているかどうかチェックする。

@@ -110,18 +110,18 @@ namespace RestoreDailyReportWLAN.Common
                 }
                 else if (grid.Columns[i].GetType() == typeof(System.Windows.Controls.DataGridTemplateColumn))
                 {
-                    DataGridCell currenntCell = GetDataGridCell(grid, rowIdx, i);
+                    DataGridCell currentCell = GetDataGridCell(grid, rowIdx, i);
                     // A template cell may not be generated yet, or may have no visual children. It
                     // is brought into view and looked up again.
-                    if (currenntCell == null || VisualTreeHelper.GetChildrenCount(currenntCell) == 0)
+                    if (currentCell == null || VisualTreeHelper.GetChildrenCount(currentCell) == 0)
                     {
                         grid.UpdateLayout();
                         grid.ScrollIntoView(grid.Items[rowIdx]);
-                        currenntCell = GetDataGridCell(grid, rowIdx, i);
+                        currentCell = GetDataGridCell(grid, rowIdx, i);
                     }
 
                     // The first Label found depth-first in the cell supplies the text.
-                    Label lbl = FindVisualChild<Label>(currenntCell);
+                    Label lbl = FindVisualChild<Label>(currentCell);
                     cellContent = lbl != null && lbl.Content != null ? lbl.Content.ToString().ToUpperInvariant() : string.Empty;
                 }
 

@@ -352,11 +352,10 @@ namespace RestoreDailyReportWLAN.Common.Exceptions
                     // This case matches only a plain System.Exception. That is what
                     // InterceptorException's string overloads create, so their text comes back
                     // unchanged.
-                    var etEx = ex;
-                    string etMessage = etEx.Message;
-                    if (etEx.InnerException != null)
+                    string etMessage = ex.Message;
+                    if (ex.InnerException != null)
                     {
-                        etMessage += "\n" + etEx.InnerException.Message;
+                        etMessage += "\n" + ex.InnerException.Message;
                     }
                     return etMessage;
                 /**************************** The others *******************************************/
