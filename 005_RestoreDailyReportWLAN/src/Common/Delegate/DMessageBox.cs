@@ -58,16 +58,16 @@ namespace RestoreDailyReportWLAN.Common.Delegate
         /// <summary>
         /// Show message box yes no
         /// </summary>
-        /// <param name="owerWindow">source window</param>
+        /// <param name="ownerWindow">source window</param>
         /// <param name="messageText">Message</param>
         /// <param name="caption">Title</param>
         /// <returns> Message Box Result</returns>
-        public static MessageBoxResult DeleteYesNo(Window owerWindow, string messageText, string caption = null)
+        public static MessageBoxResult DeleteYesNo(Window ownerWindow, string messageText, string caption = null)
         {
             // DeleteYesNo, YesNoCancel, YesNo, OKCancel and OK call ValderiaMessageBox directly.
             // They have no dispatcher retry, so they must be called on the UI thread.
             return ValderiaMessageBox.Show(
-                owerWindow,
+                ownerWindow,
                 messageText,
                 Caption(caption),
                 MessageBoxButton.YesNo,
@@ -78,14 +78,14 @@ namespace RestoreDailyReportWLAN.Common.Delegate
         /// <summary>
         /// Show message box yes no cancel
         /// </summary>
-        /// <param name="owerWindow">source window</param>
+        /// <param name="ownerWindow">source window</param>
         /// <param name="messageText">Message</param>
         /// <param name="caption">Title</param>
         /// <returns> Message Box Result</returns>
-        public static MessageBoxResult YesNoCancel(Window owerWindow, string messageText, string caption = null)
+        public static MessageBoxResult YesNoCancel(Window ownerWindow, string messageText, string caption = null)
         {
             return ValderiaMessageBox.Show(
-                owerWindow,
+                ownerWindow,
                 messageText,
                 Caption(caption),
                 MessageBoxButton.YesNoCancel,
@@ -96,14 +96,14 @@ namespace RestoreDailyReportWLAN.Common.Delegate
         /// <summary>
         /// Show message box yes no
         /// </summary>
-        /// <param name="owerWindow">source window</param>
+        /// <param name="ownerWindow">source window</param>
         /// <param name="messageText">Message</param>
         /// <param name="caption">Title</param>
         /// <returns> Message Box Result</returns>
-        public static MessageBoxResult YesNo(Window owerWindow, string messageText, string caption = null)
+        public static MessageBoxResult YesNo(Window ownerWindow, string messageText, string caption = null)
         {
             return ValderiaMessageBox.Show(
-                owerWindow,
+                ownerWindow,
                 messageText,
                 Caption(caption),
                 MessageBoxButton.YesNo,
@@ -114,14 +114,14 @@ namespace RestoreDailyReportWLAN.Common.Delegate
         /// <summary>
         /// Show message box okcancel
         /// </summary>
-        /// <param name="owerWindow">source window</param>
+        /// <param name="ownerWindow">source window</param>
         /// <param name="messageText">Message</param>
         /// <param name="caption">Title</param>
         /// <returns> Message Box Result</returns>
-        public static MessageBoxResult OKCancel(Window owerWindow, string messageText, string caption = null)
+        public static MessageBoxResult OKCancel(Window ownerWindow, string messageText, string caption = null)
         {
             return ValderiaMessageBox.Show(
-                owerWindow,
+                ownerWindow,
                 messageText,
                 Caption(caption),
                 MessageBoxButton.OKCancel,
@@ -132,14 +132,14 @@ namespace RestoreDailyReportWLAN.Common.Delegate
         /// <summary>
         /// Show message box ok
         /// </summary>
-        /// <param name="owerWindow">source window</param>
+        /// <param name="ownerWindow">source window</param>
         /// <param name="messageText">Message</param>
         /// <param name="caption">Title</param>
         /// <returns> Message Box Result</returns>
-        public static MessageBoxResult OK(Window owerWindow, string messageText, string caption = null)
+        public static MessageBoxResult OK(Window ownerWindow, string messageText, string caption = null)
         {
             return ValderiaMessageBox.Show(
-                owerWindow,
+                ownerWindow,
                 messageText,
                 Caption(caption),
                 MessageBoxButton.OK,
@@ -150,73 +150,73 @@ namespace RestoreDailyReportWLAN.Common.Delegate
         /// <summary>
         /// Show message info
         /// </summary>
-        /// <param name="owerWindow">source window</param>
+        /// <param name="ownerWindow">source window</param>
         /// <param name="messageText">Message</param>
         /// <param name="caption">Title</param>
         /// <returns>Message Box Result</returns>
-        public static MessageBoxResult Info(Window owerWindow, string messageText, string caption = null)
+        public static MessageBoxResult Info(Window ownerWindow, string messageText, string caption = null)
         {
             // Info goes through Show, so it keeps the dispatcher retry and uses Show's defaults:
             // an OK button and the Asterisk image.
-            return Show(owerWindow, messageText, Caption(caption));
+            return Show(ownerWindow, messageText, Caption(caption));
         }
 
         /// <summary>
         /// Show message error
         /// </summary>
-        /// <param name="owerWindow">source window</param>
+        /// <param name="ownerWindow">source window</param>
         /// <param name="messageText">Message</param>
         /// <param name="caption">Title</param>
         /// <returns>Message Box Result</returns>
         protected static MessageBoxResult Error(
-            Window owerWindow, string messageText, string caption = null)
+            Window ownerWindow, string messageText, string caption = null)
         {
             // Error is protected, so it can only be reached from a subclass. It uses the Hand
             // image with a single OK button.
             return Show(
-                owerWindow, messageText, Caption(caption), MessageBoxButton.OK, MessageBoxImage.Hand);
+                ownerWindow, messageText, Caption(caption), MessageBoxButton.OK, MessageBoxImage.Hand);
         }
 
         /// <summary>
         /// Yes confirmed.
         /// </summary>
-        /// <param name="owerWindow">The ower window.</param>
+        /// <param name="ownerWindow">The owner window.</param>
         /// <param name="messageText">The message text.</param>
         /// <param name="caption">The caption.</param>
         /// <returns><c>true</c> if command is set to Yes button; otherwise, <c>false</c>.</returns>
-        public static bool YesConfirmed(Window owerWindow, string messageText, string caption = null)
+        public static bool YesConfirmed(Window ownerWindow, string messageText, string caption = null)
         {
             // Only an explicit Yes gives true. No, or a dialog closed without a choice (None),
             // gives false.
-            return YesNo(owerWindow, messageText, Caption(caption)) == Yes;
+            return YesNo(ownerWindow, messageText, Caption(caption)) == Yes;
         }
 
         /// <summary>
         /// Okcancels the confirm.
         /// </summary>
-        /// <param name="owerWindow">The ower window.</param>
+        /// <param name="ownerWindow">The owner window.</param>
         /// <param name="messageText">The message text.</param>
         /// <param name="caption">The caption.</param>
         /// <returns><c>true</c> if command is set to OK button; otherwise, <c>false</c>.</returns>
-        public static bool OKCancelConfirm(Window owerWindow, string messageText, string caption = null)
+        public static bool OKCancelConfirm(Window ownerWindow, string messageText, string caption = null)
         {
             // Only OK gives true. Cancel or None gives false.
-            return OKCancel(owerWindow, messageText, Caption(caption)) == Ok;
+            return OKCancel(ownerWindow, messageText, Caption(caption)) == Ok;
         }
 
         /// <summary>
         /// Shows the warning.
         /// </summary>
-        /// <param name="owerWindow">The ower window.</param>
+        /// <param name="ownerWindow">The owner window.</param>
         /// <param name="messageText">The message text.</param>
         /// <param name="caption">The caption.</param>
         /// <returns>Message Box Result</returns>
-        public static MessageBoxResult Warning(Window owerWindow, string messageText, string caption = null)
+        public static MessageBoxResult Warning(Window ownerWindow, string messageText, string caption = null)
         {
             // Warning goes through Show, so it gets the dispatcher retry. InterceptorException
             // relies on this and calls it with a null owner window.
             return Show(
-                owerWindow,
+                ownerWindow,
                 messageText,
                 Caption(caption),
                 MessageBoxButton.OK,
