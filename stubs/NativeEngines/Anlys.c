@@ -7,7 +7,7 @@
  * totals. The stand-in holds no drive data: opening and closing succeed, each export writes its
  * file with no rows and returns 0 rows, and the operation-day count is 0. The callers read the
  * export with FileUtil.Read: comma-separated text, one line per driver, columns in the order of
- * the DataTable the caller builds (DailyReportBLL.16.cs for safety, .17.cs for economy).
+ * the DataTable the caller builds (DailyReportBLL.SafetyExport.cs and DailyReportBLL.EconomyExport.cs).
  */
 #include <stdint.h>
 #include "engine.h"
