@@ -106,8 +106,9 @@ namespace MelsaTra.Common
             // Formatting the exception uses its ToString, which already includes the type, message
             // and trace; enabling the flag puts the trace in front a second time.
             var error = String.Format("{0}", ex);
-            // Passes a null argument array, so the exception text is logged verbatim.
-            Error(_showStackTrace ? String.Format("{0} : {1}", ex.StackTrace, error) : error, false, null);
+            // Passes no format arguments, so the params array is empty and the exception text is
+            // logged verbatim.
+            Error(_showStackTrace ? String.Format("{0} : {1}", ex.StackTrace, error) : error, false);
         }
 
         /// <summary>
