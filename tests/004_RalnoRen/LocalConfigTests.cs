@@ -142,6 +142,9 @@ namespace Tests.RalnoRenTests
             Assert.Equal("05/03/2024", DateUtil.Parse("2024-03-05", "yyyy-MM-dd", "dd/MM/yyyy"));
             Assert.Equal(string.Empty, DateUtil.Parse("2024-13-05", "yyyy-MM-dd", "dd/MM/yyyy"));
             Assert.Equal(29, DateUtil.GetLastDayOfMonth(2024, 2));
+            // week 1 is the week of the 1st in every month, not only in January
+            Assert.Equal(new DateTime(2024, 1, 8), DateUtil.GetDateFromWeek(2024, 1, 2, (int)DayOfWeek.Monday, 0, 0, 0));
+            Assert.Equal(new DateTime(2024, 5, 6), DateUtil.GetDateFromWeek(2024, 5, 2, (int)DayOfWeek.Monday, 0, 0, 0));
             Assert.Equal("abc", StringUtilClient.RemoveQuoteBound("\"abc\""));
             Assert.Equal("\"", StringUtilClient.RemoveQuoteBound("\""));
             Assert.Equal("ab", StringUtilClient.Trim("\u3000 ab\u3000"));

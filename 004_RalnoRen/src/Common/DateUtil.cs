@@ -75,12 +75,8 @@ namespace RalnoRen.Common
             DateTime date = new DateTime(year, month, 1, hour, minute, second);
             int offsetDays = dateOfWeek - (int)date.DayOfWeek;
             DateTime result = date.AddDays(offsetDays);
-            CultureInfo cur = CultureInfo.CurrentCulture;
-            int cnt = cur.Calendar.GetWeekOfYear(result, cur.DateTimeFormat.CalendarWeekRule, cur.DateTimeFormat.FirstDayOfWeek);
-            if (cnt <= 1)
-            {
-                weekNum--;
-            }
+            // weekNum counts from 1 in every month: week 1 is the week of the month's 1st.
+            weekNum--;
             return result.AddDays(weekNum * 7);
         }
 
