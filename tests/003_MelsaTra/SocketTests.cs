@@ -1,15 +1,17 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Threading.Tasks;
 using MelsaTra.Common;
 using Xunit;
 
 namespace Tests.MelsaTraTests
 {
     // J-003-14: messages sent by AsynchronousClient reach AsynchronousSocketListener's event, the second one too
-    // (the client's wait handles are static and shared by every call).
+    // (the client's wait handles are static and shared by every call); a failed connection does not hang the client.
     public class SocketTests
     {
         [Fact]
@@ -35,6 +37,13 @@ namespace Tests.MelsaTraTests
 
             Assert.True(done.Wait(5000));
             Assert.Equal(new[] { "backup done<EOF>", "restore done<EOF>", text }, received.OrderBy(m => m, System.StringComparer.Ordinal).ToArray());
+
+            // no listener on the port: the connection fails and StartClient returns all the same
+            probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int freePort = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Assert.True(Task.Run(() => AsynchronousClient.StartClient(freePort, "backup done<EOF>")).Wait(TimeSpan.FromSeconds(10)));
         }
     }
 }

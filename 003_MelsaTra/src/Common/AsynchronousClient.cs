@@ -68,6 +68,8 @@ namespace MelsaTra.Common
             }
             catch(Exception)
             {
+                // Let StartClient go on; the send on the unconnected socket then fails there.
+                connectDone.Set();
                 GC.Collect();
             }
         }
@@ -97,6 +99,8 @@ namespace MelsaTra.Common
             }
             catch (Exception)
             {
+                // Let StartClient return, the text unsent.
+                sendDone.Set();
                 GC.Collect();
             }
         }
