@@ -11,7 +11,8 @@ using Xunit;
 namespace Tests.MelsaTraTests
 {
     // J-003-14: messages sent by AsynchronousClient reach AsynchronousSocketListener's event, the second one too
-    // (the client's wait handles are static and shared by every call); a failed connection does not hang the client.
+    // (the client's wait handles are static and shared by every call); a failed connection does not hang the client,
+    // and the client closes its socket after each call.
     public class SocketTests
     {
         [Fact]
@@ -44,6 +45,21 @@ namespace Tests.MelsaTraTests
             int freePort = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             Assert.True(Task.Run(() => AsynchronousClient.StartClient(freePort, "backup done<EOF>")).Wait(TimeSpan.FromSeconds(10)));
+
+            // the client closes its socket once the text is sent: the receiving end reads to the end
+            var plain = new TcpListener(IPAddress.Any, 0);
+            plain.Start();
+            AsynchronousClient.StartClient(((IPEndPoint)plain.LocalEndpoint).Port, "restore done<EOF>");
+            using (var accepted = plain.AcceptTcpClient())
+            {
+                var stream = accepted.GetStream();
+                stream.ReadTimeout = 5000;
+                var buffer = new byte[64];
+                int total = 0, read;
+                while ((read = stream.Read(buffer, total, buffer.Length - total)) > 0) total += read;
+                Assert.Equal("restore done<EOF>", System.Text.Encoding.UTF8.GetString(buffer, 0, total));
+            }
+            plain.Stop();
         }
     }
 }

@@ -27,6 +27,7 @@ namespace MelsaTra.Common
             // The events are shared by every call: clear what an earlier call set.
             connectDone.Reset();
             sendDone.Reset();
+            Socket client = null;
             try
             {
                 // Uses the same host-name lookup as AsynchronousSocketListener.StartListening, so
@@ -35,7 +36,7 @@ namespace MelsaTra.Common
                 IPEndPoint remoteEP = new IPEndPoint(Dns.Resolve(Dns.GetHostName()).AddressList[0], port);
 
                 // Create a TCP/IP socket.
-                Socket client = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                client = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 
                 // Connect to the remote endpoint.
                 client.BeginConnect(remoteEP,
@@ -50,6 +51,11 @@ namespace MelsaTra.Common
             {
                 // Any failure is swallowed here; the caller is not told whether the text was sent.
                 GC.Collect();
+            }
+            finally
+            {
+                // Release the socket, whether the text was sent or not.
+                if (client != null) client.Close();
             }
         }
 
