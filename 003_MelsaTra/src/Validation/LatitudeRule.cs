@@ -33,9 +33,12 @@ namespace MelsaTra.Validation
                 {
                     return new ValidationResult(false, ResourceMessages.CM_MSG_LAT_LONG_NOT_ZERO);
                 }
-                // If a separator other than "." matched, the split gives fewer parts and the index
-                // access throws, which the catch below reports as a format error.
+                // If a separator other than "." matched, the split gives fewer parts: a format error.
                 var temp = value.ToString().Split('.');
+                if (temp.Length < 3)
+                {
+                    return new ValidationResult(false, ResourceMessages.CM_MSG_LAT_LONG_FORMAT);
+                }
                 var value1 = temp[0];
                 var value2 = temp[1];
                 var value3 = temp[2];

@@ -29,9 +29,12 @@ namespace MelsaTra.Validation
                 {
                     return new ValidationResult(false, ResourceMessages.CM_MSG_LAT_LONG_NOT_ZERO);
                 }
-                // Other separators leave fewer parts, so the index access throws, which the catch
-                // below reports as a format error.
+                // Other separators leave fewer parts, which is a format error.
                 var temp = value.ToString().Split('.');
+                if (temp.Length < 3)
+                {
+                    return new ValidationResult(false, ResourceMessages.CM_MSG_LAT_LONG_FORMAT);
+                }
                 var value1 = temp[0];
                 var value2 = temp[1];
                 var value3 = temp[2];
