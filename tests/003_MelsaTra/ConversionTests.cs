@@ -20,6 +20,9 @@ namespace Tests.MelsaTraTests
             Assert.Equal(new List<int> { 1, 3, 5 }, StringUtil.ParseList<int>("(1,3,5)", true));
             Assert.Equal("25:05", DateUtil.ConvertMinutesToTimeFormat(1505));
             Assert.Equal(5, DateUtil.Weeks(2024, 5));
+            // weeks in the month run Monday to Sunday; 1 to 3 January 2021 lie in week 53 of 2020
+            Assert.Equal(1, DateUtil.GetWeekInMonth(new DateTime(2021, 1, 3)));
+            Assert.Equal(2, DateUtil.GetWeekInMonth(new DateTime(2021, 1, 10)));
             Assert.Equal(new DateTime(1970, 1, 2, 0, 0, 1), DateUtil.ConvertToDateFromSeconds(86401));
         }
 

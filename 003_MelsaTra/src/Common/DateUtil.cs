@@ -161,9 +161,11 @@ namespace MelsaTra.Common
             // Uses ISO-style weeks (Monday start, first four-day week) regardless of the current
             // culture.
             int firstWeek = ci.Calendar.GetWeekOfYear(firstDay, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
-            // Near the new year GetWeekOfYear can wrap (late December in week 1, early January in
-            // week 52/53), so the difference can come out wrong there.
-            return ci.Calendar.GetWeekOfYear(date, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday) - firstWeek + 1;
+            int weekNum = ci.Calendar.GetWeekOfYear(date, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
+            // Early January can lie in week 52/53 of the year before: from the first Monday on,
+            // the week of the year is then counted on from that leading week.
+            if (date.Month == 1 && firstWeek > weekNum) firstWeek = 0;
+            return weekNum - firstWeek + 1;
         }
 
         // 年月から月が何週に分かれているかを求める
