@@ -23,6 +23,9 @@ namespace Tests.MelsaTraTests
             // weeks in the month run Monday to Sunday; 1 to 3 January 2021 lie in week 53 of 2020
             Assert.Equal(1, DateUtil.GetWeekInMonth(new DateTime(2021, 1, 3)));
             Assert.Equal(2, DateUtil.GetWeekInMonth(new DateTime(2021, 1, 10)));
+            // week 1 is the week of the 1st in every month, not only in January
+            Assert.Equal(new DateTime(2024, 1, 8), DateUtil.GetDateFromWeek(2024, 1, 2, (int)DayOfWeek.Monday, 0, 0, 0));
+            Assert.Equal(new DateTime(2024, 5, 6), DateUtil.GetDateFromWeek(2024, 5, 2, (int)DayOfWeek.Monday, 0, 0, 0));
             Assert.Equal(new DateTime(1970, 1, 2, 0, 0, 1), DateUtil.ConvertToDateFromSeconds(86401));
         }
 

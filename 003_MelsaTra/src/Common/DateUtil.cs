@@ -137,14 +137,8 @@ namespace MelsaTra.Common
             // dateOfWeek is earlier than the 1st's weekday.
             var offset = dateOfWeek - (int)tmp.DayOfWeek;
             var dateBase = tmp.AddDays(offset);
-            var ci = CultureInfo.CurrentCulture;
-            // If dateBase lies in the first week of the year under the current culture's rule,
-            // weekNum is reduced by one before adding whole weeks.
-            if (ci.Calendar.GetWeekOfYear(dateBase, ci.DateTimeFormat.CalendarWeekRule,
-                                            ci.DateTimeFormat.FirstDayOfWeek) <= 1)
-            {
-                weekNum--;
-            }
+            // weekNum counts from 1, so it is reduced by one before adding whole weeks.
+            weekNum--;
 
             return dateBase.AddDays(weekNum * 7);
         }
