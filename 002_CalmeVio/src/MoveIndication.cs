@@ -67,23 +67,20 @@ namespace CalmeVio
         public int work_type { get; set; }
     }
     /// <summary>
-    /// The data access for MoveIndication rows, going through the shared Context inherited from
-    /// BaseDAL.
+    /// The data access for MoveIndication rows, going through a Context of its own that hides the
+    /// shared one inherited from BaseDAL.
     /// </summary>
     public class MoveIndicationDAL : BaseDAL
     {
-        private static MoveIndicationDAL _instance;
+        private new AnalysDB_V6Entities Context = new AnalysDB_V6Entities();
 
         /// <summary>
-        /// The DAL instance is created once. Context, however, is replaced by a new entities object
-        /// on every call, so entities tracked by an earlier context are no longer tracked after
-        /// this call.
+        /// Every call hands out a new DAL with a new entities object, so callers running at the
+        /// same time never share tracked entities or transactions.
         /// </summary>
         public static MoveIndicationDAL Instance()
         {
-            _instance = _instance ?? new MoveIndicationDAL();
-            Context = new AnalysDB_V6Entities();
-            return _instance;
+            return new MoveIndicationDAL();
         }
 
         /// <summary>

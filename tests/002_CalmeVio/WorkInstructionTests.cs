@@ -19,6 +19,9 @@ namespace Tests.CalmeVioTests
             Assert.True(dal.SaveListMoveIndication(new List<MoveIndication> { new MoveIndication { moveindicid = 8, work_no = 1, work_name = "Load" }, new MoveIndication { moveindicid = 8, work_no = 2, work_name = "Drop" } }, 8));
             Assert.True(MoveIndicationDAL.Instance().SaveListMoveIndication(new List<MoveIndication> { new MoveIndication { moveindicid = 8, work_no = 1, work_name = "Load rice" } }, 8));
             Assert.Equal(new[] { "Load rice" }, MoveIndicationDAL.Instance().GetByMoveindicId(8).Select(x => x.work_name));
+            // a second caller's failed insert (key already stored) does not reach the first caller's save
+            Assert.ThrowsAny<System.Exception>(() => MoveIndicationDAL.Instance().Insert(new MoveIndication { moveindicid = 8, work_no = 1 }));
+            Assert.True(dal.Insert(new MoveIndication { moveindicid = 8, work_no = 3, work_name = "Sweep" }));
 
             using (var context = _db.Open())
             {
