@@ -12,14 +12,12 @@ namespace CalmeVio
     /// </summary>
     public class DriveRecordGroupSettingDAL : BaseDAL
     {
-        private static DriveRecordGroupSettingDAL _instance;
+        private new AnalysDB_V6Entities Context = new AnalysDB_V6Entities();
         public static DriveRecordGroupSettingDAL Instance()
         {
-            // One instance is kept, but each call below swaps in a fresh context. Entities read
-            // through an earlier call are no longer tracked by the new one.
-            _instance = _instance ?? (_instance = new DriveRecordGroupSettingDAL());
-            Context = new AnalysDB_V6Entities();
-            return _instance;
+            // Each call hands out a new DAL with a context of its own, which hides the shared one
+            // of BaseDAL, so callers running at the same time never share tracked entities.
+            return new DriveRecordGroupSettingDAL();
         }
 
         /// <summary>

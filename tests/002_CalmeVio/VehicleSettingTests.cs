@@ -26,7 +26,10 @@ namespace Tests.CalmeVioTests
 
             DriveRecordGroupSettingDAL.Instance().AddTabDriverRecorderGroup(1, 3);
             var changed = new st_DriveRecordGroupSetting { eigyousyo_id = 1, vehicle_group_id = 3, speed_up_load = 20, camera1_name = "ignored" };
-            new DriveRecordGroupSettingDAL().UpdateList(new List<st_DriveRecordGroupSetting> { changed }, new List<string> { "speed_up_load" });
+            var recorders = new DriveRecordGroupSettingDAL();
+            // a second caller's failed insert (group already stored) does not reach the first caller's save
+            Assert.ThrowsAny<System.Exception>(() => DriveRecordGroupSettingDAL.Instance().AddTabDriverRecorderGroup(1, 3));
+            recorders.UpdateList(new List<st_DriveRecordGroupSetting> { changed }, new List<string> { "speed_up_load" });
 
             Assert.Equal(1, StDigitachoGroupSettingDAL.Instance().UpdateDigitacho(3, 1));
             FeeTypeFileDAL.Instance().UpdateOrAdd(new List<feeTypeFile> { new feeTypeFile { kb_code = "B1", s_code = 10, s_name = "Toll" } });
