@@ -35,9 +35,8 @@ namespace CalmeVio
         /// <returns>List MoveIndication_PrtShipper</returns>
         public List<MoveIndication_PrtShipper> GetAllShipper(int maxRecord, ref bool isChanged)
         {
-            // Take runs before OrderBy, so the rows kept are not guaranteed to be the first
-            // maxRecord by sort_no.
-            var allShipper = Context.MoveIndication_PrtShipper.Select(x => x).Take(maxRecord).OrderBy(x => x.sort_no).ToList();
+            // Ordered before Take, so the rows kept are the first maxRecord by sort_no.
+            var allShipper = Context.MoveIndication_PrtShipper.Select(x => x).OrderBy(x => x.sort_no).Take(maxRecord).ToList();
             var shippermasterList  = Context.shippermasters.Select(s => s).ToList();
             isChanged = false;
 
