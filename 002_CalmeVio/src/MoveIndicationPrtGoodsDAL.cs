@@ -101,9 +101,9 @@ namespace CalmeVio
         public string GetGrpItemByProductCode(string productCode, bool isCode = true)
         {
             var prod = Context.productmasters.FirstOrDefault(p => p.code == productCode);
-            // Throws if no product has this code, since prod is then null.
+            // No product with this code finds no group, so the result is empty.
             var typeMaster = Context.typefilemasters.Where(pk => pk.section_type =="BUNRUI" && pk.section_name=="分類名称").ToList()
-                .Find(type => StringUtil.ConvertFromString<int>(type.code) == StringUtil.ConvertFromString<int>(prod.branch_code));
+                .Find(type => prod != null && StringUtil.ConvertFromString<int>(type.code) == StringUtil.ConvertFromString<int>(prod.branch_code));
 
             return typeMaster!=null ? 
                     (isCode? StringUtil.ConvertFromString(typeMaster.code).ToString("D16"):

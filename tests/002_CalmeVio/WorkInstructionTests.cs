@@ -33,6 +33,7 @@ namespace Tests.CalmeVioTests
             MoveIndicationPrtGoodsDAL.Instance().InsertListProduct(new List<MoveIndication_PrtGoods> { new MoveIndication_PrtGoods { prtgoodsid = 1, sort_no = 1, prtgoodsname = "Rice" } });
             Assert.Equal(new[] { "Rice" }, MoveIndicationPrtGoodsDAL.Instance().GetAllProducts().Select(x => x.prtgoodsname));
             Assert.Equal("Grain", MoveIndicationPrtGoodsDAL.Instance().GetGrpItemByProductCode("P1", false));
+            Assert.Equal(string.Empty, MoveIndicationPrtGoodsDAL.Instance().GetGrpItemByProductCode("P9", false));
 
             // the device shipper list keeps the first rows by sort order
             MoveIndicationPrtShipperDAL.Instance().InsertListShipper(new List<MoveIndication_PrtShipper> { new MoveIndication_PrtShipper { prtshipperid = 1, sort_no = 2, prtshippname = "Second" }, new MoveIndication_PrtShipper { prtshipperid = 2, sort_no = 1, prtshippname = "First" } });
