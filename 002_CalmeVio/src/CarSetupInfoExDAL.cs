@@ -109,12 +109,12 @@ namespace CalmeVio
         }
 
         /// <summary>
-        /// This only updates; an entity not in the table fails on SaveChanges rather than being
-        /// inserted.
+        /// Updates the row with this serial_number when one is stored and inserts the entity
+        /// otherwise.
         /// </summary>
         public void InsertOrUpdateCarSetupInfoEx(carsetupinfoex carSetupInfoEx)
         {
-            Context.Entry(carSetupInfoEx).State = EntityState.Modified;
+            Context.Entry(carSetupInfoEx).State = Context.carsetupinfoexes.Any(db => db.serial_number == carSetupInfoEx.serial_number) ? EntityState.Modified : EntityState.Added;
             Context.SaveChanges();
         }
     }

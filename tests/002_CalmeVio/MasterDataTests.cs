@@ -32,6 +32,12 @@ namespace Tests.CalmeVioTests
             Assert.Equal("Truck 10", CarMasterDAL.Instance().GetNameByCode("00000010"));
             Assert.Equal("Agent", AgentmasterDAL.Instance().GetAgentmasterName("A1"));
             Assert.Equal(10, ProductMasterDAL.Instance().GetMaxUser1());
+            // a car setup record not yet stored is inserted, a stored one updated
+            CarSetupInfoExDAL.Instance().InsertOrUpdateCarSetupInfoEx(new carsetupinfoex { serial_number = 5, code = "00000010", registration_date = new System.DateTime(2024, 1, 1), digitaco_pulse = 1000 });
+            var setup = CarSetupInfoExDAL.Instance().GetCarSetupInfoExByCode("00000010");
+            setup.digitaco_pulse = 2000;
+            CarSetupInfoExDAL.Instance().InsertOrUpdateCarSetupInfoEx(setup);
+            Assert.Equal(2000, CarSetupInfoExDAL.Instance().GetCarSetupInfoExByCode("00000010").digitaco_pulse);
 
             TypeFileMasterDAL.Instance().RemoveBeforeAddKeyType(new List<typefilemaster> { new typefilemaster { section_type = "CHECK", section_name = "TYPE", code = "2", name = "new" } });
             Assert.Equal("new", TypeFileMasterDAL.Instance().GetGroup("CHECK", "TYPE").Single().name);
