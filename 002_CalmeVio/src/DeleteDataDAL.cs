@@ -38,6 +38,11 @@ namespace CalmeVio
         public BackgroundWorker DeleteDataWorker { get; set; }
 
         /// <summary>
+        /// The last error (severity above 10) that reached SqlCallback as an info message.
+        /// </summary>
+        private string _userError;
+
+        /// <summary>
         /// Single Instance
         /// </summary>
         public new static DeleteDataDAL Instance()
@@ -199,7 +204,11 @@ namespace CalmeVio
                         // example, 2023-05-17 14:30 becomes "2023/05/17 00:00:00", with the
                         // current culture's date separator in place of "/".
                         cmd.Parameters.AddWithValue(storedProcParamName, storagePeriod.ToString("yyyy/MM/dd 00:00:00"));
+                        _userError = null;
                         cmd.ExecuteNonQuery();
+                        // An error of the procedure arrives as an info message, not an exception,
+                        // so it fails the stage here and the stage is rolled back.
+                        if (_userError != null) throw new InvalidOperationException(_userError);
                     }
                     tran.Commit();
                 }
@@ -214,8 +223,8 @@ namespace CalmeVio
         }
 
         /// <summary>
-        /// Only messages that parse as a whole number are treated as a percentage. All other
-        /// messages are ignored.
+        /// Only messages that parse as a whole number are treated as a percentage. Of all other
+        /// messages only errors (severity above 10) are kept, for the running stage to fail.
         /// </summary>
         private void SqlCallback(object sender, SqlInfoMessageEventArgs e)
         {
@@ -226,7 +235,10 @@ namespace CalmeVio
                 // call throws inside the SQL message handler.
                 this.DeleteDataWorker.ReportProgress(percent);
             }
-
+            else if (e.Errors.Cast<SqlError>().Any(error => error.Class > 10))
+            {
+                _userError = e.Message;
+            }
         }
 
         private void ShrinkDatabase(SqlConnection conn)
