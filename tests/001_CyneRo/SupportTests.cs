@@ -82,6 +82,8 @@ namespace Tests.CyneRoTests
                 context.Configuration.AutoDetectChangesEnabled = false;
                 for (var r = 0; r < 2100; r++)
                     context.tricostdatas.Add(Row<tricostdata>(t => { t.db_id = 2; t.movement_number = 1; t.car_code = "0000000000000008"; t.data1 = 5; t.start_time = new DateTime(2024, 4, 21, 10, 0, 0); }));
+                // a start check (A520) in the letter format: its end data are shorter than four characters or empty
+                context.workacacdatas.Add(Row<workacacdata>(w => { w.db_id = 1; w.delivery_number = 1; w.movement_number = 1; w.record_id = 1; w.record_kind = "A520"; w.end_data1 = "A"; w.end_data2 = "0101"; }));
                 context.SaveChanges();
             }
             var bo = Open("aggregates");
@@ -90,7 +92,7 @@ namespace Tests.CyneRoTests
             Assert.True(bo.CheckExistedAggregateData(2));
             Assert.False(bo.CheckExistedAggregateData(1));
 
-            bo.ChkAggregate2 = true;
+            bo.ChkAggregate2 = bo.ChkAggregate3 = true;
             // off a UI thread (no synchronization context), as a background export runs
             Assert.True(await Task.Run(() => bo.ExportCsv(from, to, false, true)));
             var tolls = Lines(bo, 10);
@@ -98,6 +100,9 @@ namespace Tests.CyneRoTests
             Assert.Equal(1000 + 2000 + 2100 * 5, tolls.Skip(1).Sum(l => int.Parse(l.Split(',')[19].Trim('"'))));
             Assert.StartsWith("\"1\",\"00000001\",\"1\",\"1\",\"00000007\",", tolls[1]);
             Assert.StartsWith("\"2102\",\"00000002\",\"1\",\"2104\",\"00000008\",", tolls[2102]);
+            var work = Lines(bo, 11);
+            Assert.Equal(2, work.Length);
+            Assert.EndsWith(",\"A0101\"", work[1]);
             Assert.Equal(bo.Directory, IniFileMasterDAL.Instance().GetStringReturn("DATA_OUTPUT_PATH"));
             Assert.Equal(bo.Directory, IniFileMasterDAL.Instance().GetStringReturn("USER_PATH"));
 

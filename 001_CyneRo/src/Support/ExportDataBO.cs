@@ -1797,16 +1797,15 @@ namespace CyneRo.Support
                         _builder.AppendFormat(CSVItemFormat, IsProductInfoData(recordKind) ? StringUtil.MaxString(item.remarks8, 16) : string.Empty);
                         var remarks = string.Empty;
                         // For kind A520 the remarks join the first four characters of end_data1 to
-                        // end_data5. This needs each of those fields to be at least four
-                        // characters long, otherwise Substring throws.
+                        // end_data5. A field that is empty, null or shorter gives what it holds.
                         if (StringUtil.EqualsIgnoreCase(recordKind, "A520"))
                         {
                             remarks = StringUtil.MaxString(string.Format("{0}{1}{2}{3}{4}",
-                                item.end_data1.Substring(0, 4),
-                                item.end_data2.Substring(0, 4),
-                                item.end_data3.Substring(0, 4),
-                                item.end_data4.Substring(0, 4),
-                                item.end_data5.Substring(0, 4)),
+                                StringUtil.MaxString(item.end_data1, 4, false),
+                                StringUtil.MaxString(item.end_data2, 4, false),
+                                StringUtil.MaxString(item.end_data3, 4, false),
+                                StringUtil.MaxString(item.end_data4, 4, false),
+                                StringUtil.MaxString(item.end_data5, 4, false)),
                                 20);
                         }
                         _builder.AppendFormat(CSVItemEndFormat, remarks); //備考
