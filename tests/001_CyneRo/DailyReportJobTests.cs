@@ -80,7 +80,7 @@ namespace Tests.CyneRoTests
         }
 
         // J-001-DR-07: Type E vehicle report of one day: a driver's trips of that day (two cars) form one vehicle group keyed
-        // db_id + driver; per group the trip rows (distance, car name, working time), road distances per kind and
+        // by its first trip's db_id; per group the trip rows (distance, car name, working time), road distances per kind and
         // tolls by fee slot
         [Fact]
         public void BuildsTheTypeEVehicleReportOfADay()
@@ -100,9 +100,9 @@ namespace Tests.CyneRoTests
             List<MovementDataBusinessModel> trips = DailyReportBLL.GetMovementDataListByDriverAndCarCodeTypeE(new List<string> { Code(71), Code(72) }, new List<string>(), day.Date, day.Date);
             Assert.Equal(new[] { 720, 730, 740 }, trips.Select(t => t.db_id).ToArray());
             Dictionary<int, List<VehicleReportManagementBusinessModel>> vehicles = DailyReportTypeEBLL.GetVehicleReportByMovementList(trips);
-            Assert.Equal(new[] { 720 + 71, 740 + 72 }, vehicles.Keys.OrderBy(k => k).ToArray());
+            Assert.Equal(new[] { 720, 740 }, vehicles.Keys.OrderBy(k => k).ToArray());
 
-            List<VehicleReportManagementBusinessModel> vehicle = vehicles[791];
+            List<VehicleReportManagementBusinessModel> vehicle = vehicles[720];
             List<worktotaldata> totals = DailyReportTypeEBLL.GetAllWorkTotalData(vehicle);
             List<DailyReportTypeECarInfoList> cars = DailyReportTypeEBLL.MakeCarInforList(totals, new List<RecWorkBusinessModel>(), DailyReportTypeEBLL.GetMovementDataListByDriverAndCarCode(vehicle));
             Assert.Equal(new[] { "4t車:60:10800", "冷凍車:70:14400" }, cars.Select(c => c.CarName + ":" + c.DrivingDistance + ":" + c.UtilizationTime).ToArray());

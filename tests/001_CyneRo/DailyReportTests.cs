@@ -269,7 +269,7 @@ namespace Tests.CyneRoTests
             Assert.Equal(1, pages[1].ReportTypeId);
         }
 
-        // J-001-DR-07: type E report: a driver's trips of one day form one vehicle report (key db_id + driver); its load records are summed per loading state
+        // J-001-DR-07: type E report: a driver's trips of one day form one vehicle report (key: its first trip's db_id); its load records are summed per loading state
         [Fact]
         public void GroupsTypeETripsByDriverAndDay()
         {
@@ -279,7 +279,7 @@ namespace Tests.CyneRoTests
                 new MovementDataBusinessModel { db_id = 72, driver_code = Code(7), car_code = Code(30), movement_start_date = day.AddHours(5) },
                 new MovementDataBusinessModel { db_id = 71, driver_code = Code(7), car_code = Code(30), movement_start_date = day },
                 new MovementDataBusinessModel { db_id = 73, driver_code = Code(8), car_code = Code(30), movement_start_date = day },
-                // next day's trip 74 of driver 7 has the key of trip 73 of driver 8 (81): kept under that key
+                // next day's trip 74 of driver 7 is a report of its own, not joined to trip 73 of driver 8 (74 + 7 = 73 + 8)
                 new MovementDataBusinessModel { db_id = 74, driver_code = Code(7), car_code = Code(30), movement_start_date = day.AddDays(1) },
             };
             using (var context = _db.Open())
@@ -291,10 +291,11 @@ namespace Tests.CyneRoTests
                 context.SaveChanges();
             }
             var vehicles = DailyReportTypeEBLL.GetVehicleReportByMovementList(trips);
-            Assert.Equal(new[] { 78, 81 }, vehicles.Keys.OrderBy(k => k).ToArray());
-            Assert.Equal(new[] { 71, 72 }, vehicles[78].Select(v => v.db_id).ToArray());
-            Assert.Equal(new[] { 73, 74 }, vehicles[81].Select(v => v.db_id).OrderBy(d => d).ToArray());
-            TypeLoadBusinessModel load = DailyReportTypeEBLL.MakeLoadInfo(vehicles[78]);
+            Assert.Equal(new[] { 71, 73, 74 }, vehicles.Keys.OrderBy(k => k).ToArray());
+            Assert.Equal(new[] { 71, 72 }, vehicles[71].Select(v => v.db_id).ToArray());
+            Assert.Equal(new[] { 73 }, vehicles[73].Select(v => v.db_id).ToArray());
+            Assert.Equal(new[] { 74 }, vehicles[74].Select(v => v.db_id).ToArray());
+            TypeLoadBusinessModel load = DailyReportTypeEBLL.MakeLoadInfo(vehicles[71]);
             Assert.Equal(new long[] { 0, 200, 900 }, load.WorkTime.Take(3).Select(t => (long)t).ToArray());
             Assert.Equal(3, load.Load.Count);
         }

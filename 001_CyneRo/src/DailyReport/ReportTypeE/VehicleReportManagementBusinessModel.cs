@@ -94,10 +94,10 @@ namespace CyneRo.DailyReport.ReportTypeE
             // A driver or car code that does not convert falls back to 0 through the default
             // argument.
             driver_id = StringUtil.ConvertFromString<int>(movementData.driver_code, 0);
-            // The id is the sum of db_id and driver_id, so driver_id must be set first. For
-            // example, db_id 100 with driver code "7" gives 107. Different pairs can produce the
-            // same sum.
-            vehicle_db_id = movementData.db_id + driver_id;
+            // The id is the trip's db_id, the data of one vehicle. A sum with the driver code
+            // would give distinct trips the same id (db_id 100 with driver 7 and db_id 101 with
+            // driver 6 both give 107).
+            vehicle_db_id = movementData.db_id;
             vehicle_id = StringUtil.ConvertFromString<int>(movementData.car_code, 0);
             db_id = movementData.db_id;
             // The work times are copied from the movement times because trip data carries only one
