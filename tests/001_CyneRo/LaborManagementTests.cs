@@ -206,6 +206,9 @@ namespace Tests.CyneRoTests
             Assert.Equal(0, bll.CheckLaborTimeGroupIdUsability(early));
             Assert.Equal(-1, bll.DeleteLaborTimeSetting(early));
             Assert.NotNull(bll.GetLaborTimeSettingByGroupName("Early"));
+            // the refused delete leaves the object as it was: saving it later keeps the group
+            Assert.Equal(1, bll.SaveLaborTimeSetting(early));
+            Assert.NotNull(bll.GetLaborTimeSettingByGroupName("Early"));
 
             using (var context = _db.Open())
             {

@@ -78,16 +78,16 @@ namespace CyneRo.LaborManagement
 
         /// <summary>
         /// Soft delete: it sets deletef and writes with an update. It returns -1 and writes nothing
-        /// while any driver still references labor_id. deletef is set on the caller's object before
-        /// the check, so it stays 1 even when the delete is refused.
+        /// while any driver still references labor_id. deletef is set on the caller's object only
+        /// after the check, so a refused delete leaves the object as it was.
         /// </summary>
         public int DeleteLaborTimeSetting(LaborTimeSettingBusinessModel input)
         {
-            input.deletef = Convert.ToByte(1);
             if (DriverMasterDAL.Instance().IsLaborTimeGroupIdExist(input.labor_id))
             {
                 return -1;
             }
+            input.deletef = Convert.ToByte(1);
             // Passes the model directly instead of going through Map; this works because the model
             // derives from st_LaborTimeSetting.
             return LaborTimeSettingDAL.Instance().UpdateLaborTimeSetting(input);
