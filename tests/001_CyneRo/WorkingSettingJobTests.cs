@@ -94,7 +94,7 @@ namespace Tests.CyneRoTests
                 foreach (var ini in new[] { new[] { "STANDARD", "MAKER", "K" }, new[] { "STANDARD", "EDITION", "3" }, new[] { "ENVIRONMENT", "COMPANYNAME", "Acme" },
                     new[] { "ENVIRONMENT", "STORE", "North" }, new[] { "ENVIRONMENT", "REFULE_TYPE_TOTAL", "4" }, new[] { "ENVIRONMENT", "CSVSavePath", "" }, new[] { "ENVIRONMENT", "SAVE", save } })
                     context.inifilemasters.Add(new inifilemaster { file_name = "TTI.ini", appname = ini[0], keyname = ini[1], returnstring = ini[2] });
-                context.st_NameSetting.Add(Row<st_NameSetting>(r => { r.eigyousyo_id = 1; r.unit_name1 = "kg"; r.work_name11 = "Load"; }));
+                context.st_NameSetting.Add(Row<st_NameSetting>(r => { r.eigyousyo_id = 1; r.unit_name1 = "kg"; r.work_name11 = "Load"; r.delivery_type1 = "Route"; r.delivery_type2 = "Charter"; }));
                 context.feeTypeFiles.Add(new feeTypeFile { kb_code = "B0001050", s_code = 1, disp1 = "Toll" });
                 context.SaveChanges();
             }
@@ -121,6 +121,8 @@ namespace Tests.CyneRoTests
             Assert.Equal(string.Format("\"        {0}\",\"Toll\"", ResourceItems.CM_NUM_1), lines[toll + 1]);
             Assert.Contains(lines, l => l.StartsWith("\"        Load\","));
             Assert.Contains(string.Format("\"        {0}\",\"kg\"", ResourceItems.TT050500S00_LBL_UNIT_NAME1), lines);
+            Assert.Contains(string.Format("\"        {0}\",\"Route\"", ResourceItems.TT050500S00_LBL_TYPE_OF_OPERATION1), lines);
+            Assert.Contains(string.Format("\"        {0}\",\"Charter\"", ResourceItems.TT050500S00_LBL_TYPE_OF_OPERATION2), lines);
 
             bo.UpdateCsvSavePath(_db.Folder);
             Assert.True(bo.GetCSVFilePath(ref path));

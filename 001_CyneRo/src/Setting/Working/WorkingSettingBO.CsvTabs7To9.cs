@@ -111,11 +111,10 @@ namespace CyneRo.Setting.Working
                 DataFormat,
                 ResourceItems.TT050500S00_LBL_TYPE_OF_OPERATION1);
             // The delivery-type rows are written in the order of the TYPE_OF_OPERATION labels 1 to
-            // 6. Row order follows the labels, not the numbering of the properties written under
-            // them.
+            // 6, each label with the delivery type of the same number.
             builder.AppendFormat(
                  CSVEndFormat,
-                  tab.DeliveryType2);
+                  tab.DeliveryType1);
             builder.AppendLineWithLog();
 
             builder.AppendFormat(
@@ -123,7 +122,7 @@ namespace CyneRo.Setting.Working
                 ResourceItems.TT050500S00_LBL_TYPE_OF_OPERATION2);
             builder.AppendFormat(
                  CSVEndFormat,
-                  tab.DeliveryType1);
+                  tab.DeliveryType2);
             builder.AppendLineWithLog();
 
             builder.AppendFormat(
