@@ -161,9 +161,13 @@ namespace Tests.CyneRoTests
             var day = new DateTime(2024, 11, 5, 8, 0, 0);
             Seed(Row<st_GeneralSafetySetting>(g => { g.setting_history_id = 1; g.rank1 = "A"; g.point1 = 80; g.rank2 = "B"; g.point2 = 60; g.rank3 = "C"; g.point3 = 40; g.rank4 = "D"; g.point4 = 20; g.rank5 = "E"; }),
                 SafetyCount(500, 51, day, 30), SafetyCount(490, 51, day.AddDays(-1), 20), SafetyCount(480, 51, day.AddDays(-2), 10),
-                Row<economycount>(c => { c.db_id = 500; c.movement_number = 1; c.driver_code = Code(51); c.date_t = day; c.Point_Score = 40; }));
+                Row<economycount>(c => { c.db_id = 500; c.movement_number = 1; c.driver_code = Code(51); c.date_t = day; c.Point_Score = 40;
+                    c.lst1_engine_rev_avg_acac = 1200; c.lst2_engine_rev_avg_acac = 300; c.hway_gear_avg_acac = 7; c.mhway_gear_avg_acac = 1; }));
 
             Assert.Equal(0, DailyReportBLL.SafeDtTo_Get_New(0, 500, 1, 51, day, 3600, 1000, 0, 12, 0, 0));
+            // the score read from the stored counts (kept in a static) carries their engine and gear averages
+            var stored = (PointRankBusinessModel)typeof(DailyReportBLL).GetField("gTbl_Tokuten", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Assert.Equal(new long[] { 1500, 8 }, new[] { (long)stored.I12_Eg_Avg, (long)stored.Hmw_Gr_Avg });
             Assert.Equal(new long[] { 30, 20 }, DailyReportBLL.GetDriverPoint(500, 51, day, 2).Select(p => (long)p.Point_Score).ToArray());
 
             DailyReportBLL.DeleteSafetyCount(500, 1, 51);

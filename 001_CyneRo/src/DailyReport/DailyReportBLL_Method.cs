@@ -82,6 +82,16 @@ namespace CyneRo.DailyReport
 			tempTo.Engine_Revolutions_Over_Max_Time = gTbl_EconCount.engine_revolutions_over_max_time_acac ;
 			tempTo.Engine_Revolutions_Over_Time = gTbl_EconCount.engine_revolutions_over_time_acac ;
 
+			tempTo.Lst1_Engine_Revolutions_Avg = gTbl_EconCount.lst1_engine_rev_avg_acac ;
+			tempTo.Lst2_Engine_Revolutions_Avg = gTbl_EconCount.lst2_engine_rev_avg_acac ;
+			tempTo.Hway_Engine_Revolutions_Avg = gTbl_EconCount.hway_engine_rev_avg_acac ;
+			tempTo.Mhway_Engine_Revolutions_Avg = gTbl_EconCount.mhway_engine_rev_avg_acac ;
+
+			tempTo.Lst1_Gear_Avg = gTbl_EconCount.lst1_gear_avg_acac ;
+			tempTo.Lst2_Gear_Avg = gTbl_EconCount.lst2_gear_avg_acac ;
+			tempTo.Hway_Gear_Avg = gTbl_EconCount.hway_gear_avg_acac ;
+			tempTo.Mhway_Gear_Avg = gTbl_EconCount.mhway_gear_avg_acac ;
+
 			// From here on the fields are deduction points. The lines above copy the raw counts,
 			// times and maximums.
 			tempTo.Lst1_Max_Speed_Ded_Points = gTbl_EconCount.lst1_max_speed_acac_pt ;
