@@ -168,6 +168,11 @@ namespace Tests.CyneRoTests
             // the score read from the stored counts (kept in a static) carries their engine and gear averages
             var stored = (PointRankBusinessModel)typeof(DailyReportBLL).GetField("gTbl_Tokuten", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             Assert.Equal(new long[] { 1500, 8 }, new[] { (long)stored.I12_Eg_Avg, (long)stored.Hmw_Gr_Avg });
+            // the day before's trip is scored from its own stored counts, not from the first trip's
+            Seed(Row<economycount>(c => { c.db_id = 490; c.movement_number = 1; c.driver_code = Code(51); c.date_t = day.AddDays(-1); c.Point_Score = 25; }));
+            Assert.Equal(0, DailyReportBLL.SafeDtTo_Get_New(0, 490, 1, 51, day.AddDays(-1), 3600, 1000, 0, 12, 0, 0));
+            stored = (PointRankBusinessModel)typeof(DailyReportBLL).GetField("gTbl_Tokuten", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Assert.Equal(new long[] { 20, 25, 0 }, new[] { (long)stored.Point_Score_Safe, (long)stored.Point_Score_Econ, (long)stored.I12_Eg_Avg });
             Assert.Equal(new long[] { 30, 20 }, DailyReportBLL.GetDriverPoint(500, 51, day, 2).Select(p => (long)p.Point_Score).ToArray());
 
             DailyReportBLL.DeleteSafetyCount(500, 1, 51);

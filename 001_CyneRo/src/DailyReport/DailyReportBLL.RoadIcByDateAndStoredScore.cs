@@ -398,6 +398,9 @@ namespace CyneRo.DailyReport
                 }
                 if (tmpCal2 == 0)
                 {
+                    // The row is read back at index 0 below, so the table starts empty for this
+                    // trip instead of keeping the rows of an earlier call.
+                    gTbl_SafeDtTo_Tbl2 = new List<TblSafeDtTo>();
                     Move_Safe_Date();
                 }
 
@@ -410,6 +413,7 @@ namespace CyneRo.DailyReport
                 }
                 if (tmpCal3 == 0)
                 {
+                    gTbl_EconDtTo_Tbl2 = new List<TblSafeDtTo>();
                     Move_Econ_Date();
                 }
 
